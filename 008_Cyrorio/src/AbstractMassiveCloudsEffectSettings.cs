@@ -1,0 +1,10 @@
+using System;
+using UnityEngine.Rendering.PostProcessing;
+
+/// <summary>
+/// Adds no members of its own, so it carries only the base PostProcessEffectSettings fields.
+/// </summary>
+[Serializable]
+public class AbstractMassiveCloudsEffectSettings : PostProcessEffectSettings
+{
+}

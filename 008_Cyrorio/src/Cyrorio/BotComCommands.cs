@@ -1,0 +1,9 @@
+namespace Cyrorio
+{
+    public enum BotComCommands
+    {
+        Thanos,
+        HippityHoppity,
+        RushB,
+    }
+}

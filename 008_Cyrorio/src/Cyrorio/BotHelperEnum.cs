@@ -1,0 +1,14 @@
+namespace Cyrorio
+{
+    public enum BotHelperEnum
+    {
+        GarrisonPoint,
+        Heal,
+        Ammo,
+        Path,
+        NoRay,
+        Sapper,
+        IntObj,
+        Digging,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Cyrorio
+{
+    public enum BotMeshLinkTypes
+    {
+        Tp,
+        Jump,
+        Vault,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Cyrorio
+{
+    public enum BotModEnum
+    {
+        Waypoint,
+        Show,
+        Hide,
+        BotControl,
+    }
+}

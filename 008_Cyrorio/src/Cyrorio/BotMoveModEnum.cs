@@ -1,0 +1,9 @@
+namespace Cyrorio
+{
+    public enum BotMoveModEnum
+    {
+        Move,
+        Cycle,
+        Garrison,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Cyrorio
+{
+    public enum BotPlaneOrder
+    {
+        Orbiting,
+        Engaging,
+        Diving,
+        BreakingOff,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Cyrorio
+{
+    public enum BotSapHelp
+    {
+        HelpingBuild,
+        NotHelpingBuild,
+        HelpingRemove,
+        NotHelpingRemove,
+
+    }
+}

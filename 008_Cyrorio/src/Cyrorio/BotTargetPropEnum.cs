@@ -1,0 +1,8 @@
+namespace Cyrorio
+{
+    public enum BotTargetPropEnum
+    {
+        None,
+        Barbwire,
+    }
+}

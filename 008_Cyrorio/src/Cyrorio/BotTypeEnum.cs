@@ -1,0 +1,9 @@
+namespace Cyrorio
+{
+    public enum BotTypeEnum
+    {
+        Rogue,
+        SubBot,
+        Commander,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Cyrorio
+{
+    public enum BotWepBehavior
+    {
+        Medium,
+        Sniper,
+        MG,
+        Close,
+        Yolo,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Cyrorio
+{
+    public enum CallinEnum
+    {
+        Smoke,
+        Plane,
+        Gas,
+        Mortar,
+        Creep,
+        FireBalloon,
+        Flare,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Cyrorio
+{
+    public enum ChooseLegs
+    {
+        None,
+        White,
+        Black,
+    }
+}

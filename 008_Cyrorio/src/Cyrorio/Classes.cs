@@ -1,0 +1,9 @@
+namespace Cyrorio
+{
+    public enum Classes
+    {
+        Infantry,
+        Artillery,
+        Cavalry,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Cyrorio
+{
+    public enum ControllerType
+    {
+        None,
+        Xbox,
+        Ps,
+
+    }
+
+}

@@ -1,0 +1,11 @@
+namespace Cyrorio
+{
+    public enum DirectionTypes
+    {
+        None,
+        Up,
+        Down,
+        Left,
+        Right,
+    }
+}

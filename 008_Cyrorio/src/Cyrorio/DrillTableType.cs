@@ -1,0 +1,10 @@
+namespace Cyrorio
+{
+    public enum DrillTableType
+    {
+        Guns,
+        Sapper,
+        Grenade,
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace Cyrorio
+{
+    public enum ExploDigSize
+    {
+        Normal,
+        Medium,
+        Large,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Cyrorio
+{
+  public enum FactionAccents
+    {
+        GreatBritain,
+        German,
+        French,
+        Usa,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Cyrorio
+{
+    public enum FuseTypeEnum
+    {
+        None,
+        Percussion,
+        Fuse,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Cyrorio
+{
+    public enum GarrisonCrouch
+    {
+        Random,
+        Crouch,
+        Stand,
+    }
+}

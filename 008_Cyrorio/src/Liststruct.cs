@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Plain struct, so copies in lists must be written back to change fields.
+/// </summary>
+public struct Liststruct
+    {
+		public GameObject theobject;
+		public string theobjectname;
+		public bool thebool;
+    }
