@@ -80,7 +80,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 :
         IntPtr intPtr2 = default(IntPtr);
         // Get is static, so no instance pointer is passed. Any managed exception thrown natively
         // comes back through intPtr2 and is not thrown here.
-        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr, IntPtr.Zero, null, ref intPtr2);
+        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr, IntPtr.Zero, null, out intPtr2);
         // This must run before the result is wrapped. On a native exception intPtr3 is not a valid
         // object, and wrapping it would hide the failure.
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -97,7 +97,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 :
         var intPtr = NativeMethodInfoPtr__ctor_Public_Void_0;
         var il2CppObjectBase = this;
         IntPtr intPtr2 = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
