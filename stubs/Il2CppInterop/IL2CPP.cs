@@ -1,12 +1,14 @@
 // Stand-in for Il2CppInterop.Runtime.IL2CPP together with the native IL2CPP runtime that it calls.
 // Objects live in zeroed native memory: a 16-byte header (the class handle, then a spare word) and
 // a slot for each field, laid out per class after the slots of its base classes. The game's
-// compiled method bodies are not here: a native call answers with no result and no exception.
+// compiled method bodies are not here: a native call answers with no result and no exception,
+// except an auto-property's get_X/set_X, which reads/writes its <X>k__BackingField slot.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -47,6 +49,7 @@ namespace Il2CppInterop.Runtime
         static readonly Dictionary<Type, IntPtr> ClassesByType = new();
         static readonly Dictionary<IntPtr, FieldSlot> FieldSlots = new();
         static readonly Dictionary<string, IntPtr> Methods = new();
+        static readonly Dictionary<IntPtr, (IntPtr field, bool set)?> AutoProperties = new();
         static readonly IntPtr ZeroBlock = Allocate(4096);
 
         static IntPtr Allocate(int size) => (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, 8));
@@ -366,7 +369,55 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
-            return IntPtr.Zero;
+            var accessor = obj == IntPtr.Zero ? null : AutoProperty(method, obj);
+            if (accessor == null)
+                return IntPtr.Zero;
+            FieldSlot slot;
+            lock (Gate)
+                slot = FieldSlots[accessor.Value.field];
+            var address = (byte*)obj + slot.Offset;
+            if (accessor.Value.set)
+            {
+                if (slot.IsReference)
+                    *(IntPtr*)address = (IntPtr)param[0];
+                else
+                    Buffer.MemoryCopy(param[0], address, slot.Size, slot.Size);
+                return IntPtr.Zero;
+            }
+            if (slot.IsReference)
+                return *(IntPtr*)address;
+            var boxed = Allocate(ObjectHeaderSize + slot.Size);
+            Buffer.MemoryCopy(address, (byte*)boxed + ObjectHeaderSize, slot.Size, slot.Size);
+            return boxed;
+        }
+
+        /// <summary>
+        /// The instance field that the method reads (get_X) or writes (set_X) when it is an
+        /// auto-property: the wrapper names its handle NativeMethodInfoPtr_get_X_Public_… and its
+        /// class has looked up &lt;X&gt;k__BackingField.
+        /// </summary>
+        static (IntPtr field, bool set)? AutoProperty(IntPtr method, IntPtr obj)
+        {
+            lock (Gate)
+                if (AutoProperties.TryGetValue(method, out var known))
+                    return known;
+            (IntPtr field, bool set)? found = null;
+            const BindingFlags statics = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            for (var t = ManagedTypeOf(il2cpp_object_get_class(obj)); t != null && found == null; t = t.BaseType)
+                foreach (var f in t.GetFields(statics))
+                {
+                    if (f.FieldType != typeof(IntPtr) || !f.Name.StartsWith("NativeMethodInfoPtr_") || (IntPtr)f.GetValue(null) != method)
+                        continue;
+                    var name = Regex.Match(f.Name, @"^NativeMethodInfoPtr_([gs]et)_(\w+?)_(?:Public|Private|Protected|Internal|Family|Assembly)_");
+                    lock (Gate)
+                        if (name.Success && ClassesByType.TryGetValue(t, out var klass)
+                            && Classes[klass].Fields.TryGetValue("<" + name.Groups[2].Value + ">k__BackingField", out var field) && !FieldSlots[field].IsStatic)
+                            found = (field, name.Groups[1].Value == "set");
+                    break;
+                }
+            lock (Gate)
+                AutoProperties[method] = found;
+            return found;
         }
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;

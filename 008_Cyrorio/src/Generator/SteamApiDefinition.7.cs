@@ -3,7 +3,7 @@ public partial class SteamApiDefinition
 {
     public partial class StructDef
     {
-        public class StructFields
+        public class StructFields : Il2CppSystem.Object
         {
             public StructFields()
             {
