@@ -1,6 +1,6 @@
 // Stand-in for the runtime's delegate types as the wrappers see them (Il2CppSystem.Delegate and
-// the Action, Func, Predicate and EventHandler families): each holds a managed delegate and
-// invokes it; a delegate made over a native pointer alone has nothing to invoke.
+// the Action, Func, Predicate, AsyncCallback and EventHandler families): each holds a managed
+// delegate and invokes it; a delegate made over a native pointer alone has nothing to invoke.
 using System;
 
 namespace Il2CppSystem
@@ -112,6 +112,13 @@ namespace Il2CppSystem
         public Predicate(System.Delegate managed) : base(managed) { }
         public bool Invoke(T obj) => (bool)Call(obj);
         public static implicit operator Predicate<T>(System.Predicate<T> managed) => managed == null ? null : new Predicate<T>(managed);
+    }
+
+    public sealed class AsyncCallback : MulticastDelegate
+    {
+        public AsyncCallback(IntPtr pointer) : base(pointer) { }
+        public AsyncCallback(System.Delegate managed) : base(managed) { }
+        public void Invoke(IAsyncResult ar) => Call(ar);
     }
 
     public sealed class EventHandler : MulticastDelegate

@@ -3,6 +3,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
@@ -74,14 +75,18 @@ namespace Il2CppSystem
     public class Type : Object
     {
         static readonly System.Collections.Generic.Dictionary<System.Type, Type> Known = new();
+        static readonly System.Collections.Generic.Dictionary<IntPtr, Type> ByClass = new();
+
+        IntPtr classHandle;
 
         public Type(IntPtr pointer) : base(pointer)
         {
         }
 
-        Type(System.Type managed)
+        Type(System.Type managed, IntPtr klass)
         {
             Managed = managed;
+            classHandle = klass;
         }
 
         public System.Type Managed { get; }
@@ -89,6 +94,11 @@ namespace Il2CppSystem
         public string Name => Managed?.Name;
 
         public string FullName => Managed?.FullName;
+
+        /// <summary>The runtime's class for this type (its type handle is the same value).</summary>
+        public IntPtr ClassHandle => classHandle != IntPtr.Zero || Managed == null ? classHandle : classHandle = IL2CPP.ClassFor(Managed);
+
+        public RuntimeTypeHandle TypeHandle => new() { value = ClassHandle };
 
         public override string ToString() => FullName;
 
@@ -99,12 +109,39 @@ namespace Il2CppSystem
             lock (Known)
             {
                 if (!Known.TryGetValue(managed, out var type))
-                    Known[managed] = type = new Type(managed);
+                    Known[managed] = type = new Type(managed, IntPtr.Zero);
                 return type;
             }
         }
 
+        /// <summary>The type of a runtime class, from its type handle.</summary>
+        public static Type internal_from_handle(IntPtr handle)
+        {
+            if (handle == IntPtr.Zero)
+                return null;
+            lock (Known)
+            {
+                if (!ByClass.TryGetValue(handle, out var type))
+                    ByClass[handle] = type = new Type(IL2CPP.ManagedTypeOf(handle), handle);
+                return type;
+            }
+        }
+
+        /// <summary>The generic class closed over the given arguments: one stable class per combination.</summary>
+        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var name = new System.Text.StringBuilder().Append(ClassHandle).Append('[');
+            foreach (var argument in typeArguments)
+                name.Append(argument.ClassHandle).Append(',');
+            return internal_from_handle(IL2CPP.GetIl2CppClass("", "", name.Append(']').ToString()));
+        }
+
         public static implicit operator System.Type(Type type) => type?.Managed;
+    }
+
+    public struct RuntimeTypeHandle
+    {
+        public IntPtr value;
     }
 
     public class Attribute : Object
