@@ -30,6 +30,10 @@ namespace Il2CppInterop.Common.Attributes
     }
 }
 
+namespace Il2CppInterop.Common.XrefScans
+{
+}
+
 namespace Il2CppInterop.Runtime.Attributes
 {
     [AttributeUsage(AttributeTargets.All, Inherited = false)]

@@ -2,6 +2,7 @@
 // holds one internal marker, because a namespace exists for a `using` only through a type in it.
 namespace Il2CppInterop.Common.Maps { sealed class Namespace { } }
 namespace Il2CppInterop.Common.XrefScans { sealed class Namespace { } }
+namespace Il2CppInterop.Runtime.Il2CppInterfaces { sealed class Namespace { } }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { sealed class Namespace { } }
 namespace Il2CppInterop.Runtime.Startup { sealed class Namespace { } }
 namespace Il2CppInterop.Runtime.XrefScans { sealed class Namespace { } }

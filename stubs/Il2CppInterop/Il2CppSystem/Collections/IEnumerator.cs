@@ -16,13 +16,13 @@ namespace Il2CppSystem.Collections
 
         public IEnumerator(System.Collections.IEnumerator managed) => this.managed = managed;
 
-        public Object Current => managed?.Current as Object;
+        public virtual Object Current => managed?.Current as Object;
 
-        object System.Collections.IEnumerator.Current => managed?.Current;
+        object System.Collections.IEnumerator.Current => managed?.Current ?? Current;
 
-        public bool MoveNext() => managed != null && managed.MoveNext();
+        public virtual bool MoveNext() => managed != null && managed.MoveNext();
 
-        public void Reset() => managed?.Reset();
+        public virtual void Reset() => managed?.Reset();
     }
 
     public class IList : Object
