@@ -27,6 +27,6 @@ namespace Il2CppInterop.Runtime
     public static class DelegateSupport
     {
         public static TIl2Cpp ConvertDelegate<TIl2Cpp>(Delegate @delegate) where TIl2Cpp : Il2CppSystem.Delegate =>
-            @delegate == null ? null : (TIl2Cpp)Activator.CreateInstance(typeof(TIl2Cpp), @delegate);
+            (TIl2Cpp)Il2CppSystem.Delegate.Create(typeof(TIl2Cpp), @delegate);
     }
 }

@@ -2,6 +2,7 @@
 // the Action, Func, Predicate, AsyncCallback and EventHandler families): each holds a managed
 // delegate and invokes it; a delegate made over a native pointer alone has nothing to invoke.
 using System;
+using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
@@ -23,7 +24,7 @@ namespace Il2CppSystem
                 return b;
             if (b == null)
                 return a;
-            return (Delegate)Activator.CreateInstance(((object)a).GetType(), System.Delegate.Combine(a.Managed, b.Managed));
+            return Create(((object)a).GetType(), System.Delegate.Combine(a.Managed, b.Managed));
         }
 
         public static Delegate Remove(Delegate source, Delegate value)
@@ -31,7 +32,20 @@ namespace Il2CppSystem
             if (source == null || value == null)
                 return source;
             var left = System.Delegate.Remove(source.Managed, value.Managed);
-            return left == null ? null : (Delegate)Activator.CreateInstance(((object)source).GetType(), left);
+            return Create(((object)source).GetType(), left);
+        }
+
+        /// <summary>A delegate of the given wrapper type over a managed one. A generated delegate class
+        /// has only the (IntPtr) constructor: it gets a new native object and holds the managed delegate.</summary>
+        internal static Delegate Create(System.Type type, System.Delegate managed)
+        {
+            if (managed == null)
+                return null;
+            if (type.GetConstructor(new[] { typeof(System.Delegate) }) != null)
+                return (Delegate)Activator.CreateInstance(type, managed);
+            var created = (Delegate)Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(IL2CPP.ClassFor(type)));
+            created.Managed = managed;
+            return created;
         }
 
         public static Delegate operator +(Delegate a, Delegate b) => Combine(a, b);
