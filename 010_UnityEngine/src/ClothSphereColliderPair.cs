@@ -29,7 +29,7 @@ public sealed class ClothSphereColliderPair : Il2CppSystem.ValueType
 			void** ptr = null;
 			// The native getter runs on the unboxed value, so `this` is passed as the raw struct
 			// data rather than the boxed object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_first_Public_get_SphereCollider_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_first_Public_get_SphereCollider_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			// A native exception comes back through intPtr and is rethrown here before the result
 			// is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -52,7 +52,7 @@ public sealed class ClothSphereColliderPair : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_second_Public_get_SphereCollider_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_second_Public_get_SphereCollider_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<SphereCollider>(intPtr2) : null;
 		}

@@ -30,8 +30,20 @@ namespace Il2CppInterop.Common.Attributes
     }
 }
 
+// Namespaces that wrapper files name in `using` and take nothing from: a namespace exists for other
+// assemblies only through a type in it.
 namespace Il2CppInterop.Common.XrefScans
 {
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.InteropTypes.Fields
+{
+    internal static class NamespaceMarker
+    {
+    }
 }
 
 namespace Il2CppInterop.Runtime.Attributes

@@ -124,7 +124,7 @@ namespace Il2CppInterop.Runtime
 
         internal static Type ManagedTypeOf(IntPtr klass) => Info(klass)?.Managed;
 
-        internal static IntPtr il2cpp_object_get_class(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
+        public static IntPtr il2cpp_object_get_class(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
 
         // Fields
 
@@ -276,6 +276,17 @@ namespace Il2CppInterop.Runtime
             var obj = Allocate(size + 16);
             *(IntPtr*)obj = klass;
             return obj;
+        }
+
+        /// <summary>The size of the class's objects: header and field slots.</summary>
+        public static uint il2cpp_class_instance_size(IntPtr klass)
+        {
+            var info = Info(klass);
+            if (info == null)
+                return 0;
+            PlaceAfterBases(info);
+            lock (Gate)
+                return (uint)info.Size;
         }
 
         public static void il2cpp_runtime_class_init(IntPtr klass)

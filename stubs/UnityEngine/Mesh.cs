@@ -1,0 +1,238 @@
+// Stand-in for the rest of UnityEngine.Mesh, whose handle fields part 007 holds: the injected-call
+// delegate types its fields name (never called here, so each takes only the native self pointer),
+// and the members the parts use, holding the mesh's data.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine.Rendering;
+
+namespace UnityEngine
+{
+    public sealed partial class Mesh
+    {
+        internal delegate IntPtr FromInstanceID_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetTotalIndexCount_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetIndexBufferParams_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr InternalSetIndexBufferData_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr InternalSetIndexBufferDataFromArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetVertexBufferParamsFromPtr_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetVertexBufferParamsFromArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr InternalSetVertexBufferData_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr InternalSetVertexBufferDataFromArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexAttributesAlloc_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexAttributesArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexAttributesList_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexAttributeCountImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexAttribute_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetIndicesNativeArrayImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetTrianglesNonAllocImpl16_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetIndicesNonAllocImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetIndicesNonAllocImpl16_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexAttributeDimension_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexAttributeFormat_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexAttributeStream_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexAttributeOffset_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr get_vertexBufferCount_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexBufferStride_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetNativeVertexBufferPtr_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetNativeIndexBufferPtr_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetVertexBufferImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetIndexBufferImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBoneWeightBufferImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBlendShapeBufferImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr get_vertexBufferTarget_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr set_vertexBufferTarget_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr get_indexBufferTarget_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr set_indexBufferTarget_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr ClearBlendShapes_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBlendShapeName_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBlendShapeIndex_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBlendShapeFrameCount_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBlendShapeFrameWeight_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBlendShapeFrameVertices_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr AddBlendShapeFrame_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr HasBoneWeights_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr InternalSetBoneWeights_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetAllBoneWeightsArraySize_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBoneWeightBufferLayoutInternal_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetAllBoneWeightsArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBonesPerVertexArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetBindposesFromScript_NativeArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBindposesArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetBoneWeightsNonAllocImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetSubMesh_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetSubMesh_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetAllSubMeshesAtOnceFromArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetAllSubMeshesAtOnceFromNativeArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetLodCount_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetLodsFromArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr SetLodsFromNativeArray_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetLodsAlloc_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetLodsNonAlloc_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr MarkModified_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetTopologyImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr RecalculateUVDistributionMetricImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr RecalculateUVDistributionMetricsImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr GetUVDistributionMetric_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr OptimizeIndexBuffersImpl_InjectedDelegate(IntPtr _unity_self);
+        internal delegate IntPtr OptimizeReorderVertexBufferImpl_InjectedDelegate(IntPtr _unity_self);
+
+        Vector3[] vertices_ = Array.Empty<Vector3>();
+        Vector3[] normals_ = Array.Empty<Vector3>();
+        Vector4[] tangents_ = Array.Empty<Vector4>();
+        Color[] colors_ = Array.Empty<Color>();
+        readonly Vector2[][] uvs = { Array.Empty<Vector2>(), Array.Empty<Vector2>(), Array.Empty<Vector2>(), Array.Empty<Vector2>() };
+        List<int[]> subMeshes = new() { Array.Empty<int>() };
+        Bounds bounds_;
+
+        public Mesh(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Mesh()
+        {
+        }
+
+        public IndexFormat indexFormat { get; set; }
+        public bool isReadable => true;
+        public int vertexCount => vertices_.Length;
+        public int subMeshCount
+        {
+            get => subMeshes.Count;
+            set
+            {
+                while (subMeshes.Count < value)
+                    subMeshes.Add(Array.Empty<int>());
+                if (value >= 1 && value < subMeshes.Count)
+                    subMeshes.RemoveRange(value, subMeshes.Count - value);
+            }
+        }
+
+        public Bounds bounds { get => bounds_; set => bounds_ = value; }
+
+        /// <summary>Setting the vertices sizes the mesh: the bounds follow them, as Unity's do.</summary>
+        public Il2CppStructArray<Vector3> vertices
+        {
+            get => (Vector3[])vertices_.Clone();
+            set
+            {
+                vertices_ = value == null ? Array.Empty<Vector3>() : (Vector3[])value;
+                RecalculateBounds();
+            }
+        }
+
+        public Il2CppStructArray<Vector3> normals { get => (Vector3[])normals_.Clone(); set => normals_ = value == null ? Array.Empty<Vector3>() : (Vector3[])value; }
+        public Il2CppStructArray<Vector4> tangents { get => (Vector4[])tangents_.Clone(); set => tangents_ = value == null ? Array.Empty<Vector4>() : (Vector4[])value; }
+        public Il2CppStructArray<Color> colors { get => (Color[])colors_.Clone(); set => colors_ = value == null ? Array.Empty<Color>() : (Color[])value; }
+        public Il2CppStructArray<Color32> colors32
+        {
+            get => colors_.Select(c => (Color32)c).ToArray();
+            set => colors_ = value == null ? Array.Empty<Color>() : ((Color32[])value).Select(c => (Color)c).ToArray();
+        }
+        public Il2CppStructArray<Vector2> uv { get => GetUV(0); set => SetUV(0, value); }
+        public Il2CppStructArray<Vector2> uv2 { get => GetUV(1); set => SetUV(1, value); }
+        public Il2CppStructArray<Vector2> uv3 { get => GetUV(2); set => SetUV(2, value); }
+        public Il2CppStructArray<Vector2> uv4 { get => GetUV(3); set => SetUV(3, value); }
+
+        Vector2[] GetUV(int channel) => (Vector2[])uvs[channel].Clone();
+
+        void SetUV(int channel, Vector2[] value) => uvs[channel] = value ?? Array.Empty<Vector2>();
+
+        /// <summary>Every submesh's triangles, one after another; setting makes one submesh of them.</summary>
+        public Il2CppStructArray<int> triangles
+        {
+            get => subMeshes.SelectMany(s => s).ToArray();
+            set
+            {
+                subMeshes = new List<int[]> { value == null ? Array.Empty<int>() : (int[])value };
+                RecalculateBounds();
+            }
+        }
+
+        public void Clear() => Clear(true);
+
+        public void Clear(bool keepVertexLayout)
+        {
+            vertices_ = Array.Empty<Vector3>();
+            normals_ = Array.Empty<Vector3>();
+            tangents_ = Array.Empty<Vector4>();
+            colors_ = Array.Empty<Color>();
+            for (var i = 0; i < uvs.Length; i++)
+                uvs[i] = Array.Empty<Vector2>();
+            subMeshes = new List<int[]> { Array.Empty<int>() };
+            bounds_ = default;
+        }
+
+        public void SetVertices(List<Vector3> inVertices) => vertices = inVertices.ToArray();
+        public void SetNormals(List<Vector3> inNormals) => normals = inNormals.ToArray();
+        public void SetColors(List<Color> inColors) => colors = inColors.ToArray();
+        public void SetUVs(int channel, List<Vector2> uvs) => SetUV(channel, uvs.ToArray());
+        public void GetVertices(List<Vector3> result)
+        {
+            result.Clear();
+            result.AddRange(vertices_);
+        }
+
+        public void SetTriangles(int[] triangles, int submesh) => SetTriangles(triangles, submesh, true);
+
+        public void SetTriangles(int[] triangles, int submesh, bool calculateBounds)
+        {
+            if (submesh < 0 || submesh >= subMeshes.Count)
+                throw new IndexOutOfRangeException("Failed setting triangles. Submesh index is out of bounds.");
+            subMeshes[submesh] = triangles ?? Array.Empty<int>();
+            if (calculateBounds)
+                RecalculateBounds();
+        }
+
+        public void SetTriangles(List<int> triangles, int submesh) => SetTriangles(triangles.ToArray(), submesh, true);
+
+        public Il2CppStructArray<int> GetTriangles(int submesh) => (int[])subMeshes[submesh].Clone();
+
+        public Il2CppStructArray<int> GetIndices(int submesh) => GetTriangles(submesh);
+
+        public void RecalculateBounds()
+        {
+            if (vertices_.Length == 0)
+            {
+                bounds_ = default;
+                return;
+            }
+            Vector3 min = vertices_[0], max = vertices_[0];
+            foreach (var v in vertices_)
+            {
+                min = Vector3.Min(min, v);
+                max = Vector3.Max(max, v);
+            }
+            bounds_ = new Bounds((min + max) * 0.5f, max - min);
+        }
+
+        /// <summary>Each vertex's normal: the sum of its triangles' normals weighted by their area, normalized.</summary>
+        public void RecalculateNormals()
+        {
+            var sums = new Vector3[vertices_.Length];
+            foreach (var tris in subMeshes)
+                for (var i = 0; i + 2 < tris.Length; i += 3)
+                {
+                    var n = Vector3.Cross(vertices_[tris[i + 1]] - vertices_[tris[i]], vertices_[tris[i + 2]] - vertices_[tris[i]]);
+                    sums[tris[i]] += n;
+                    sums[tris[i + 1]] += n;
+                    sums[tris[i + 2]] += n;
+                }
+            normals_ = sums.Select(Vector3.Normalize).ToArray();
+        }
+
+        public void MarkDynamic()
+        {
+        }
+
+        public void UploadMeshData(bool markNoLongerReadable)
+        {
+        }
+    }
+}
+
+namespace UnityEngine.Rendering
+{
+    public enum IndexFormat { UInt16, UInt32 }
+}

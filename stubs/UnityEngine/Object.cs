@@ -1,0 +1,483 @@
+// Stand-in for UnityEngine.Object, GameObject, Component, Behaviour and ScriptableObject: the scene
+// graph, Unity's null rule (a destroyed object equals null), Instantiate and Destroy.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using UnityEngine.SceneManagement;
+
+namespace UnityEngine
+{
+    [Flags]
+    public enum HideFlags
+    {
+        None = 0,
+        HideInHierarchy = 1,
+        HideInInspector = 2,
+        DontSaveInEditor = 4,
+        NotEditable = 8,
+        DontSaveInBuild = 16,
+        DontUnloadUnusedAsset = 32,
+        DontSave = 52,
+        HideAndDontSave = 61
+    }
+
+    public enum FindObjectsInactive { Exclude, Include }
+
+    public enum FindObjectsSortMode { None, InstanceID }
+
+    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+
+    public class Object : Il2CppSystem.Object
+    {
+        static int lastInstanceId;
+
+        [NoClone] readonly int m_InstanceID = Interlocked.Decrement(ref lastInstanceId);
+        [NoClone] internal bool m_Destroyed;
+        internal string m_Name = "";
+
+        public Object(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Object()
+        {
+        }
+
+        public string name
+        {
+            get => this is Component c ? c.gameObject?.m_Name : m_Name;
+            set
+            {
+                if (this is Component c && c.gameObject is not null)
+                    c.gameObject.m_Name = value;
+                else
+                    m_Name = value;
+            }
+        }
+
+        public HideFlags hideFlags { get; set; }
+
+        public int GetInstanceID() => m_InstanceID;
+
+        public override string ToString() => name + " (" + base.GetType().FullName + ")";
+
+        public override bool Equals(object other) => other is Object o ? this == o : other == null && !IsAlive(this);
+
+        public override int GetHashCode() => m_InstanceID;
+
+        /// <summary>Unity's null rule: a destroyed object compares equal to null.</summary>
+        internal static bool IsAlive(Object o) => o is not null && !o.m_Destroyed;
+
+        public static bool operator ==(Object x, Object y)
+        {
+            var xAlive = IsAlive(x);
+            var yAlive = IsAlive(y);
+            if (!xAlive || !yAlive)
+                return !xAlive && !yAlive;
+            return ReferenceEquals(x, y);
+        }
+
+        public static bool operator !=(Object x, Object y) => !(x == y);
+
+        public static implicit operator bool(Object exists) => IsAlive(exists);
+
+        // Destroy
+
+        public static void Destroy(Object obj) => Destroy(obj, 0f);
+
+        /// <summary>Destroyed at the end of the frame in which the delay (scaled time) has passed.</summary>
+        public static void Destroy(Object obj, float t)
+        {
+            if (IsAlive(obj))
+                PlayerLoop.ScheduleDestroy(obj, Time.time + t);
+        }
+
+        public static void DestroyImmediate(Object obj) => DestroyImmediate(obj, false);
+
+        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
+        {
+            if (IsAlive(obj))
+                SceneGraph.DestroyNow(obj);
+        }
+
+        public static void DontDestroyOnLoad(Object target)
+        {
+            var go = target as GameObject ?? (target as Component)?.gameObject;
+            if (IsAlive(go))
+                SceneGraph.MoveToDontDestroyOnLoad(go.transform.root.gameObject);
+        }
+
+        // Instantiate
+
+        public static Object Instantiate(Object original) => Cloner.Clone(original, null, true, null, null);
+        public static Object Instantiate(Object original, Transform parent) => Cloner.Clone(original, parent, false, null, null);
+        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace) => Cloner.Clone(original, parent, instantiateInWorldSpace, null, null);
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Cloner.Clone(original, null, true, position, rotation);
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent) => Cloner.Clone(original, parent, true, position, rotation);
+        public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original);
+        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate((Object)original, parent);
+        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Instantiate((Object)original, parent, worldPositionStays);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Instantiate((Object)original, position, rotation);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Instantiate((Object)original, position, rotation, parent);
+
+        // Find
+
+        public static T FindObjectOfType<T>() where T : Object => (T)FindObjectOfType(typeof(T), false);
+        public static T FindObjectOfType<T>(bool includeInactive) where T : Object => (T)FindObjectOfType(typeof(T), includeInactive);
+        public static Object FindObjectOfType(Type type) => FindObjectOfType(type, false);
+        public static Object FindObjectOfType(Type type, bool includeInactive) => SceneGraph.FindObjects(type, includeInactive).FirstOrDefault();
+        public static T[] FindObjectsOfType<T>() where T : Object => SceneGraph.FindObjects(typeof(T), false).Cast<T>().ToArray();
+        public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object => SceneGraph.FindObjects(typeof(T), includeInactive).Cast<T>().ToArray();
+        public static Object[] FindObjectsOfType(Type type) => SceneGraph.FindObjects(type, false).ToArray();
+        public static Object[] FindObjectsOfType(Type type, bool includeInactive) => SceneGraph.FindObjects(type, includeInactive).ToArray();
+        public static T FindFirstObjectByType<T>() where T : Object => FindObjectOfType<T>();
+        public static T FindFirstObjectByType<T>(FindObjectsInactive findObjectsInactive) where T : Object => FindObjectOfType<T>(findObjectsInactive == FindObjectsInactive.Include);
+        public static T FindAnyObjectByType<T>() where T : Object => FindObjectOfType<T>();
+        public static T FindAnyObjectByType<T>(FindObjectsInactive findObjectsInactive) where T : Object => FindObjectOfType<T>(findObjectsInactive == FindObjectsInactive.Include);
+        public static T[] FindObjectsByType<T>(FindObjectsSortMode sortMode) where T : Object => FindObjectsOfType<T>();
+        public static T[] FindObjectsByType<T>(FindObjectsInactive findObjectsInactive, FindObjectsSortMode sortMode) where T : Object =>
+            FindObjectsOfType<T>(findObjectsInactive == FindObjectsInactive.Include);
+    }
+
+    /// <summary>Marks the engine's own bookkeeping fields, which Instantiate does not copy.</summary>
+    [AttributeUsage(AttributeTargets.Field)]
+    internal sealed class NoCloneAttribute : Attribute
+    {
+    }
+
+    public sealed class GameObject : Object
+    {
+        [NoClone] internal readonly List<Component> m_Components = new();
+        [NoClone] internal int m_Scene;
+        internal bool m_Active = true;
+        internal string m_Tag = "Untagged";
+        internal int m_Layer;
+
+        public GameObject(IntPtr pointer) : base(pointer) => Create("New Game Object");
+
+        public GameObject() => Create("New Game Object");
+
+        public GameObject(string name) => Create(name);
+
+        public GameObject(string name, params Type[] components)
+        {
+            Create(name);
+            foreach (var type in components)
+                AddComponent(type);
+        }
+
+        void Create(string name)
+        {
+            m_Name = name;
+            m_Components.Add(new Transform { m_GameObject = this });
+            SceneGraph.Register(this);
+        }
+
+        public Transform transform => (Transform)m_Components[0];
+
+        public GameObject gameObject => this;
+
+        public string tag { get => m_Tag; set => m_Tag = value; }
+
+        public int layer { get => m_Layer; set => m_Layer = value; }
+
+        public bool activeSelf => m_Active;
+
+        public bool activeInHierarchy => m_Active && (transform.m_Parent is null || transform.m_Parent.gameObject.activeInHierarchy);
+
+        public bool isStatic { get; set; }
+
+        public SceneManagement.Scene scene => new(m_Scene);
+
+        public bool CompareTag(string tag) => m_Tag == tag;
+
+        public void SetActive(bool value)
+        {
+            if (m_Active != value)
+                PlayerLoop.ChangeHierarchy(this, () => m_Active = value);
+        }
+
+        // Components
+
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+
+        public Component AddComponent(Type componentType) => PlayerLoop.AddComponent(this, componentType, true);
+
+        public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
+
+        public Component GetComponent(Type type) => m_Components.FirstOrDefault(c => type.IsInstanceOfType(c) && IsAlive(c));
+
+        public Component GetComponent(string type) => m_Components.FirstOrDefault(c => IsAlive(c) && c.GetType().Name == type);
+
+        public bool TryGetComponent<T>(out T component)
+        {
+            component = GetComponent<T>();
+            return component != null;
+        }
+
+        public bool TryGetComponent(Type type, out Component component)
+        {
+            component = GetComponent(type);
+            return component is not null;
+        }
+
+        public T[] GetComponents<T>() => m_Components.Where(c => c is T && IsAlive(c)).Cast<T>().ToArray();
+
+        public Component[] GetComponents(Type type) => m_Components.Where(c => type.IsInstanceOfType(c) && IsAlive(c)).ToArray();
+
+        public void GetComponents<T>(List<T> results)
+        {
+            results.Clear();
+            results.AddRange(GetComponents<T>());
+        }
+
+        public T GetComponentInChildren<T>() => (T)(object)GetComponentInChildren(typeof(T), false);
+
+        public T GetComponentInChildren<T>(bool includeInactive) => (T)(object)GetComponentInChildren(typeof(T), includeInactive);
+
+        public Component GetComponentInChildren(Type type) => GetComponentInChildren(type, false);
+
+        public Component GetComponentInChildren(Type type, bool includeInactive) =>
+            Descendants(includeInactive).Select(go => go.GetComponent(type)).FirstOrDefault(c => c is not null);
+
+        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive) => Descendants(includeInactive).SelectMany(go => go.GetComponents<T>()).ToArray();
+
+        public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) =>
+            Descendants(includeInactive).SelectMany(go => go.GetComponents(type)).ToArray();
+
+        public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
+        {
+            results.Clear();
+            results.AddRange(GetComponentsInChildren<T>(includeInactive));
+        }
+
+        public void GetComponentsInChildren<T>(List<T> results) => GetComponentsInChildren(false, results);
+
+        public T GetComponentInParent<T>() => (T)(object)GetComponentInParent(typeof(T), false);
+
+        public T GetComponentInParent<T>(bool includeInactive) => (T)(object)GetComponentInParent(typeof(T), includeInactive);
+
+        public Component GetComponentInParent(Type type) => GetComponentInParent(type, false);
+
+        public Component GetComponentInParent(Type type, bool includeInactive) =>
+            Ancestors(includeInactive).Select(go => go.GetComponent(type)).FirstOrDefault(c => c is not null);
+
+        public T[] GetComponentsInParent<T>() => GetComponentsInParent<T>(false);
+
+        public T[] GetComponentsInParent<T>(bool includeInactive) => Ancestors(includeInactive).SelectMany(go => go.GetComponents<T>()).ToArray();
+
+        public Component[] GetComponentsInParent(Type type, bool includeInactive = false) =>
+            Ancestors(includeInactive).SelectMany(go => go.GetComponents(type)).ToArray();
+
+        /// <summary>This object and those below it, depth first; inactive ones (and what is under them) only when asked.</summary>
+        internal IEnumerable<GameObject> Descendants(bool includeInactive)
+        {
+            if (!includeInactive && !activeInHierarchy)
+                yield break;
+            yield return this;
+            foreach (var child in transform.m_Children.ToArray())
+                foreach (var go in child.gameObject.Descendants(includeInactive))
+                    yield return go;
+        }
+
+        IEnumerable<GameObject> Ancestors(bool includeInactive)
+        {
+            for (var t = transform; t is not null; t = t.m_Parent)
+                if (includeInactive || t.gameObject.activeInHierarchy)
+                    yield return t.gameObject;
+        }
+
+        // Messages
+
+        public void SendMessage(string methodName) => SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
+
+        public void SendMessage(string methodName, object value) => SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
+
+        public void SendMessage(string methodName, SendMessageOptions options) => SendMessage(methodName, null, options);
+
+        /// <summary>Calls the named method on every script of this object that declares it (with no parameter, or one that takes the value).</summary>
+        public void SendMessage(string methodName, object value, SendMessageOptions options)
+        {
+            var received = false;
+            foreach (var c in m_Components.ToArray())
+                if (c is MonoBehaviour && IsAlive(c))
+                    received |= PlayerLoop.SendWithValue(c, methodName, value);
+            if (!received && options == SendMessageOptions.RequireReceiver)
+                Debug.LogError("SendMessage " + methodName + " has no receiver!");
+        }
+
+        public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+        {
+            foreach (var go in Descendants(true).ToArray())
+                go.SendMessage(methodName, parameter, SendMessageOptions.DontRequireReceiver);
+        }
+
+        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+        {
+            foreach (var go in Ancestors(true).ToArray())
+                go.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
+        }
+
+        // Finding objects
+
+        /// <summary>An active object by name, or by path from a root ("a/b/c"; a leading '/' asks for a root).</summary>
+        public static GameObject Find(string name)
+        {
+            if (string.IsNullOrEmpty(name))
+                return null;
+            var parts = name.TrimStart('/').Split('/');
+            foreach (var root in SceneGraph.AllRoots())
+            {
+                if (!root.activeInHierarchy)
+                    continue;
+                if (parts.Length > 1 || name.StartsWith("/"))
+                {
+                    if (root.m_Name != parts[0])
+                        continue;
+                    var found = parts.Length == 1 ? root.transform : root.transform.Find(string.Join("/", parts, 1, parts.Length - 1));
+                    if (found is not null && found.gameObject.activeInHierarchy)
+                        return found.gameObject;
+                }
+                else
+                {
+                    var hit = root.Descendants(false).FirstOrDefault(go => go.m_Name == name);
+                    if (hit is not null)
+                        return hit;
+                }
+            }
+            return null;
+        }
+
+        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
+
+        public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
+
+        public static GameObject[] FindGameObjectsWithTag(string tag) =>
+            SceneGraph.AllRoots().SelectMany(r => r.Descendants(false)).Where(go => go.m_Tag == tag).ToArray();
+
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            var go = new GameObject(type.ToString());
+            go.AddComponent<MeshFilter>();
+            go.AddComponent<MeshRenderer>();
+            return go;
+        }
+    }
+
+    public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
+
+    public class Component : Object
+    {
+        [NoClone] internal GameObject m_GameObject;
+        [NoClone] internal bool m_Awoken;
+
+        public Component(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Component()
+        {
+        }
+
+        public GameObject gameObject => m_GameObject;
+
+        public Transform transform => m_GameObject?.transform;
+
+        public string tag { get => m_GameObject.tag; set => m_GameObject.tag = value; }
+
+        public bool CompareTag(string tag) => m_GameObject.CompareTag(tag);
+
+        public T GetComponent<T>() => m_GameObject.GetComponent<T>();
+        public Component GetComponent(Type type) => m_GameObject.GetComponent(type);
+        public Component GetComponent(string type) => m_GameObject.GetComponent(type);
+        public bool TryGetComponent<T>(out T component) => m_GameObject.TryGetComponent(out component);
+        public bool TryGetComponent(Type type, out Component component) => m_GameObject.TryGetComponent(type, out component);
+        public T[] GetComponents<T>() => m_GameObject.GetComponents<T>();
+        public Component[] GetComponents(Type type) => m_GameObject.GetComponents(type);
+        public void GetComponents<T>(List<T> results) => m_GameObject.GetComponents(results);
+        public T GetComponentInChildren<T>() => m_GameObject.GetComponentInChildren<T>();
+        public T GetComponentInChildren<T>(bool includeInactive) => m_GameObject.GetComponentInChildren<T>(includeInactive);
+        public Component GetComponentInChildren(Type t) => m_GameObject.GetComponentInChildren(t);
+        public Component GetComponentInChildren(Type t, bool includeInactive) => m_GameObject.GetComponentInChildren(t, includeInactive);
+        public T[] GetComponentsInChildren<T>() => m_GameObject.GetComponentsInChildren<T>();
+        public T[] GetComponentsInChildren<T>(bool includeInactive) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
+        public Component[] GetComponentsInChildren(Type t, bool includeInactive = false) => m_GameObject.GetComponentsInChildren(t, includeInactive);
+        public void GetComponentsInChildren<T>(List<T> results) => m_GameObject.GetComponentsInChildren(results);
+        public void GetComponentsInChildren<T>(bool includeInactive, List<T> results) => m_GameObject.GetComponentsInChildren(includeInactive, results);
+        public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
+        public T GetComponentInParent<T>(bool includeInactive) => m_GameObject.GetComponentInParent<T>(includeInactive);
+        public Component GetComponentInParent(Type t) => m_GameObject.GetComponentInParent(t);
+        public T[] GetComponentsInParent<T>() => m_GameObject.GetComponentsInParent<T>();
+        public T[] GetComponentsInParent<T>(bool includeInactive) => m_GameObject.GetComponentsInParent<T>(includeInactive);
+        public Component[] GetComponentsInParent(Type t, bool includeInactive = false) => m_GameObject.GetComponentsInParent(t, includeInactive);
+
+        public void SendMessage(string methodName) => m_GameObject.SendMessage(methodName);
+        public void SendMessage(string methodName, object value) => m_GameObject.SendMessage(methodName, value);
+        public void SendMessage(string methodName, SendMessageOptions options) => m_GameObject.SendMessage(methodName, options);
+        public void SendMessage(string methodName, object value, SendMessageOptions options) => m_GameObject.SendMessage(methodName, value, options);
+        public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) =>
+            m_GameObject.BroadcastMessage(methodName, parameter, options);
+        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) =>
+            m_GameObject.SendMessageUpwards(methodName, value, options);
+    }
+
+    public class Behaviour : Component
+    {
+        internal bool m_Enabled = true;
+
+        public Behaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Behaviour()
+        {
+        }
+
+        /// <summary>Turning a script on or off in an active object calls its OnEnable or OnDisable.</summary>
+        public bool enabled
+        {
+            get => m_Enabled;
+            set
+            {
+                if (m_Enabled == value)
+                    return;
+                m_Enabled = value;
+                if (m_GameObject is not null && m_GameObject.activeInHierarchy && PlayerLoop.IsAwake(this))
+                    PlayerLoop.Send(this, value ? "OnEnable" : "OnDisable");
+            }
+        }
+
+        public bool isActiveAndEnabled => m_Enabled && m_GameObject is not null && m_GameObject.activeInHierarchy;
+    }
+
+    public class ScriptableObject : Object
+    {
+        public ScriptableObject(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ScriptableObject()
+        {
+        }
+
+        public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
+
+        public static ScriptableObject CreateInstance(string className) =>
+            CreateInstance(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(className)).FirstOrDefault(t => t != null));
+
+        /// <summary>A new instance, found by FindObjectsOfType from then on; its Awake and OnEnable run, as Unity's do.</summary>
+        public static ScriptableObject CreateInstance(Type type)
+        {
+            if (type == null)
+                return null;
+            var so = (ScriptableObject)PlayerLoop.Construct(type);
+            SceneGraph.RegisterAsset(so);
+            PlayerLoop.Send(so, "Awake");
+            PlayerLoop.Send(so, "OnEnable");
+            return so;
+        }
+    }
+}

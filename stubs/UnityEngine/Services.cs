@@ -1,0 +1,483 @@
+// Stand-in for UnityEngine's services: Debug (to the console), Application (paths under the working
+// folder), PlayerPrefs (kept in PlayerPrefs.txt in the working folder), Resources (no assets: finds
+// nothing), AsyncOperation, SceneManagement (scenes are not written: a loaded scene starts empty),
+// Events (UnityEvent and UnityAction, invoking their listeners) and the inspector attributes.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using UnityEngine.Events;
+using UnityEngine.SceneManagement;
+
+namespace UnityEngine
+{
+    public enum LogType { Error, Assert, Warning, Log, Exception }
+
+    public static class Debug
+    {
+        public static bool isDebugBuild => true;
+        public static bool developerConsoleVisible { get; set; }
+
+        static void Write(LogType type, object message, Object context = null)
+        {
+            var text = message is null ? "Null" : message.ToString();
+            if (type == LogType.Log)
+                Console.Out.WriteLine(text);
+            else
+                Console.Error.WriteLine(type + ": " + text);
+        }
+
+        public static void Log(object message) => Write(LogType.Log, message);
+        public static void Log(object message, Object context) => Write(LogType.Log, message, context);
+        public static void LogFormat(string format, params object[] args) => Write(LogType.Log, string.Format(format, args));
+        public static void LogFormat(Object context, string format, params object[] args) => Write(LogType.Log, string.Format(format, args), context);
+        public static void LogWarning(object message) => Write(LogType.Warning, message);
+        public static void LogWarning(object message, Object context) => Write(LogType.Warning, message, context);
+        public static void LogWarningFormat(string format, params object[] args) => Write(LogType.Warning, string.Format(format, args));
+        public static void LogError(object message) => Write(LogType.Error, message);
+        public static void LogError(object message, Object context) => Write(LogType.Error, message, context);
+        public static void LogErrorFormat(string format, params object[] args) => Write(LogType.Error, string.Format(format, args));
+        public static void LogException(Exception exception) => Write(LogType.Exception, exception);
+        public static void LogException(Exception exception, Object context) => Write(LogType.Exception, exception, context);
+        public static void LogAssertion(object message) => Write(LogType.Assert, message);
+        public static void Assert(bool condition) => Assert(condition, "Assertion failed");
+        public static void Assert(bool condition, object message)
+        {
+            if (!condition)
+                Write(LogType.Assert, message);
+        }
+
+        public static void DrawLine(Vector3 start, Vector3 end, Color color = default, float duration = 0f, bool depthTest = true)
+        {
+        }
+
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color = default, float duration = 0f, bool depthTest = true)
+        {
+        }
+
+        public static void Break()
+        {
+        }
+    }
+
+    public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, LinuxPlayer = 13, LinuxEditor = 16 }
+
+    public enum SystemLanguage { English = 10, Unknown = 43 }
+
+    public static class Application
+    {
+        static string Under(string folder) => Path.Combine(Directory.GetCurrentDirectory(), folder).Replace('\\', '/');
+
+        public static string dataPath => Under("Data");
+        public static string persistentDataPath => Under("PersistentData");
+        public static string streamingAssetsPath => Under("Data/StreamingAssets");
+        public static string temporaryCachePath => Under("Temp");
+        public static bool isPlaying => true;
+        public static bool isEditor => false;
+        public static bool isFocused => true;
+        public static bool isBatchMode => true;
+        public static bool runInBackground { get; set; } = true;
+        public static RuntimePlatform platform => OperatingSystem.IsWindows() ? RuntimePlatform.WindowsPlayer : OperatingSystem.IsMacOS() ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
+        public static SystemLanguage systemLanguage => SystemLanguage.English;
+        public static string version => "1.0";
+        public static string unityVersion => "6000.0.0f1";
+        public static string productName => "Game";
+        public static string companyName => "";
+        public static string identifier => "";
+        public static int targetFrameRate { get; set; } = -1;
+
+        public static event Action quitting;
+
+        /// <summary>Marks the request for the start (EngineHost.QuitRequested) and tells the scripts, as quitting does.</summary>
+        public static void Quit() => Quit(0);
+
+        public static void Quit(int exitCode)
+        {
+            if (EngineHost.QuitRequested)
+                return;
+            EngineHost.QuitRequested = true;
+            foreach (var s in Object.FindObjectsOfType<MonoBehaviour>(true))
+                PlayerLoop.Send(s, "OnApplicationQuit");
+            quitting?.Invoke();
+        }
+
+        public static void OpenURL(string url) => Debug.Log("OpenURL (not opened): " + url);
+    }
+
+    /// <summary>Kept in PlayerPrefs.txt in the working folder, one "kind key value" a line; read at first use, written on each Set and on Save.</summary>
+    public static class PlayerPrefs
+    {
+        static Dictionary<string, (char kind, string value)> prefs;
+
+        internal static string FilePath => Path.Combine(Directory.GetCurrentDirectory(), "PlayerPrefs.txt");
+
+        static Dictionary<string, (char kind, string value)> Prefs
+        {
+            get
+            {
+                if (prefs != null)
+                    return prefs;
+                prefs = new Dictionary<string, (char, string)>();
+                if (File.Exists(FilePath))
+                    foreach (var line in File.ReadAllLines(FilePath))
+                    {
+                        var parts = line.Split('\t');
+                        if (parts.Length == 3)
+                            prefs[Uri.UnescapeDataString(parts[1])] = (parts[0][0], Uri.UnescapeDataString(parts[2]));
+                    }
+                return prefs;
+            }
+        }
+
+        /// <summary>Forgets what was read, so the next use reads the file again (as a new run of the player would).</summary>
+        internal static void Reload() => prefs = null;
+
+        static void Set(string key, char kind, string value)
+        {
+            Prefs[key] = (kind, value);
+            Save();
+        }
+
+        static bool TryGet(string key, char kind, out string value)
+        {
+            value = null;
+            if (!Prefs.TryGetValue(key, out var entry) || entry.kind != kind)
+                return false;
+            value = entry.value;
+            return true;
+        }
+
+        public static void SetInt(string key, int value) => Set(key, 'i', value.ToString(CultureInfo.InvariantCulture));
+        public static void SetFloat(string key, float value) => Set(key, 'f', value.ToString("R", CultureInfo.InvariantCulture));
+        public static void SetString(string key, string value) => Set(key, 's', value ?? "");
+        public static int GetInt(string key) => GetInt(key, 0);
+        public static int GetInt(string key, int defaultValue) => TryGet(key, 'i', out var v) ? int.Parse(v, CultureInfo.InvariantCulture) : defaultValue;
+        public static float GetFloat(string key) => GetFloat(key, 0f);
+        public static float GetFloat(string key, float defaultValue) => TryGet(key, 'f', out var v) ? float.Parse(v, CultureInfo.InvariantCulture) : defaultValue;
+        public static string GetString(string key) => GetString(key, "");
+        public static string GetString(string key, string defaultValue) => TryGet(key, 's', out var v) ? v : defaultValue;
+        public static bool HasKey(string key) => Prefs.ContainsKey(key);
+
+        public static void DeleteKey(string key)
+        {
+            if (Prefs.Remove(key))
+                Save();
+        }
+
+        public static void DeleteAll()
+        {
+            Prefs.Clear();
+            Save();
+        }
+
+        public static void Save() =>
+            File.WriteAllLines(FilePath, Prefs.Select(p => p.Value.kind + "\t" + Uri.EscapeDataString(p.Key) + "\t" + Uri.EscapeDataString(p.Value.value)));
+    }
+
+    public class AsyncOperation : YieldInstruction
+    {
+        internal bool m_Done;
+        internal float m_Progress;
+        Action<AsyncOperation> completed_;
+
+        public AsyncOperation(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public AsyncOperation()
+        {
+        }
+
+        public bool isDone => m_Done;
+        public float progress => m_Done ? 1f : m_Progress;
+        public int priority { get; set; }
+        public bool allowSceneActivation { get; set; } = true;
+
+        /// <summary>Raised when the operation is done (at once if it already is), as Unity's is.</summary>
+        public event Action<AsyncOperation> completed
+        {
+            add
+            {
+                if (m_Done)
+                    value(this);
+                else
+                    completed_ += value;
+            }
+            remove => completed_ -= value;
+        }
+
+        internal void Complete()
+        {
+            m_Done = true;
+            completed_?.Invoke(this);
+        }
+
+        /// <summary>An operation done at the start of the next frame, after running its work then.</summary>
+        internal static T NextFrame<T>(T operation, Action work) where T : AsyncOperation
+        {
+            operation.m_Progress = 0.9f;
+            void Run()
+            {
+                if (!operation.allowSceneActivation)
+                {
+                    PlayerLoop.AtNextFrame(Run);
+                    return;
+                }
+                work?.Invoke();
+                operation.Complete();
+            }
+            PlayerLoop.AtNextFrame(Run);
+            return operation;
+        }
+    }
+
+    public class ResourceRequest : AsyncOperation
+    {
+        public ResourceRequest(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ResourceRequest()
+        {
+        }
+
+        public Object asset => null;
+    }
+
+    /// <summary>No assets are packed with the player: loading finds nothing.</summary>
+    public static class Resources
+    {
+        public static Object Load(string path) => null;
+        public static Object Load(string path, Type systemTypeInstance) => null;
+        public static T Load<T>(string path) where T : Object => null;
+        public static T[] LoadAll<T>(string path) where T : Object => Array.Empty<T>();
+        public static Object[] LoadAll(string path) => Array.Empty<Object>();
+        public static Object[] LoadAll(string path, Type systemTypeInstance) => Array.Empty<Object>();
+        public static ResourceRequest LoadAsync(string path) => AsyncOperation.NextFrame(new ResourceRequest(), null);
+        public static ResourceRequest LoadAsync<T>(string path) where T : Object => LoadAsync(path);
+        public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>(true);
+        public static AsyncOperation UnloadUnusedAssets() => AsyncOperation.NextFrame(new AsyncOperation(), null);
+
+        public static void UnloadAsset(Object assetToUnload)
+        {
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class SerializeField : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class HideInInspector : Attribute
+    {
+    }
+
+    public abstract class PropertyAttribute : Attribute
+    {
+    }
+
+    public sealed class HeaderAttribute : PropertyAttribute
+    {
+        public readonly string header;
+        public HeaderAttribute(string header) => this.header = header;
+    }
+
+    public sealed class TooltipAttribute : PropertyAttribute
+    {
+        public readonly string tooltip;
+        public TooltipAttribute(string tooltip) => this.tooltip = tooltip;
+    }
+
+    public sealed class RangeAttribute : PropertyAttribute
+    {
+        public readonly float min;
+        public readonly float max;
+
+        public RangeAttribute(float min, float max)
+        {
+            this.min = min;
+            this.max = max;
+        }
+    }
+
+    public sealed class ColorUsageAttribute : PropertyAttribute
+    {
+        public readonly bool showAlpha;
+        public readonly bool hdr;
+
+        public ColorUsageAttribute(bool showAlpha) => this.showAlpha = showAlpha;
+
+        public ColorUsageAttribute(bool showAlpha, bool hdr)
+        {
+            this.showAlpha = showAlpha;
+            this.hdr = hdr;
+        }
+    }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    public enum LoadSceneMode { Single, Additive }
+
+    public enum UnloadSceneOptions { None, UnloadAllEmbeddedSceneObjects }
+
+    public struct Scene : IEquatable<Scene>
+    {
+        int m_Handle;
+
+        internal Scene(int handle) => m_Handle = handle;
+
+        SceneGraph.SceneInfo Info => SceneGraph.Scenes.TryGetValue(m_Handle, out var info) ? info : null;
+
+        public int handle => m_Handle;
+        public string name => Info?.Name;
+        public string path => Info == null ? null : "Assets/Scenes/" + Info.Name + ".unity";
+        public int buildIndex => Info?.BuildIndex ?? -1;
+        public bool isLoaded => Info?.Loaded ?? false;
+        public bool isDirty => false;
+        public int rootCount => SceneGraph.RootsOf(m_Handle).Length;
+        public bool IsValid() => Info != null;
+        public GameObject[] GetRootGameObjects() => SceneGraph.RootsOf(m_Handle);
+
+        public void GetRootGameObjects(List<GameObject> rootGameObjects)
+        {
+            rootGameObjects.Clear();
+            rootGameObjects.AddRange(GetRootGameObjects());
+        }
+
+        public static bool operator ==(Scene lhs, Scene rhs) => lhs.m_Handle == rhs.m_Handle;
+        public static bool operator !=(Scene lhs, Scene rhs) => lhs.m_Handle != rhs.m_Handle;
+        public bool Equals(Scene other) => m_Handle == other.m_Handle;
+        public override bool Equals(object other) => other is Scene s && Equals(s);
+        public override int GetHashCode() => m_Handle;
+    }
+
+    public static class SceneManager
+    {
+        public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
+        public static event UnityAction<Scene> sceneUnloaded;
+        public static event UnityAction<Scene, Scene> activeSceneChanged;
+
+        internal static void RaiseLoaded(Scene scene, LoadSceneMode mode) => sceneLoaded?.Invoke(scene, mode);
+        internal static void RaiseUnloaded(Scene scene) => sceneUnloaded?.Invoke(scene);
+        internal static void RaiseActiveChanged(Scene previous, Scene next) => activeSceneChanged?.Invoke(previous, next);
+
+        static IEnumerable<Scene> Loaded => SceneGraph.Scenes.Keys.Where(h => h != SceneGraph.DontDestroyOnLoadHandle).Select(h => new Scene(h));
+
+        public static int sceneCount => Loaded.Count();
+        public static int sceneCountInBuildSettings => EngineHost.BuildScenes.Count;
+        public static Scene GetActiveScene() => new(SceneGraph.ActiveHandle);
+
+        public static bool SetActiveScene(Scene scene)
+        {
+            if (!scene.IsValid() || scene.handle == SceneGraph.DontDestroyOnLoadHandle)
+                return false;
+            var previous = GetActiveScene();
+            SceneGraph.ActiveHandle = scene.handle;
+            RaiseActiveChanged(previous, scene);
+            return true;
+        }
+
+        public static Scene GetSceneAt(int index) => Loaded.ElementAt(index);
+        public static Scene GetSceneByName(string name) => Loaded.FirstOrDefault(s => s.name == name);
+        public static Scene GetSceneByBuildIndex(int buildIndex) => Loaded.FirstOrDefault(s => s.buildIndex == buildIndex);
+
+        static string NameOf(int sceneBuildIndex) =>
+            sceneBuildIndex >= 0 && sceneBuildIndex < EngineHost.BuildScenes.Count ? EngineHost.BuildScenes[sceneBuildIndex] : "Scene" + sceneBuildIndex;
+
+        public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
+        public static void LoadScene(string sceneName, LoadSceneMode mode) => SceneGraph.LoadScene(sceneName, mode);
+        public static void LoadScene(int sceneBuildIndex) => LoadScene(NameOf(sceneBuildIndex), LoadSceneMode.Single);
+        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) => LoadScene(NameOf(sceneBuildIndex), mode);
+
+        public static AsyncOperation LoadSceneAsync(string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
+        public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode) =>
+            AsyncOperation.NextFrame(new AsyncOperation(), () => SceneGraph.LoadScene(sceneName, mode));
+        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) => LoadSceneAsync(NameOf(sceneBuildIndex), LoadSceneMode.Single);
+        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode) => LoadSceneAsync(NameOf(sceneBuildIndex), mode);
+
+        public static AsyncOperation UnloadSceneAsync(string sceneName) => UnloadSceneAsync(GetSceneByName(sceneName));
+        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) => UnloadSceneAsync(GetSceneByBuildIndex(sceneBuildIndex));
+
+        /// <summary>Drops the scene's objects and the scene at the start of the next frame.</summary>
+        public static AsyncOperation UnloadSceneAsync(Scene scene) => AsyncOperation.NextFrame(new AsyncOperation(), () =>
+        {
+            if (!scene.IsValid())
+                return;
+            foreach (var root in scene.GetRootGameObjects())
+                SceneGraph.DestroyNow(root);
+            SceneGraph.Scenes.Remove(scene.handle);
+            RaiseUnloaded(scene);
+        });
+
+        public static void MoveGameObjectToScene(GameObject go, Scene scene) => SceneGraph.SetScene(go.transform.root.gameObject, scene.handle);
+    }
+}
+
+namespace UnityEngine.Events
+{
+    public delegate void UnityAction();
+    public delegate void UnityAction<T0>(T0 arg0);
+    public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
+    public delegate void UnityAction<T0, T1, T2>(T0 arg0, T1 arg1, T2 arg2);
+    public delegate void UnityAction<T0, T1, T2, T3>(T0 arg0, T1 arg1, T2 arg2, T3 arg3);
+
+    /// <summary>Runtime listeners, invoked in the order added.</summary>
+    [Serializable]
+    public abstract class UnityEventBase
+    {
+        [NonSerialized] readonly List<Delegate> listeners = new();
+
+        protected void Add(Delegate call)
+        {
+            if (call != null)
+                listeners.Add(call);
+        }
+
+        protected void Remove(Delegate call) => listeners.RemoveAll(l => l.Equals(call));
+
+        public void RemoveAllListeners() => listeners.Clear();
+
+        public int GetPersistentEventCount() => 0;
+
+        protected void Raise(Action<Delegate> invoke)
+        {
+            foreach (var listener in listeners.ToArray())
+                invoke(listener);
+        }
+    }
+
+    [Serializable]
+    public class UnityEvent : UnityEventBase
+    {
+        public void AddListener(UnityAction call) => Add(call);
+        public void RemoveListener(UnityAction call) => Remove(call);
+        public void Invoke() => Raise(l => ((UnityAction)l)());
+    }
+
+    [Serializable]
+    public class UnityEvent<T0> : UnityEventBase
+    {
+        public void AddListener(UnityAction<T0> call) => Add(call);
+        public void RemoveListener(UnityAction<T0> call) => Remove(call);
+        public void Invoke(T0 arg0) => Raise(l => ((UnityAction<T0>)l)(arg0));
+    }
+
+    [Serializable]
+    public class UnityEvent<T0, T1> : UnityEventBase
+    {
+        public void AddListener(UnityAction<T0, T1> call) => Add(call);
+        public void RemoveListener(UnityAction<T0, T1> call) => Remove(call);
+        public void Invoke(T0 arg0, T1 arg1) => Raise(l => ((UnityAction<T0, T1>)l)(arg0, arg1));
+    }
+
+    [Serializable]
+    public class UnityEvent<T0, T1, T2> : UnityEventBase
+    {
+        public void AddListener(UnityAction<T0, T1, T2> call) => Add(call);
+        public void RemoveListener(UnityAction<T0, T1, T2> call) => Remove(call);
+        public void Invoke(T0 arg0, T1 arg1, T2 arg2) => Raise(l => ((UnityAction<T0, T1, T2>)l)(arg0, arg1, arg2));
+    }
+}

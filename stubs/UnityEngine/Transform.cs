@@ -1,0 +1,373 @@
+// Stand-in for UnityEngine.Transform and RectTransform: local position, rotation and scale under a
+// parent, the world values and point/direction transforms computed from them, and the children.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public enum Space { World, Self }
+
+    public class Transform : Component, IEnumerable
+    {
+        internal Vector3 m_LocalPosition;
+        internal Quaternion m_LocalRotation = Quaternion.identity;
+        internal Vector3 m_LocalScale = Vector3.one;
+        [NoClone] internal Transform m_Parent;
+        [NoClone] internal readonly List<Transform> m_Children = new();
+
+        public Transform(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Transform()
+        {
+        }
+
+        public Vector3 localPosition { get => m_LocalPosition; set => m_LocalPosition = value; }
+        public Quaternion localRotation { get => m_LocalRotation; set => m_LocalRotation = Quaternion.Normalize(value); }
+        public Vector3 localScale { get => m_LocalScale; set => m_LocalScale = value; }
+        public Vector3 localEulerAngles { get => m_LocalRotation.eulerAngles; set => m_LocalRotation = Quaternion.Euler(value); }
+
+        public Vector3 position
+        {
+            get => m_Parent is null ? m_LocalPosition : m_Parent.TransformPoint(m_LocalPosition);
+            set => m_LocalPosition = m_Parent is null ? value : m_Parent.InverseTransformPoint(value);
+        }
+
+        public Quaternion rotation
+        {
+            get => m_Parent is null ? m_LocalRotation : m_Parent.rotation * m_LocalRotation;
+            set => localRotation = m_Parent is null ? value : Quaternion.Inverse(m_Parent.rotation) * value;
+        }
+
+        public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
+
+        public Vector3 lossyScale => m_Parent is null ? m_LocalScale : Vector3.Scale(m_Parent.lossyScale, m_LocalScale);
+
+        public Vector3 forward { get => rotation * Vector3.forward; set => rotation = Quaternion.LookRotation(value); }
+        public Vector3 right { get => rotation * Vector3.right; set => rotation = Quaternion.FromToRotation(Vector3.right, value); }
+        public Vector3 up { get => rotation * Vector3.up; set => rotation = Quaternion.FromToRotation(Vector3.up, value); }
+
+        public Matrix4x4 localToWorldMatrix
+        {
+            get
+            {
+                var local = Matrix4x4.TRS(m_LocalPosition, m_LocalRotation, m_LocalScale);
+                return m_Parent is null ? local : m_Parent.localToWorldMatrix * local;
+            }
+        }
+
+        public Matrix4x4 worldToLocalMatrix => localToWorldMatrix.inverse;
+
+        public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
+        {
+            this.position = position;
+            this.rotation = rotation;
+        }
+
+        public void SetLocalPositionAndRotation(Vector3 localPosition, Quaternion localRotation)
+        {
+            m_LocalPosition = localPosition;
+            this.localRotation = localRotation;
+        }
+
+        public void GetPositionAndRotation(out Vector3 position, out Quaternion rotation)
+        {
+            position = this.position;
+            rotation = this.rotation;
+        }
+
+        public Vector3 TransformPoint(Vector3 position) => localToWorldMatrix.MultiplyPoint3x4(position);
+        public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
+        public Vector3 InverseTransformPoint(Vector3 position) => worldToLocalMatrix.MultiplyPoint3x4(position);
+        public Vector3 InverseTransformPoint(float x, float y, float z) => InverseTransformPoint(new Vector3(x, y, z));
+        public Vector3 TransformDirection(Vector3 direction) => rotation * direction;
+        public Vector3 TransformDirection(float x, float y, float z) => TransformDirection(new Vector3(x, y, z));
+        public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Inverse(rotation) * direction;
+        public Vector3 InverseTransformDirection(float x, float y, float z) => InverseTransformDirection(new Vector3(x, y, z));
+        public Vector3 TransformVector(Vector3 vector) => localToWorldMatrix.MultiplyVector(vector);
+        public Vector3 InverseTransformVector(Vector3 vector) => worldToLocalMatrix.MultiplyVector(vector);
+
+        public void Translate(Vector3 translation) => Translate(translation, Space.Self);
+        public void Translate(Vector3 translation, Space relativeTo) => position += relativeTo == Space.World ? translation : TransformDirection(translation);
+        public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z), Space.Self);
+        public void Translate(float x, float y, float z, Space relativeTo) => Translate(new Vector3(x, y, z), relativeTo);
+        public void Translate(Vector3 translation, Transform relativeTo) => position += relativeTo is null ? translation : relativeTo.TransformDirection(translation);
+
+        public void Rotate(Vector3 eulers) => Rotate(eulers, Space.Self);
+        public void Rotate(Vector3 eulers, Space relativeTo) => RotateBy(Quaternion.Euler(eulers), relativeTo);
+        public void Rotate(float xAngle, float yAngle, float zAngle) => Rotate(new Vector3(xAngle, yAngle, zAngle), Space.Self);
+        public void Rotate(float xAngle, float yAngle, float zAngle, Space relativeTo) => Rotate(new Vector3(xAngle, yAngle, zAngle), relativeTo);
+        public void Rotate(Vector3 axis, float angle) => Rotate(axis, angle, Space.Self);
+        public void Rotate(Vector3 axis, float angle, Space relativeTo) => RotateBy(Quaternion.AngleAxis(angle, axis), relativeTo);
+
+        void RotateBy(Quaternion q, Space relativeTo)
+        {
+            if (relativeTo == Space.Self)
+                localRotation = m_LocalRotation * q;
+            else
+                rotation = q * rotation;
+        }
+
+        public void RotateAround(Vector3 point, Vector3 axis, float angle)
+        {
+            var q = Quaternion.AngleAxis(angle, axis);
+            position = point + q * (position - point);
+            rotation = q * rotation;
+        }
+
+        public void LookAt(Transform target) => LookAt(target.position, Vector3.up);
+        public void LookAt(Transform target, Vector3 worldUp) => LookAt(target.position, worldUp);
+        public void LookAt(Vector3 worldPosition) => LookAt(worldPosition, Vector3.up);
+        public void LookAt(Vector3 worldPosition, Vector3 worldUp)
+        {
+            var direction = worldPosition - position;
+            if (direction.sqrMagnitude > 1E-10f)
+                rotation = Quaternion.LookRotation(direction, worldUp);
+        }
+
+        // Hierarchy
+
+        public Transform parent { get => m_Parent; set => SetParent(value, true); }
+
+        public Transform root
+        {
+            get
+            {
+                var t = this;
+                while (t.m_Parent is not null)
+                    t = t.m_Parent;
+                return t;
+            }
+        }
+
+        public int childCount => m_Children.Count;
+
+        public bool hasChanged { get; set; }
+
+        public void SetParent(Transform parent) => SetParent(parent, true);
+
+        /// <summary>Re-parents, keeping the world pose when asked; the object joins its new parent's scene.</summary>
+        public void SetParent(Transform parent, bool worldPositionStays)
+        {
+            if (ReferenceEquals(parent, m_Parent))
+                return;
+            if (parent is not null && parent.IsChildOf(this))
+            {
+                Debug.LogError("Cannot set the parent of " + name + " to one of its own children");
+                return;
+            }
+            var pos = position;
+            var rot = rotation;
+            var scale = lossyScale;
+            PlayerLoop.ChangeHierarchy(gameObject, () =>
+            {
+                m_Parent?.m_Children.Remove(this);
+                m_Parent = parent;
+                parent?.m_Children.Add(this);
+                if (parent is not null)
+                    SceneGraph.SetScene(gameObject, parent.gameObject.m_Scene);
+            });
+            if (!worldPositionStays)
+                return;
+            position = pos;
+            rotation = rot;
+            var parentScale = parent is null ? Vector3.one : parent.lossyScale;
+            m_LocalScale = new Vector3(Divide(scale.x, parentScale.x), Divide(scale.y, parentScale.y), Divide(scale.z, parentScale.z));
+        }
+
+        static float Divide(float a, float b) => b == 0f ? a : a / b;
+
+        public Transform GetChild(int index) =>
+            index >= 0 && index < m_Children.Count ? m_Children[index] : throw new UnityException("Transform child out of bounds");
+
+        /// <summary>A child by name, or a path of names below this one ("a/b/c").</summary>
+        public Transform Find(string n)
+        {
+            var t = this;
+            foreach (var part in n.Split('/'))
+            {
+                if (part.Length == 0)
+                    continue;
+                if (part == "..")
+                {
+                    t = t.m_Parent;
+                }
+                else
+                {
+                    Transform next = null;
+                    foreach (var child in t.m_Children)
+                        if (child.name == part)
+                        {
+                            next = child;
+                            break;
+                        }
+                    t = next;
+                }
+                if (t is null)
+                    return null;
+            }
+            return t;
+        }
+
+        public Transform FindChild(string n) => Find(n);
+
+        public bool IsChildOf(Transform parent)
+        {
+            for (var t = this; t is not null; t = t.m_Parent)
+                if (ReferenceEquals(t, parent))
+                    return true;
+            return false;
+        }
+
+        public void DetachChildren()
+        {
+            foreach (var child in m_Children.ToArray())
+                child.SetParent(null, true);
+        }
+
+        public int GetSiblingIndex() => m_Parent is null ? SceneGraph.RootIndex(gameObject) : m_Parent.m_Children.IndexOf(this);
+
+        public void SetSiblingIndex(int index)
+        {
+            if (m_Parent is null)
+                return;
+            var siblings = m_Parent.m_Children;
+            siblings.Remove(this);
+            siblings.Insert(Mathf.Clamp(index, 0, siblings.Count), this);
+        }
+
+        public void SetAsFirstSibling() => SetSiblingIndex(0);
+
+        public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
+
+        public IEnumerator GetEnumerator() => m_Children.ToArray().GetEnumerator();
+    }
+
+    /// <summary>A Transform in a UI layout: holds the anchors, pivot and size; the rect follows from them and the parent's rect.</summary>
+    public sealed class RectTransform : Transform
+    {
+        internal Vector2 m_AnchorMin = new(0.5f, 0.5f);
+        internal Vector2 m_AnchorMax = new(0.5f, 0.5f);
+        internal Vector2 m_AnchoredPosition;
+        internal Vector2 m_SizeDelta = new(100f, 100f);
+        internal Vector2 m_Pivot = new(0.5f, 0.5f);
+
+        public RectTransform(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public RectTransform()
+        {
+        }
+
+        public Vector2 anchorMin { get => m_AnchorMin; set => m_AnchorMin = value; }
+        public Vector2 anchorMax { get => m_AnchorMax; set => m_AnchorMax = value; }
+        public Vector2 anchoredPosition { get => m_AnchoredPosition; set => m_AnchoredPosition = value; }
+        public Vector3 anchoredPosition3D
+        {
+            get => new(m_AnchoredPosition.x, m_AnchoredPosition.y, localPosition.z);
+            set { m_AnchoredPosition = value; localPosition = new Vector3(localPosition.x, localPosition.y, value.z); }
+        }
+        public Vector2 sizeDelta { get => m_SizeDelta; set => m_SizeDelta = value; }
+        public Vector2 pivot { get => m_Pivot; set => m_Pivot = value; }
+
+        public Vector2 offsetMin
+        {
+            get => m_AnchoredPosition - Vector2.Scale(m_SizeDelta, m_Pivot);
+            set
+            {
+                var offset = value - offsetMin;
+                m_SizeDelta -= offset;
+                m_AnchoredPosition += Vector2.Scale(offset, Vector2.one - m_Pivot);
+            }
+        }
+
+        public Vector2 offsetMax
+        {
+            get => m_AnchoredPosition + Vector2.Scale(m_SizeDelta, Vector2.one - m_Pivot);
+            set
+            {
+                var offset = value - offsetMax;
+                m_SizeDelta += offset;
+                m_AnchoredPosition += Vector2.Scale(offset, m_Pivot);
+            }
+        }
+
+        Rect ParentRect => m_Parent is RectTransform p ? p.rect : new Rect(0f, 0f, Screen.width, Screen.height);
+
+        public Rect rect
+        {
+            get
+            {
+                var parentSize = ParentRect.size;
+                var size = Vector2.Scale(m_AnchorMax - m_AnchorMin, parentSize) + m_SizeDelta;
+                return new Rect(-Vector2.Scale(size, m_Pivot), size);
+            }
+        }
+
+        public void SetSizeWithCurrentAnchors(Axis axis, float size)
+        {
+            var parentSize = ParentRect.size;
+            var i = (int)axis;
+            var sd = m_SizeDelta;
+            sd[i] = size - parentSize[i] * (m_AnchorMax[i] - m_AnchorMin[i]);
+            m_SizeDelta = sd;
+        }
+
+        public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size)
+        {
+            var axis = edge is Edge.Top or Edge.Bottom ? 1 : 0;
+            var end = edge is Edge.Top or Edge.Right;
+            var anchor = end ? 1f : 0f;
+            var min = m_AnchorMin;
+            var max = m_AnchorMax;
+            min[axis] = anchor;
+            max[axis] = anchor;
+            m_AnchorMin = min;
+            m_AnchorMax = max;
+            var sd = m_SizeDelta;
+            sd[axis] = size;
+            m_SizeDelta = sd;
+            var ap = m_AnchoredPosition;
+            ap[axis] = end ? -inset - size * (1f - m_Pivot[axis]) : inset + size * m_Pivot[axis];
+            m_AnchoredPosition = ap;
+        }
+
+        public void GetLocalCorners(Vector3[] fourCornersArray)
+        {
+            var r = rect;
+            fourCornersArray[0] = new Vector3(r.x, r.y, 0f);
+            fourCornersArray[1] = new Vector3(r.x, r.yMax, 0f);
+            fourCornersArray[2] = new Vector3(r.xMax, r.yMax, 0f);
+            fourCornersArray[3] = new Vector3(r.xMax, r.y, 0f);
+        }
+
+        public void GetWorldCorners(Vector3[] fourCornersArray)
+        {
+            GetLocalCorners(fourCornersArray);
+            for (var i = 0; i < 4; i++)
+                fourCornersArray[i] = TransformPoint(fourCornersArray[i]);
+        }
+
+        public void ForceUpdateRectTransforms()
+        {
+        }
+
+        public enum Edge { Left, Right, Top, Bottom }
+
+        public enum Axis { Horizontal, Vertical }
+    }
+
+    public class UnityException : Exception
+    {
+        public UnityException()
+        {
+        }
+
+        public UnityException(string message) : base(message)
+        {
+        }
+    }
+}
