@@ -110,7 +110,7 @@ namespace UnityEngine
         }
 
         static bool Serialized(FieldInfo f) =>
-            !f.IsInitOnly && !f.IsNotSerialized && (f.IsPublic || f.IsDefined(typeof(SerializeField))) && !typeof(Delegate).IsAssignableFrom(f.FieldType);
+            !f.IsInitOnly && !f.IsDefined(typeof(NonSerializedAttribute)) && (f.IsPublic || f.IsDefined(typeof(SerializeField))) && !typeof(Delegate).IsAssignableFrom(f.FieldType);
 
         static object CopyValue(object value, Dictionary<Object, Object> map, bool engine, int depth)
         {
@@ -136,7 +136,7 @@ namespace UnityEngine
             var type = value.GetType();
             if (engine)
                 return value is IEnumerable && type.GetConstructor(new[] { type }) is { } copyConstructor ? copyConstructor.Invoke(new[] { value }) : value;
-            if (!type.IsSerializable || depth >= 10)
+            if (!type.IsDefined(typeof(SerializableAttribute), false) || depth >= 10)
                 return Skip;
             var clone = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) is { } ctor
                 ? ctor.Invoke(null)

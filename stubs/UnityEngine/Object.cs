@@ -28,7 +28,10 @@ namespace UnityEngine
 
     public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
+    // CS0659: Il2CppSystem.Object hides System.Object's GetHashCode, so the reference hash stays, which agrees with Equals.
+#pragma warning disable CS0659
     public class Object : Il2CppSystem.Object
+#pragma warning restore CS0659
     {
         static int lastInstanceId;
 

@@ -30,13 +30,17 @@ namespace UnityEngine
         /// <summary>Scene names in build order, for SceneManager's build indices.</summary>
         public static List<string> BuildScenes { get; } = new();
 
-        /// <summary>Drops every object (DontDestroyOnLoad ones too) without messages, and starts afresh in one empty scene.</summary>
+        /// <summary>
+        /// Drops every object (DontDestroyOnLoad ones too) without messages and starts afresh in one
+        /// empty scene, as a new run of the player: PlayerPrefs are read from their file again.
+        /// </summary>
         public static void Reset(string sceneName = "Main")
         {
             PlayerLoop.Reset();
             SceneGraph.Reset(sceneName);
             Time.Reset();
             Input.Reset();
+            PlayerPrefs.Reload();
             QuitRequested = false;
         }
 
