@@ -489,7 +489,12 @@ namespace UnityEngine
         public int pixelWidth => targetTexture is null ? (int)(Screen.width * rect.width) : targetTexture.width;
         public int pixelHeight => targetTexture is null ? (int)(Screen.height * rect.height) : targetTexture.height;
         public Rect pixelRect => new(rect.x * Screen.width, rect.y * Screen.height, pixelWidth, pixelHeight);
-        public float aspect { get; set; } = 16f / 9f;
+        float? aspect_;
+
+        /// <summary>Width over height of the view, unless set.</summary>
+        public float aspect { get => aspect_ ?? (float)pixelWidth / pixelHeight; set => aspect_ = value; }
+
+        public void ResetAspect() => aspect_ = null;
 
         float HalfHeight(float distance) => orthographic ? orthographicSize : distance * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
 
