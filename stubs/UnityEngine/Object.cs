@@ -326,29 +326,23 @@ namespace UnityEngine
 
         // Finding objects
 
-        /// <summary>An active object by name, or by path from a root ("a/b/c"; a leading '/' asks for a root).</summary>
+        /// <summary>An active object by name, or by path of names ("a/b/c": from any object named a; "/a/b": from a root named a).</summary>
         public static GameObject Find(string name)
         {
             if (string.IsNullOrEmpty(name))
                 return null;
             var parts = name.TrimStart('/').Split('/');
+            var rest = string.Join("/", parts, 1, parts.Length - 1);
             foreach (var root in SceneGraph.AllRoots())
             {
-                if (!root.activeInHierarchy)
-                    continue;
-                if (parts.Length > 1 || name.StartsWith("/"))
+                var starts = name.StartsWith("/") ? new[] { root }.Where(r => r.activeInHierarchy) : root.Descendants(false);
+                foreach (var start in starts)
                 {
-                    if (root.m_Name != parts[0])
+                    if (start.m_Name != parts[0])
                         continue;
-                    var found = parts.Length == 1 ? root.transform : root.transform.Find(string.Join("/", parts, 1, parts.Length - 1));
+                    var found = parts.Length == 1 ? start.transform : start.transform.Find(rest);
                     if (found is not null && found.gameObject.activeInHierarchy)
                         return found.gameObject;
-                }
-                else
-                {
-                    var hit = root.Descendants(false).FirstOrDefault(go => go.m_Name == name);
-                    if (hit is not null)
-                        return hit;
                 }
             }
             return null;
