@@ -14,10 +14,10 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public sealed class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart;
-        public int RefRangeEnd;
-        public int XrefRangeStart;
-        public int XrefRangeEnd;
+        public long RefRangeStart;
+        public long RefRangeEnd;
+        public long XrefRangeStart;
+        public long XrefRangeEnd;
         public long MetadataInitTokenRva;
         public long MetadataInitFlagRva;
     }
@@ -30,8 +30,20 @@ namespace Il2CppInterop.Common.Attributes
     }
 }
 
+// Namespaces that wrapper files name in `using` and take nothing from: a namespace exists for other
+// assemblies only through a type in it.
 namespace Il2CppInterop.Common.XrefScans
 {
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.InteropTypes.Fields
+{
+    internal static class NamespaceMarker
+    {
+    }
 }
 
 namespace Il2CppInterop.Runtime.Attributes

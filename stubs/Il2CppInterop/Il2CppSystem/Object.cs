@@ -18,12 +18,6 @@ namespace Il2CppSystem
         {
         }
 
-        public virtual new string ToString() => base.ToString();
-
-        public virtual bool Equals(Object obj) => ReferenceEquals(this, obj);
-
-        public virtual new int GetHashCode() => base.GetHashCode();
-
         public new Type GetType() => Type.Of(base.GetType());
 
         public Type GetIl2CppType() => Type.Of(base.GetType());
