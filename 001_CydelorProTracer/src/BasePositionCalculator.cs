@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Cydelor.ProTracer
 {
 
-	public abstract class BasePositionCalculator
+	public abstract partial class BasePositionCalculator
     {
 		protected BasePositionCalculator()
         {

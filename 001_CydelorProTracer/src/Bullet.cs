@@ -25,7 +25,7 @@ public class Bullet : TracerObject
 			IntPtr intPtr = IntPtr.Zero;
 			// The exception slot starts at zero. The runtime fills it only if the native getter
 			// throws.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_get_MaxLength_Public_get_Single_0, this.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_get_MaxLength_Public_get_Single_0, this.Pointer, null, out intPtr);
 			// Must run before the result is unboxed. After a native throw, the returned pointer is
 			// not a valid boxed float.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -44,7 +44,7 @@ public class Bullet : TracerObject
 		get
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_get_MaxWidth_Public_get_Single_0, this.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_get_MaxWidth_Public_get_Single_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads the unboxed float only after the exception check above has passed.
 			return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -60,7 +60,7 @@ public class Bullet : TracerObject
 		get
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_get_Light_Public_get_Light_0, this.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_get_Light_Public_get_Light_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The returned pointer is kept apart from the check below. The check and the lookup
 			// still see the same value.
@@ -89,7 +89,7 @@ public class Bullet : TracerObject
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Non-virtual invoke: this calls Bullet's own setter even if a subclass overrides it.
-			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_set_Light_Public_set_Void_Light_0, this.Pointer, (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_set_Light_Public_set_Void_Light_0, this.Pointer, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -106,7 +106,7 @@ public class Bullet : TracerObject
 			IntPtr intPtr = IntPtr.Zero;
 			// The method is looked up on the object's runtime class first. An override in a native
 			// subclass is called, not Bullet's version.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Bullet.NativeMethodInfoPtr_get_IsComplete_Public_Virtual_get_Boolean_0), this.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Bullet.NativeMethodInfoPtr_get_IsComplete_Public_Virtual_get_Boolean_0), this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native bool comes back boxed. It is unboxed and read as a single byte.
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -122,7 +122,7 @@ public class Bullet : TracerObject
 	{
 		IntPtr intPtr = IntPtr.Zero;
 		// Uses the virtual-method lookup, so a subclass's Rebuild runs if one exists.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Bullet.NativeMethodInfoPtr_Rebuild_Protected_Virtual_Void_0), this.Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Bullet.NativeMethodInfoPtr_Rebuild_Protected_Virtual_Void_0), this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -135,7 +135,7 @@ public class Bullet : TracerObject
 	{
 		IntPtr intPtr = IntPtr.Zero;
 		// Invoked directly, without virtual lookup.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_Method_Private_Single_PDM_0, this.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_Method_Private_Single_PDM_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -223,7 +223,7 @@ public class Bullet : TracerObject
 		// The base call has allocated the native object, but allocation alone does not run its
 		// constructor. The invoke below does.
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
 		// If the native constructor throws, the allocated object is left partly set up and the
 		// exception reaches the caller.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -465,7 +465,7 @@ public class Bullet : TracerObject
 				IntPtr intPtr = IntPtr.Zero;
 				// Calls the interface implementation directly. Because it is final, no virtual
 				// lookup is needed.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -492,7 +492,7 @@ public class Bullet : TracerObject
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -516,7 +516,7 @@ public class Bullet : TracerObject
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -528,7 +528,7 @@ public class Bullet : TracerObject
 		public unsafe bool MoveNext()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result is read only after the exception check, because a throw inside the step
 			// leaves no valid boxed bool.
@@ -540,7 +540,7 @@ public class Bullet : TracerObject
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Bullet._AnimateRayAsync_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -766,7 +766,7 @@ public class Bullet : TracerObject
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -792,7 +792,7 @@ public class Bullet : TracerObject
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -813,7 +813,7 @@ public class Bullet : TracerObject
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -825,7 +825,7 @@ public class Bullet : TracerObject
 		public unsafe bool MoveNext()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxed only after the exception check.
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -836,7 +836,7 @@ public class Bullet : TracerObject
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Bullet._DrawRayAsync_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

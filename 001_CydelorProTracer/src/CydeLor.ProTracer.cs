@@ -47,7 +47,7 @@ namespace Cydelor.ProTracer
                     // exc must start at zero, because the check after the call treats any other
                     // value as a thrown native exception.
                     System.IntPtr exc = System.IntPtr.Zero;
-                    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TracerObject._AnimateTrackAsync_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TracerObject._AnimateTrackAsync_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     // A non-zero exc means the native call threw. It is rethrown as a managed
                     // Il2CppException so the failure is not silently dropped and a stale return
                     // pointer is never used.
@@ -119,7 +119,7 @@ namespace Cydelor.ProTracer
             public void System_IDisposable_Dispose()
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 if (exc != IntPtr.Zero)
                     throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -134,7 +134,7 @@ namespace Cydelor.ProTracer
             public bool MoveNext()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 if (exc != IntPtr.Zero)
                     throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
                 // il2cpp_runtime_invoke returns value-type results boxed, so the bool is read by
@@ -154,7 +154,7 @@ namespace Cydelor.ProTracer
                 get
                 {
                     System.IntPtr exc = System.IntPtr.Zero;
-                    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     if (exc != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
                     System.IntPtr intPtr2 = intPtr;
                     return intPtr == System.IntPtr.Zero ? (Il2CppSystem.Object)null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -170,7 +170,7 @@ namespace Cydelor.ProTracer
             public void System_Collections_IEnumerator_Reset()
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 if (exc != IntPtr.Zero)
                     throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -186,7 +186,7 @@ namespace Cydelor.ProTracer
                 get
                 {
                     System.IntPtr exc = System.IntPtr.Zero;
-                    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TracerObject._DrawLineAsync_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     if (exc != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
                     System.IntPtr intPtr2 = intPtr;
                     return intPtr == System.IntPtr.Zero ? (Il2CppSystem.Object)null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);

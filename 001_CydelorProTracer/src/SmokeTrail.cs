@@ -85,7 +85,7 @@ namespace Cydelor.ProTracer
                 IntPtr exc = IntPtr.Zero;
                 // The native getter returns a boxed float, so the result is unboxed and copied
                 // out. This goes through the getter, unlike the raw maxWidth field accessor.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxWidth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxWidth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 // Turns a native exception into a managed one, so a failed call never reaches the
                 // unbox.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -102,7 +102,7 @@ namespace Cydelor.ProTracer
                 IntPtr exc = IntPtr.Zero;
                 // The same boxed return as MaxWidth; the unboxed value is copied, so later changes
                 // on the native side do not affect it.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -117,7 +117,7 @@ namespace Cydelor.ProTracer
                 IntPtr exc = IntPtr.Zero;
                 // The enum comes back boxed, and its size must match the native enum for this read
                 // to be correct.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FadeOutMode_Public_get_SmokeFadeMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FadeOutMode_Public_get_SmokeFadeMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(SmokeFadeMode*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -132,7 +132,7 @@ namespace Cydelor.ProTracer
                 IntPtr exc = IntPtr.Zero;
                 // As with FadeOutMode, this relies on the managed and native enums having the same
                 // size.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextureMode_Public_get_SmokeTextureMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextureMode_Public_get_SmokeTextureMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(SmokeTextureMode*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -150,7 +150,7 @@ namespace Cydelor.ProTracer
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsComplete_Public_Virtual_get_Boolean_0);
                 // When the call throws, the result pointer cannot be used, so the exception check
                 // must come before the unbox.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -306,7 +306,7 @@ namespace Cydelor.ProTracer
             // Resolved through the object's virtual table, so an override in a native subclass is
             // the one that runs.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -319,7 +319,7 @@ namespace Cydelor.ProTracer
             // Declared virtual rather than override because the native method hides the base one
             // instead of overriding it; resolution still goes through the runtime type.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -331,7 +331,7 @@ namespace Cydelor.ProTracer
             IntPtr exc = IntPtr.Zero;
             // Virtual dispatch here lets a native subclass supply its own rebuild logic.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Rebuild_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -343,7 +343,7 @@ namespace Cydelor.ProTracer
             IntPtr exc = IntPtr.Zero;
             // Runs the native constructor so field initializers take effect; skipping it leaves
             // maxWidth, duration and the other fields at zero.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -357,7 +357,7 @@ namespace Cydelor.ProTracer
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             // Passes no arguments, so the parameter array is null.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Single_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Single_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }

@@ -310,7 +310,7 @@ namespace Cydelor.ProTracer
 					// A null argument array, since the getter takes no parameters.
 					void* intPtr = null;
 					// The return value comes back boxed, so it is unboxed and read as State.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_get_PresentState_Public_get_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_get_PresentState_Public_get_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 					// A native exception is stored in zero and rethrown here as a managed
 					// exception, so callers see failures instead of a garbage result.
 					Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -323,7 +323,7 @@ namespace Cydelor.ProTracer
 			{
 				IntPtr zero = IntPtr.Zero;
 				void* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -333,7 +333,7 @@ namespace Cydelor.ProTracer
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -344,7 +344,7 @@ namespace Cydelor.ProTracer
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_Arrive_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_Arrive_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -355,7 +355,7 @@ namespace Cydelor.ProTracer
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_Complete_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_Complete_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -370,7 +370,7 @@ namespace Cydelor.ProTracer
 				// method returns, which is enough because the invoke is synchronous.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_add_Arrived_Public_add_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_add_Arrived_Public_add_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -385,7 +385,7 @@ namespace Cydelor.ProTracer
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_remove_Arrived_Public_rem_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_remove_Arrived_Public_rem_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -398,7 +398,7 @@ namespace Cydelor.ProTracer
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_add_Completed_Public_add_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_add_Completed_Public_add_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -411,7 +411,7 @@ namespace Cydelor.ProTracer
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_remove_Completed_Public_rem_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(TracerObject.StateMachine.NativeMethodInfoPtr_remove_Completed_Public_rem_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -424,7 +424,7 @@ namespace Cydelor.ProTracer
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
 				// Resolves the override on the live object's class before invoking, so a
 				// subclass's OnArrive runs rather than always the base method.
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TracerObject.StateMachine.NativeMethodInfoPtr_OnArrive_Protected_Virtual_New_Void_EventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TracerObject.StateMachine.NativeMethodInfoPtr_OnArrive_Protected_Virtual_New_Void_EventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}

@@ -140,7 +140,7 @@ public partial class TracerObject : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* args = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShrinkAsync_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShrinkAsync_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer means the native method returned null; otherwise the pool returns a
 		// managed wrapper for that pointer.
@@ -157,7 +157,7 @@ public partial class TracerObject : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Renderer_Public_get_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Renderer_Public_get_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == 0 ? null : Il2CppObjectPool.Get<global::UnityEngine.Renderer>(result);
 		}
@@ -170,7 +170,7 @@ public partial class TracerObject : MonoBehaviour
 			// This uses the non-throwing conversion, so assigning null passes a zero pointer and
 			// clears the native reference.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Renderer_Public_set_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Renderer_Public_set_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -184,7 +184,7 @@ public partial class TracerObject : MonoBehaviour
 			// native subclass is called instead of the base getter. Calling the stored pointer
 			// directly would skip the override.
 			nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Color_Public_Virtual_New_get_Color_0);
-			nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the Color boxed, so the struct is copied out of the box.
 			// This assumes the runtime boxes value-type returns, so a zero result pointer is not
@@ -202,7 +202,7 @@ public partial class TracerObject : MonoBehaviour
 			// of this object before it can be invoked. The stored pointer alone has no body to
 			// run.
 			nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsComplete_Public_Abstract_Virtual_New_get_Boolean_0);
-			nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool comes back boxed like the colour; it is read straight from the unboxed
 			// pointer.
@@ -219,7 +219,7 @@ public partial class TracerObject : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tracker_Internal_get_Tracker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tracker_Internal_get_Tracker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == 0 ? null : Il2CppObjectPool.Get<Tracker>(result);
 		}
@@ -229,7 +229,7 @@ public partial class TracerObject : MonoBehaviour
 			nint* args = stackalloc nint[1];
 			// As with Renderer, null is passed through as a zero pointer.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Tracker_Internal_set_Void_Tracker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Tracker_Internal_set_Void_Tracker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Cydelor.ProTracer {
 
-	public class TrackedPositionCalculator : BasePositionCalculator {
+	public partial class TrackedPositionCalculator : BasePositionCalculator {
 
 		#pragma warning disable 0169
 		#pragma warning disable 414
@@ -21,7 +21,7 @@ namespace Cydelor.ProTracer {
 			// callback.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(readPosition);
-			IL2CPP.il2cpp_runtime_invoke(TrackedPositionCalculator.NativeMethodInfoPtr__ctor_Public_Void_Func_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TrackedPositionCalculator.NativeMethodInfoPtr__ctor_Public_Void_Func_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Rethrows whatever exception the native constructor reported, so failed construction
 			// surfaces here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -132,6 +132,17 @@ namespace UnityEngine
         }
     }
 
+    public sealed class MaterialPropertyBlock : Il2CppSystem.Object
+    {
+        public MaterialPropertyBlock(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public MaterialPropertyBlock()
+        {
+        }
+    }
+
     public enum FilterMode { Point, Bilinear, Trilinear }
 
     public enum TextureWrapMode { Repeat, Clamp, Mirror, MirrorOnce }

@@ -138,7 +138,7 @@ namespace UnityEngine
 
     public class LineRenderer : Renderer
     {
-        Vector3[] positions = Array.Empty<Vector3>();
+        Vector3[] positions = { Vector3.zero, Vector3.forward };
 
         public LineRenderer(IntPtr pointer) : base(pointer)
         {
