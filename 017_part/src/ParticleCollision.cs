@@ -128,7 +128,7 @@ public class ParticleCollision : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* parms_ = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms_, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms_, out exc);
         // Rethrows any native exception from the call as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -141,7 +141,7 @@ public class ParticleCollision : MonoBehaviour
         // One argument slot. A null GameObject is passed as a zero pointer.
         IntPtr* parms_ = stackalloc IntPtr[1];
         parms_[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnParticleCollision_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms_, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnParticleCollision_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms_, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(0)]
@@ -151,7 +151,7 @@ public class ParticleCollision : MonoBehaviour
     {
         IntPtr exc = default;
         IntPtr* parms_ = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms_, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms_, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -66,7 +66,7 @@ public class UISample : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // The native object is already allocated by this(pointer); this call runs its native
         // constructor on it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // A native exception comes back only through the out pointer, so it is rethrown here as a
         // managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);

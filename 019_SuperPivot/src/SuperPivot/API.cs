@@ -30,7 +30,7 @@ namespace SuperPivot
             {
                 IL2CPP.Il2CppObjectBaseToPtr(target)
             };
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanChangePivot_Public_Static_Boolean_Transform_0, IntPtr.Zero, (void**)values, ref ptr2);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanChangePivot_Public_Static_Boolean_Transform_0, IntPtr.Zero, (void**)values, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             // The runtime returns the bool boxed, so it is unboxed and its first byte is tested
             // against zero.
@@ -44,7 +44,7 @@ namespace SuperPivot
             IntPtr ex = default;
             // The whole managed array is passed as one native array pointer, not item by item.
             IntPtr* values = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(targets) };
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanChangeAtLeastOnePivot_Public_Static_Boolean_Il2CppReferenceArray_1_Transform_0, IntPtr.Zero, (void**) values, ref ex);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanChangeAtLeastOnePivot_Public_Static_Boolean_Il2CppReferenceArray_1_Transform_0, IntPtr.Zero, (void**) values, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // As with the single target, the boxed result is true for any nonzero byte.
             return *(sbyte*) IL2CPP.il2cpp_object_unbox(num) != (sbyte) 0;
@@ -59,7 +59,7 @@ namespace SuperPivot
             {
                 IL2CPP.Il2CppObjectBaseToPtr(target)
             };
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanChangePivotPrivate_Private_Static_String_Transform_0, IntPtr.Zero, (void**)values, ref ptr2);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanChangePivotPrivate_Private_Static_String_Transform_0, IntPtr.Zero, (void**)values, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             // The native string is copied into a managed string; a zero pointer gives null.
             return IL2CPP.Il2CppStringToManaged(obj);
@@ -88,6 +88,23 @@ namespace SuperPivot
         private static readonly IntPtr NativeMethodInfoPtr_CanChangePivotPrivate_Private_Static_String_Transform_0;
         [NonSerialized]
         private static readonly IntPtr NativeMethodInfoPtr_SetPivot_Public_Static_Void_Transform_Vector3_Space_0;
+
+        /// <summary>
+        /// A static class cannot be a type argument, so its class pointer is kept in a local; no file
+        /// gives these methods' tokens, so they are found by name and signature.
+        /// </summary>
+        static API()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("SuperPivotAssembly.dll", "SuperPivot", "API");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(nativeClassPtr, "Version");
+            NativeMethodInfoPtr_GetPivotPosition_Public_Static_Vector3_Transform_Space_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetPivotPosition", "UnityEngine.Vector3", "UnityEngine.Transform", "SuperPivot.API+Space");
+            NativeMethodInfoPtr_CanChangePivot_Public_Static_Boolean_Transform_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CanChangePivot", "System.Boolean", "UnityEngine.Transform");
+            NativeMethodInfoPtr_CanChangePivot_Public_Static_Boolean_Transform_byref_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CanChangePivot", "System.Boolean", "UnityEngine.Transform", "System.String&");
+            NativeMethodInfoPtr_CanChangeAtLeastOnePivot_Public_Static_Boolean_Il2CppReferenceArray_1_Transform_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CanChangeAtLeastOnePivot", "System.Boolean", "UnityEngine.Transform[]");
+            NativeMethodInfoPtr_CanChangePivotPrivate_Private_Static_String_Transform_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CanChangePivotPrivate", "System.String", "UnityEngine.Transform");
+            NativeMethodInfoPtr_SetPivot_Public_Static_Void_Transform_Vector3_Space_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetPivot", "System.Void", "UnityEngine.Transform", "UnityEngine.Vector3", "SuperPivot.API+Space");
+        }
 
         public static unsafe float Version
         {

@@ -22,7 +22,7 @@ namespace SuperPivot.Samples {
       void** args = null;
       // The native method takes no parameters, so args stays null; a native failure is reported
       // through exception and does not unwind.
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveToParentPivotPosition.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveToParentPivotPosition.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
       // Turns a reported native failure into a managed exception; the void result is not used.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -31,7 +31,7 @@ namespace SuperPivot.Samples {
     public unsafe MoveToParentPivotPosition() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveToParentPivotPosition>.NativeClassPtr)) {
       var exception = default(nint);
       void** args = null;
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveToParentPivotPosition.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveToParentPivotPosition.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
