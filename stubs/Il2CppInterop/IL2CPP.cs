@@ -71,8 +71,22 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
         {
             var key = assemblyName + "|" + namespaze + "|" + className;
+            IntPtr handle;
             lock (Gate)
-                return ClassesByName.TryGetValue(key, out var handle) ? handle : NewClass(key, className);
+                if (ClassesByName.TryGetValue(key, out handle))
+                    return handle;
+                else
+                    handle = NewClass(key, className);
+            // A static wrapper class cannot be Il2CppClassPointerStore's type argument, so it is tied
+            // to its managed type here, by name (its static fields then get their own sizes).
+            var fullName = namespaze.Length == 0 ? className : namespaze + "." + className;
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+                if (assembly.GetType(fullName) is { IsAbstract: true, IsSealed: true } type)
+                {
+                    MapClass(handle, type);
+                    break;
+                }
+            return handle;
         }
 
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
