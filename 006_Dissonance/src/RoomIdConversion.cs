@@ -14,6 +14,15 @@ namespace Dissonance
 
         private static readonly nint NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0;
 
+        static RoomIdConversion()
+        {
+            IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("DissonanceVoip.dll", "Dissonance", "RoomIdConversion");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "ToRoomId", "System.UInt16", "System.String");
+            NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_RoomName_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "ToRoomId", "System.UInt16", "Dissonance.RoomName");
+            NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Hash16", "System.UInt16", "System.String");
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1073957, XrefRangeEnd = 1073958, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static ushort ToRoomId(this string name)

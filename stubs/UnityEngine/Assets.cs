@@ -3,6 +3,7 @@
 // played; each keeps what is put into it.
 using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
@@ -301,7 +302,14 @@ namespace UnityEngine
     {
         float[] data = Array.Empty<float>();
 
-        public delegate void PCMReaderCallback(float[] data);
+        /// <summary>Fills a buffer of samples, a runtime delegate as the wrappers see it.</summary>
+        public sealed class PCMReaderCallback : Il2CppSystem.MulticastDelegate
+        {
+            public PCMReaderCallback(IntPtr pointer) : base(pointer) { }
+            public PCMReaderCallback(System.Delegate managed) : base(managed) { }
+            public void Invoke(Il2CppStructArray<float> data) => Call(data);
+            public static implicit operator PCMReaderCallback(Action<Il2CppStructArray<float>> managed) => managed == null ? null : new PCMReaderCallback(managed);
+        }
 
         public delegate void PCMSetPositionCallback(int position);
 
@@ -330,7 +338,12 @@ namespace UnityEngine
         {
             var clip = new AudioClip { m_Name = name, samples = lengthSamples, channels = channels, frequency = frequency, data = new float[lengthSamples * channels] };
             pcmsetpositioncallback?.Invoke(0);
-            pcmreadercallback?.Invoke(clip.data);
+            if (pcmreadercallback != null)
+            {
+                var buffer = new Il2CppStructArray<float>(clip.data.LongLength);
+                pcmreadercallback.Invoke(buffer);
+                clip.data = buffer;
+            }
             return clip;
         }
 
