@@ -9,6 +9,255 @@ namespace AdvancedTerrainGrass
 {
     public partial class GrassManager : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_DrawInEditMode;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FollowCam;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MainCamPos;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MainCamRot;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rtCameraSelection;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rtIngnoreOcclusion;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rtBurstRadius;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Cam;
+
+        private static readonly IntPtr NativeFieldInfoPtr_IngnoreOcclusion;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CamTransform;
+
+        private static readonly IntPtr NativeFieldInfoPtr_showGrid;
+
+        private static readonly IntPtr NativeFieldInfoPtr_go;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ProjMat;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ATGSeed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OneOverInt32MaxVal;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_terData;
+
+        private static readonly IntPtr NativeFieldInfoPtr_SavedTerrainData;
+
+        private static readonly IntPtr NativeFieldInfoPtr_useBurst;
+
+        private static readonly IntPtr NativeFieldInfoPtr_BurstRadius;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CellsPerFrame;
+
+        private static readonly IntPtr NativeFieldInfoPtr_DetailDensity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CurrentDetailDensity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_usingURP;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TerrainPosition;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TerrainSize;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OneOverTerrainSize;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TerrainDetailSize;
+
+        private static readonly IntPtr NativeFieldInfoPtr_SqrTerrainCullingDist;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ThreadIsRunning;
+
+        private static readonly IntPtr NativeFieldInfoPtr_WorkerThread;
+
+        private static readonly IntPtr NativeFieldInfoPtr_WorkerThreadWait;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MainThreadWait;
+
+        private static readonly IntPtr NativeFieldInfoPtr_wt_cellindexList;
+
+        private static readonly IntPtr NativeFieldInfoPtr_wt_cellindexListCount;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TerrainHeightmapWidth;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TerrainHeightmapHeight;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TerrainHeights;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OneOverHeightmapWidth;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OneOverHeightmapHeight;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TerrainSizeOverHeightmap;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OneOverHeightmapWidthRight;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OneOverHeightmapHeightUp;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CameraSelection;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CameraInWichGrassWillBeDrawn;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CameraLayer;
+
+        private static readonly IntPtr NativeFieldInfoPtr_v_mat;
+
+        private static readonly IntPtr NativeFieldInfoPtr_v_clip;
+
+        private static readonly IntPtr NativeFieldInfoPtr_v_boundsCenter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_v_boundsExtents;
+
+        private static readonly IntPtr NativeFieldInfoPtr_InstanceRotation;
+
+        private static readonly IntPtr NativeFieldInfoPtr_WriteNormalBuffer;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ShadowCastingMode;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MinSize;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MaxSize;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Noise;
+
+        private static readonly IntPtr NativeFieldInfoPtr_LayerToMergeWith;
+
+        private static readonly IntPtr NativeFieldInfoPtr_DoSoftMerge;
+
+        private static readonly IntPtr NativeFieldInfoPtr_SoftlyMergedLayers;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rtUseCompute;
+
+        private static readonly IntPtr NativeFieldInfoPtr_UseCompute;
+
+        private static readonly IntPtr NativeFieldInfoPtr_GrassInstanceSize;
+
+        private static readonly IntPtr NativeFieldInfoPtr_NumberOfFinalLayers;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FinalLayersIndices;
+
+        private static readonly IntPtr NativeFieldInfoPtr_args;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MergedCellcontentsBuffer;
+
+        private static readonly IntPtr NativeFieldInfoPtr_argsBuffer;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateGrass_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetATGRandomNext_Public_Static_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_InitCellsFast_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_InitCells_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BurstInit_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DrawGrass_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_InitCellContentOnThread_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static GrassManager()
+        {
+            Il2CppClassPointerStore<GrassManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("grassAssembly.dll", "AdvancedTerrainGrass", "GrassManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GrassManager>.NativeClassPtr);
+            NativeFieldInfoPtr_DrawInEditMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "DrawInEditMode");
+            NativeFieldInfoPtr_FollowCam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "FollowCam");
+            NativeFieldInfoPtr_MainCamPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "MainCamPos");
+            NativeFieldInfoPtr_MainCamRot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "MainCamRot");
+            NativeFieldInfoPtr_rtCameraSelection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "rtCameraSelection");
+            NativeFieldInfoPtr_rtIngnoreOcclusion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "rtIngnoreOcclusion");
+            NativeFieldInfoPtr_rtBurstRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "rtBurstRadius");
+            NativeFieldInfoPtr_Cam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "Cam");
+            NativeFieldInfoPtr_IngnoreOcclusion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "IngnoreOcclusion");
+            NativeFieldInfoPtr_CamTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "CamTransform");
+            NativeFieldInfoPtr_showGrid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "showGrid");
+            NativeFieldInfoPtr_go = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "go");
+            NativeFieldInfoPtr_ProjMat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "ProjMat");
+            NativeFieldInfoPtr_ATGSeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "ATGSeed");
+            NativeFieldInfoPtr_OneOverInt32MaxVal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "OneOverInt32MaxVal");
+            NativeFieldInfoPtr_ter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "ter");
+            NativeFieldInfoPtr_terData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "terData");
+            NativeFieldInfoPtr_SavedTerrainData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "SavedTerrainData");
+            NativeFieldInfoPtr_useBurst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "useBurst");
+            NativeFieldInfoPtr_BurstRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "BurstRadius");
+            NativeFieldInfoPtr_CellsPerFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "CellsPerFrame");
+            NativeFieldInfoPtr_DetailDensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "DetailDensity");
+            NativeFieldInfoPtr_CurrentDetailDensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "CurrentDetailDensity");
+            NativeFieldInfoPtr_usingURP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "usingURP");
+            NativeFieldInfoPtr_TerrainPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "TerrainPosition");
+            NativeFieldInfoPtr_TerrainSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "TerrainSize");
+            NativeFieldInfoPtr_OneOverTerrainSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "OneOverTerrainSize");
+            NativeFieldInfoPtr_TerrainDetailSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "TerrainDetailSize");
+            NativeFieldInfoPtr_SqrTerrainCullingDist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "SqrTerrainCullingDist");
+            NativeFieldInfoPtr_ThreadIsRunning = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "ThreadIsRunning");
+            NativeFieldInfoPtr_WorkerThread = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "WorkerThread");
+            NativeFieldInfoPtr_WorkerThreadWait = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "WorkerThreadWait");
+            NativeFieldInfoPtr_MainThreadWait = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "MainThreadWait");
+            NativeFieldInfoPtr_wt_cellindexList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "wt_cellindexList");
+            NativeFieldInfoPtr_wt_cellindexListCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "wt_cellindexListCount");
+            NativeFieldInfoPtr_TerrainHeightmapWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "TerrainHeightmapWidth");
+            NativeFieldInfoPtr_TerrainHeightmapHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "TerrainHeightmapHeight");
+            NativeFieldInfoPtr_TerrainHeights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "TerrainHeights");
+            NativeFieldInfoPtr_OneOverHeightmapWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "OneOverHeightmapWidth");
+            NativeFieldInfoPtr_OneOverHeightmapHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "OneOverHeightmapHeight");
+            NativeFieldInfoPtr_TerrainSizeOverHeightmap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "TerrainSizeOverHeightmap");
+            NativeFieldInfoPtr_OneOverHeightmapWidthRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "OneOverHeightmapWidthRight");
+            NativeFieldInfoPtr_OneOverHeightmapHeightUp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "OneOverHeightmapHeightUp");
+            NativeFieldInfoPtr_CameraSelection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "CameraSelection");
+            NativeFieldInfoPtr_CameraInWichGrassWillBeDrawn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "CameraInWichGrassWillBeDrawn");
+            NativeFieldInfoPtr_CameraLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "CameraLayer");
+            NativeFieldInfoPtr_v_mat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "v_mat");
+            NativeFieldInfoPtr_v_clip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "v_clip");
+            NativeFieldInfoPtr_v_boundsCenter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "v_boundsCenter");
+            NativeFieldInfoPtr_v_boundsExtents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "v_boundsExtents");
+            NativeFieldInfoPtr_InstanceRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "InstanceRotation");
+            NativeFieldInfoPtr_WriteNormalBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "WriteNormalBuffer");
+            NativeFieldInfoPtr_ShadowCastingMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "ShadowCastingMode");
+            NativeFieldInfoPtr_MinSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "MinSize");
+            NativeFieldInfoPtr_MaxSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "MaxSize");
+            NativeFieldInfoPtr_Noise = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "Noise");
+            NativeFieldInfoPtr_LayerToMergeWith = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "LayerToMergeWith");
+            NativeFieldInfoPtr_DoSoftMerge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "DoSoftMerge");
+            NativeFieldInfoPtr_SoftlyMergedLayers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "SoftlyMergedLayers");
+            NativeFieldInfoPtr_rtUseCompute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "rtUseCompute");
+            NativeFieldInfoPtr_UseCompute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "UseCompute");
+            NativeFieldInfoPtr_GrassInstanceSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "GrassInstanceSize");
+            NativeFieldInfoPtr_NumberOfFinalLayers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "NumberOfFinalLayers");
+            NativeFieldInfoPtr_FinalLayersIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "FinalLayersIndices");
+            NativeFieldInfoPtr_args = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "args");
+            NativeFieldInfoPtr_MergedCellcontentsBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "MergedCellcontentsBuffer");
+            NativeFieldInfoPtr_argsBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, "argsBuffer");
+            NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "Cleanup", "System.Void");
+            NativeMethodInfoPtr_UpdateGrass_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "UpdateGrass", "System.Void");
+            NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "OnEnable", "System.Void");
+            NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "OnDisable", "System.Void");
+            NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "OnDestroy", "System.Void");
+            NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "LateUpdate", "System.Void");
+            NativeMethodInfoPtr_GetATGRandomNext_Public_Static_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "GetATGRandomNext", "System.Single");
+            NativeMethodInfoPtr_InitCellsFast_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "InitCellsFast", "System.Void");
+            NativeMethodInfoPtr_InitCells_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "InitCells", "System.Void");
+            NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "Init", "System.Void");
+            NativeMethodInfoPtr_BurstInit_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "BurstInit", "System.Void");
+            NativeMethodInfoPtr_DrawGrass_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "DrawGrass", "System.Void");
+            NativeMethodInfoPtr_InitCellContentOnThread_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, "InitCellContentOnThread", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GrassManager>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 1319665, RefRangeEnd = 1319667, XrefRangeStart = 1319643, XrefRangeEnd = 1319665, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Cleanup()
@@ -19,7 +268,7 @@ namespace AdvancedTerrainGrass
             IntPtr exception = IntPtr.Zero;
             // Il2CppObjectBaseToPtrNotNull makes calling this on a destroyed or unset wrapper fail
             // on the managed side before the native call is made.
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -32,7 +281,7 @@ namespace AdvancedTerrainGrass
         public unsafe void UpdateGrass()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_UpdateGrass_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_UpdateGrass_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -45,7 +294,7 @@ namespace AdvancedTerrainGrass
         public unsafe void OnEnable()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -54,7 +303,7 @@ namespace AdvancedTerrainGrass
         public unsafe void OnDisable()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -63,7 +312,7 @@ namespace AdvancedTerrainGrass
         public unsafe void OnDestroy()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -72,7 +321,7 @@ namespace AdvancedTerrainGrass
         public unsafe void LateUpdate()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -81,7 +330,7 @@ namespace AdvancedTerrainGrass
         public static unsafe float GetATGRandomNext()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_GetATGRandomNext_Public_Static_Single_0, IntPtr.Zero, null, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_GetATGRandomNext_Public_Static_Single_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed value, so the float is read through the unboxed data
             // pointer; reading intPtr directly would give the box header, not the number.
@@ -93,7 +342,7 @@ namespace AdvancedTerrainGrass
         public unsafe void InitCellsFast()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_InitCellsFast_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_InitCellsFast_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -102,7 +351,7 @@ namespace AdvancedTerrainGrass
         public unsafe void InitCells()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_InitCells_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_InitCells_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -115,7 +364,7 @@ namespace AdvancedTerrainGrass
         public unsafe void Init()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -128,7 +377,7 @@ namespace AdvancedTerrainGrass
         public unsafe void BurstInit()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_BurstInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_BurstInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -137,7 +386,7 @@ namespace AdvancedTerrainGrass
         public unsafe void DrawGrass()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_DrawGrass_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_DrawGrass_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -150,7 +399,7 @@ namespace AdvancedTerrainGrass
         public unsafe void InitCellContentOnThread()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_InitCellContentOnThread_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr_InitCellContentOnThread_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -163,7 +412,7 @@ namespace AdvancedTerrainGrass
         public unsafe GrassManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GrassManager>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GrassManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
