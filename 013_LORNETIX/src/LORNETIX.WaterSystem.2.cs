@@ -10,6 +10,36 @@ using UnityEngine;
 
 public unsafe partial class WaterSystem : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr__isFluidsSimBakedMode;
+
+    private static readonly IntPtr NativeFieldInfoPtr_BakeFluidsLimitFrames;
+
+    private static readonly IntPtr NativeFieldInfoPtr_currentBakeFluidsFrames;
+
+    private static readonly IntPtr NativeFieldInfoPtr__isCustomMeshHasIncorrectVertexColor;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PlanarReflectionComponent;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ThirdPartyFogAssetsDescriptions;
+
+    private static readonly IntPtr NativeFieldInfoPtr__lastSun;
+
+    private static readonly IntPtr NativeFieldInfoPtr__lastSunTransform;
+
+    static WaterSystem()
+    {
+        Il2CppClassPointerStore<WaterSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("LORNETIX.dll", "LORNETIX", "WaterSystem");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WaterSystem>.NativeClassPtr);
+        NativeFieldInfoPtr__isFluidsSimBakedMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterSystem>.NativeClassPtr, "_isFluidsSimBakedMode");
+        NativeFieldInfoPtr_BakeFluidsLimitFrames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterSystem>.NativeClassPtr, "BakeFluidsLimitFrames");
+        NativeFieldInfoPtr_currentBakeFluidsFrames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterSystem>.NativeClassPtr, "currentBakeFluidsFrames");
+        NativeFieldInfoPtr__isCustomMeshHasIncorrectVertexColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterSystem>.NativeClassPtr, "_isCustomMeshHasIncorrectVertexColor");
+        NativeFieldInfoPtr_PlanarReflectionComponent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterSystem>.NativeClassPtr, "PlanarReflectionComponent");
+        NativeFieldInfoPtr_ThirdPartyFogAssetsDescriptions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterSystem>.NativeClassPtr, "ThirdPartyFogAssetsDescriptions");
+        NativeFieldInfoPtr__lastSun = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterSystem>.NativeClassPtr, "_lastSun");
+        NativeFieldInfoPtr__lastSunTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterSystem>.NativeClassPtr, "_lastSunTransform");
+    }
+
     /// <summary>
     /// Reads and writes this bool in place inside the native object, so the game sees a change at
     /// once; nothing is copied or cached on the managed side.

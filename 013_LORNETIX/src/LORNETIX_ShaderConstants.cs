@@ -8,6 +8,19 @@ namespace LORNETIX
         //Keywords
         public unsafe abstract partial class ShorelineKeywords : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_FOAM_RECEIVE_SHADOWS;
+            private static readonly System.IntPtr NativeFieldInfoPtr_FOAM_COMPUTE_WATER_OFFSET;
+            private static readonly System.IntPtr NativeFieldInfoPtr_LORNETIX_FOAM_USE_FAST_PATH;
+
+            static ShorelineKeywords()
+            {
+                Il2CppClassPointerStore<ShorelineKeywords>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LORNETIX_ShaderConstants>.NativeClassPtr, nameof (ShorelineKeywords));
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShorelineKeywords>.NativeClassPtr);
+                NativeFieldInfoPtr_FOAM_RECEIVE_SHADOWS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShorelineKeywords>.NativeClassPtr, nameof (FOAM_RECEIVE_SHADOWS));
+                NativeFieldInfoPtr_FOAM_COMPUTE_WATER_OFFSET = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShorelineKeywords>.NativeClassPtr, nameof (FOAM_COMPUTE_WATER_OFFSET));
+                NativeFieldInfoPtr_LORNETIX_FOAM_USE_FAST_PATH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShorelineKeywords>.NativeClassPtr, nameof (LORNETIX_FOAM_USE_FAST_PATH));
+            }
+
             /// <summary>
             /// Keyword name read from and written to the native static field on every access;
             /// nothing is cached on the managed side.

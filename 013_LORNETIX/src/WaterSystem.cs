@@ -25,7 +25,7 @@ namespace LORNETIX
 				IntPtr* intPtr = null;
 				// The constructor takes no arguments, so a null argument array is passed. val
 				// receives the native exception pointer, if there is one.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 			}
 
@@ -43,7 +43,7 @@ namespace LORNETIX
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
 				// The argument array holds one pointer, the address of val3. This matches the
 				// single WaterSystem parameter. The result comes back as a boxed native object.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_0_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_0_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				// This must run before the unbox below. If the callback threw, val is not a valid
 				// boxed bool, and unboxing it would read garbage.
 				Il2CppException.RaiseExceptionIfNecessary(val2);
@@ -60,7 +60,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_1_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_1_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -73,7 +73,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_2_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_2_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -86,7 +86,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_3_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_3_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -99,7 +99,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_4_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_4_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -112,7 +112,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_5_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_5_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -125,7 +125,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_6_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_6_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -138,7 +138,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_7_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_7_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -151,7 +151,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_8_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_8_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -164,7 +164,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_9_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_9_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -177,7 +177,7 @@ namespace LORNETIX
 				IntPtr val2 = default(IntPtr);
 				IntPtr val3 = default(IntPtr);
 				val3 = IL2CPP.Il2CppObjectBaseToPtr(w);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_10_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), ref val2);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSharedResources_b__132_10_Internal_Boolean_WaterSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&val3), out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
