@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using System;
 using Il2CppSystem.Collections.Generic;
-using Il2CppTMPro;
+using TMPro;
 using UnityEngine;
 
 /// <summary>

@@ -1,0 +1,270 @@
+// Stand-in for TextMeshPro (TMPro): TMP_Text and its UI and world forms hold their text and settings
+// (no mesh is built); TMP_Dropdown and TMP_InputField hold their options, value and text and raise
+// their UnityEvents as TextMeshPro does; font and sprite assets are plain assets.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+namespace TMPro
+{
+    public abstract class TMP_Asset : ScriptableObject
+    {
+        protected TMP_Asset(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        protected TMP_Asset()
+        {
+        }
+    }
+
+    public class TMP_FontAsset : TMP_Asset
+    {
+        public TMP_FontAsset(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public TMP_FontAsset()
+        {
+        }
+    }
+
+    public class TMP_SpriteAsset : TMP_Asset
+    {
+        public TMP_SpriteAsset(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public TMP_SpriteAsset()
+        {
+        }
+    }
+
+    /// <summary>A custom character validator for TMP_InputField.</summary>
+    [Serializable]
+    public abstract class TMP_InputValidator : ScriptableObject
+    {
+        protected TMP_InputValidator(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        protected TMP_InputValidator()
+        {
+        }
+    }
+
+    public abstract class TMP_Text : MaskableGraphic
+    {
+        [SerializeField] protected string m_text = "";
+
+        protected TMP_Text(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        protected TMP_Text()
+        {
+        }
+
+        public virtual string text { get => m_text; set => m_text = value; }
+        public TMP_FontAsset font { get; set; }
+        public float fontSize { get; set; } = 36f;
+        public Vector4 margin { get; set; }
+
+        public void SetText(string sourceText) => text = sourceText;
+    }
+
+    public class TextMeshProUGUI : TMP_Text
+    {
+        public TextMeshProUGUI(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public TextMeshProUGUI()
+        {
+        }
+    }
+
+    public class TextMeshPro : TMP_Text
+    {
+        public TextMeshPro(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public TextMeshPro()
+        {
+        }
+    }
+
+    public class TMP_Dropdown : Selectable
+    {
+        [Serializable]
+        public class OptionData
+        {
+            public OptionData()
+            {
+            }
+
+            public OptionData(string text) => this.text = text;
+
+            public OptionData(Sprite image) => this.image = image;
+
+            public OptionData(string text, Sprite image)
+            {
+                this.text = text;
+                this.image = image;
+            }
+
+            public string text { get; set; }
+            public Sprite image { get; set; }
+        }
+
+        [Serializable]
+        public class DropdownEvent : UnityEvent<int>
+        {
+        }
+
+        [NoClone] DropdownEvent m_OnValueChanged = new();
+        [SerializeField] List<OptionData> m_Options = new();
+        [SerializeField] int m_Value;
+
+        public TMP_Dropdown(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public TMP_Dropdown()
+        {
+        }
+
+        public DropdownEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
+        public TMP_Text captionText { get; set; }
+
+        public List<OptionData> options
+        {
+            get => m_Options;
+            set
+            {
+                m_Options = value;
+                RefreshShownValue();
+            }
+        }
+
+        public int value { get => m_Value; set => SetValue(value); }
+
+        public void SetValueWithoutNotify(int input) => SetValue(input, false);
+
+        /// <summary>Clamped to the options; nothing happens when unchanged or when there are no options.</summary>
+        void SetValue(int value, bool sendCallback = true)
+        {
+            if (value == m_Value || options.Count == 0)
+                return;
+            m_Value = Mathf.Clamp(value, 0, options.Count - 1);
+            RefreshShownValue();
+            if (sendCallback)
+                m_OnValueChanged.Invoke(m_Value);
+        }
+
+        /// <summary>Shows the selected option in the caption.</summary>
+        public void RefreshShownValue()
+        {
+            var data = options.Count > 0 ? options[Mathf.Clamp(m_Value, 0, options.Count - 1)] : null;
+            if (captionText != null)
+                captionText.text = data?.text ?? "";
+        }
+
+        public void AddOptions(List<OptionData> options)
+        {
+            this.options.AddRange(options);
+            RefreshShownValue();
+        }
+
+        public void AddOptions(List<string> options) => AddOptions(options.ConvertAll(s => new OptionData(s)));
+
+        public void AddOptions(List<Sprite> options) => AddOptions(options.ConvertAll(s => new OptionData(s)));
+
+        public void ClearOptions()
+        {
+            options.Clear();
+            m_Value = 0;
+            RefreshShownValue();
+        }
+    }
+
+    public class TMP_InputField : Selectable
+    {
+        [Serializable]
+        public class SubmitEvent : UnityEvent<string>
+        {
+        }
+
+        [Serializable]
+        public class OnChangeEvent : UnityEvent<string>
+        {
+        }
+
+        [Serializable]
+        public class SelectionEvent : UnityEvent<string>
+        {
+        }
+
+        [NoClone] SubmitEvent m_OnEndEdit = new();
+        [NoClone] SubmitEvent m_OnSubmit = new();
+        [NoClone] SelectionEvent m_OnSelect = new();
+        [NoClone] OnChangeEvent m_OnValueChanged = new();
+        [SerializeField] string m_Text = "";
+
+        public TMP_InputField(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public TMP_InputField()
+        {
+        }
+
+        public SubmitEvent onEndEdit { get => m_OnEndEdit; set => m_OnEndEdit = value; }
+        public SubmitEvent onSubmit { get => m_OnSubmit; set => m_OnSubmit = value; }
+        public SelectionEvent onSelect { get => m_OnSelect; set => m_OnSelect = value; }
+        public OnChangeEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
+        public int characterLimit { get; set; }
+        public bool isFocused { get; private set; }
+
+        public string text { get => m_Text; set => SetText(value); }
+
+        public void SetTextWithoutNotify(string input) => SetText(input, false);
+
+        /// <summary>Cut to the character limit; onValueChanged is raised only on a change.</summary>
+        void SetText(string value, bool sendCallback = true)
+        {
+            value ??= "";
+            if (characterLimit > 0 && value.Length > characterLimit)
+                value = value.Substring(0, characterLimit);
+            if (m_Text == value)
+                return;
+            m_Text = value;
+            if (sendCallback)
+                m_OnValueChanged.Invoke(m_Text);
+        }
+
+        public void ActivateInputField() => isFocused = true;
+
+        /// <summary>Ends editing: a focused field loses focus and raises onEndEdit.</summary>
+        public void DeactivateInputField(bool clearSelection = false)
+        {
+            if (!isFocused)
+                return;
+            isFocused = false;
+            m_OnEndEdit.Invoke(m_Text);
+        }
+
+        /// <summary>Selecting the field raises onSelect and starts editing.</summary>
+        public override void OnSelect(BaseEventData eventData)
+        {
+            m_OnSelect.Invoke(m_Text);
+            ActivateInputField();
+        }
+
+        public override void OnDeselect(BaseEventData eventData) => DeactivateInputField();
+    }
+}
