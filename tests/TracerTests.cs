@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Reflection;
 using Cydelor.ProTracer;
+using TracerBullet = Cydelor.ProTracer.Bullet;
 using UnityEngine;
 using Xunit;
 
@@ -11,10 +12,10 @@ namespace Game.Tests
     {
         public TracerTests() => EngineHost.Reset();
 
-        static Bullet NewTracer()
+        static TracerBullet NewTracer()
         {
             var go = new GameObject("Tracer");
-            var tracer = go.AddComponent<Bullet>();
+            var tracer = go.AddComponent<TracerBullet>();
             tracer.lineRenderer = go.AddComponent<LineRenderer>();
             tracer.renderMaterial = new Material(Shader.Find("Tracer"));
             return tracer;
