@@ -3,7 +3,7 @@ using UnityEngine;
  /// Shared settings holder with no logic of its own: every value is a serialized field set in the
  /// Unity inspector, so a renamed field loses its assigned value.
  /// </summary>
- public class ItemLists : MonoBehaviour{
+ public partial class ItemLists : MonoBehaviour{
         public LayerMask OnBoatLayers;
         public LayerMask ShovelCheck;
         public LayerMask CannonLayer;

@@ -11,7 +11,7 @@ using Il2CppSystem;
 /// Wraps a native game object; every member reads or calls through the native pointer held by the
 /// base class, so an instance is only usable while that object is alive.
 /// </summary>
-public class LanguageDB : UnityEngine.ScriptableObject
+public partial class LanguageDB : UnityEngine.ScriptableObject
 {
     
     private static readonly System.IntPtr NativeFieldInfoPtr_langList;

@@ -11,7 +11,7 @@ using Il2CppSystem;
 /// Holds one selectable language: its icon, description text, language value and code.
 /// </summary>
 [System.Serializable]
-public class LanguageDescription : Il2CppSystem.Object
+public partial class LanguageDescription : Il2CppSystem.Object
 {
     
     private static readonly System.IntPtr NativeFieldInfoPtr_icon;
@@ -34,6 +34,7 @@ public class LanguageDescription : Il2CppSystem.Object
         LanguageDescription.NativeFieldInfoPtr_desc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LanguageDescription>.NativeClassPtr, "desc");
         LanguageDescription.NativeFieldInfoPtr_language = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LanguageDescription>.NativeClassPtr, "language");
         LanguageDescription.NativeFieldInfoPtr_languageCode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LanguageDescription>.NativeClassPtr, "languageCode");
+        LanguageDescription.NativeFieldInfoPtr_fontName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LanguageDescription>.NativeClassPtr, "fontName");
         LanguageDescription.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LanguageDescription>.NativeClassPtr, 100663464);
     }
     

@@ -58,7 +58,7 @@ public class LanguageDict : MonoBehaviour
 		{
 			switch (this.currentLanguage)
 			{
-				case Languages.ChineseTraditional:
+				case Languages.Chinese_ZHTW:
 					tmp.font = this.fontChineseTW;
 					break;
 				default:
@@ -79,7 +79,7 @@ public class LanguageDict : MonoBehaviour
 		{
 			switch (this.currentLanguage)
 			{
-				case Languages.ChineseTraditional:
+				case Languages.Chinese_ZHTW:
 					tmp.font = this.fontChineseTW;
 					break;
 				default:

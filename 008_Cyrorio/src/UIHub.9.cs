@@ -5,7 +5,7 @@ using UnityEngine.UI;
 /// Holds scene references only; every field is public and assigned outside this class, so any left
 /// unassigned stays null and whichever script reads it must check first.
 /// </summary>
-public class UIHub : MonoBehaviour
+public partial class UIHub : MonoBehaviour
 {
 	public GameObject NewCannonAmmoSelectionGO;
 

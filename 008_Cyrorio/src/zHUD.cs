@@ -89,7 +89,7 @@ public partial class zHUD : UnityEngine.MonoBehaviour {
         nint exception = 0;
         // Native exceptions come back through the out pointer, not as managed throws; the next
         // line rethrows them as managed exceptions.
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

@@ -388,6 +388,8 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
             clazz == IntPtr.Zero ? IntPtr.Zero : MethodHandle(clazz + "#" + token);
 
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             clazz == IntPtr.Zero ? IntPtr.Zero : MethodHandle(clazz + ":" + isGeneric + ":" + methodName + ":" + returnTypeName + "(" + string.Join(",", argTypes) + ")");
 

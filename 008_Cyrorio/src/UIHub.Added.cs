@@ -1,0 +1,32 @@
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+// The fields of UIHub.cs that no other piece of UIHub holds, moved here unchanged (UIHub.cs stays
+// out of the build: its other fields repeat those of UIHub.6.cs-UIHub.24.cs).
+public partial class UIHub : MonoBehaviour
+{
+    public GameObject EndRoundUIObject;
+    public GameObject PartyHudGo;
+    public GameObject NewHudGo;
+    public PartyManager PartyHud;
+    public GameObject optionsMenu;
+    public GameObject EventSystem;
+    public GameObject BcofGameManObject;
+    public Image crouching;
+    public Image running;
+    public Image sprinting;
+    public Image walking;
+    public GameObject FPSandStuff;
+    public GameObject HighPacketLoss;
+    public GameObject HighPing;
+    public GameObject LowFps;
+    public GameObject CharacterInfoSection;
+    public GameObject PlayerHealthGO;
+    public GameObject StaminaHealthGO;
+    public GameObject HorseHealthGO;
+    public GameObject OfficerValidSpawnGo;
+    public TMP_Text PlayerhealthBar;
+    public TMP_Text PlayerHealthText;
+    public float HitKillTimer;
+}
