@@ -146,19 +146,19 @@ public partial class BCOFSteam : UnityEngine.MonoBehaviour
 				IL2CPP.il2cpp_gc_wbarrier_set_field(_this, pointer, IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
-		public BCOFSteam.StatsEnum stat
+		public StatsEnum stat
 		{
 			get
 			{
 				var pointer = (IntPtr) ((byte*) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass115_0.NativeFieldInfoPtr_stat));
-				var __result = *(BCOFSteam.StatsEnum*) pointer;
+				var __result = *(StatsEnum*) pointer;
 				return __result;	
 			}
 			set
 			{
 				var _this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var pointer = (IntPtr) ((byte*) _this + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass115_0.NativeFieldInfoPtr_stat));
-				*(BCOFSteam.StatsEnum*) pointer = value;
+				*(StatsEnum*) pointer = value;
 			}
 		}	
 	}

@@ -116,7 +116,7 @@ public partial class UIHub : MonoBehaviour
 			// The state machine is a value type, so the native method receives the unboxed data
 			// pointer as its receiver. Passing the boxed object would make it read the object
 			// header as its fields.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			// A native exception caught by the invoke is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -130,7 +130,7 @@ public partial class UIHub : MonoBehaviour
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
