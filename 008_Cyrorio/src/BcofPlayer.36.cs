@@ -10,7 +10,7 @@ public partial class BcofPlayer : MonoBehaviour
 /// Uses the Il2Cpp generic list, not System.Collections.Generic, so it holds game-runtime objects;
 /// managed list methods and LINQ do not apply directly.
 /// </summary>
-public Il2CppSystem.Collections.Generic.List<BcofPlayer.SquadInvStruct> SqRequestList { get; set; }
+public Il2CppSystem.Collections.Generic.List<SquadInvStruct> SqRequestList { get; set; }
 public float DelayBetweenSqRequest { get; set; }
 public float SqRequestTimer { get; set; }
 public float SpawnTransportCoolDown { get; set; }

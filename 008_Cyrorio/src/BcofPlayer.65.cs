@@ -9,7 +9,7 @@ using UnityEngine.Rendering;
 using UnityEngine.UI;
 
 
-public partial class BcofPlayer : MonoBehaviour,  ICharacterController
+public partial class BcofPlayer : MonoBehaviour
 {
 
     public Material tempmat;

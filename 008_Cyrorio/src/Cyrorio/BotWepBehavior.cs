@@ -7,5 +7,9 @@ namespace Cyrorio
         MG,
         Close,
         Yolo,
+        // The choices BcofPlayer.GetWepBehavior makes.
+        Grenade,
+        Throw,
+        Melee,
     }
 }
