@@ -107,7 +107,7 @@ namespace Jaltavia
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
 				// A null argument array is passed because the getter takes no parameters.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr_get_Hour_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr_get_Hour_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Any managed exception thrown natively is rethrown here before the result is
 				// touched, so a failing getter never unboxes a null result.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -127,7 +127,7 @@ namespace Jaltavia
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -137,7 +137,7 @@ namespace Jaltavia
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -151,7 +151,7 @@ namespace Jaltavia
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -191,7 +191,7 @@ namespace Jaltavia
 		public unsafe MassiveCloudsEnvironmentController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MassiveCloudsEnvironmentController>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsEnvironmentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

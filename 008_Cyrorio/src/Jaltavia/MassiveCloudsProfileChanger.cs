@@ -75,7 +75,7 @@ namespace Jaltavia
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr_get_Toggle_Private_get_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr_get_Toggle_Private_get_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native getter may return null, which is passed through rather than wrapped.
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Toggle>(result);
@@ -88,7 +88,7 @@ namespace Jaltavia
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -98,7 +98,7 @@ namespace Jaltavia
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -115,7 +115,7 @@ namespace Jaltavia
 			// only the invoke call below.
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr(profile);
-			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr_SetProfile_Public_Void_MassiveCloudsProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr_SetProfile_Public_Void_MassiveCloudsProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -148,7 +148,7 @@ namespace Jaltavia
 		public unsafe MassiveCloudsProfileChanger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MassiveCloudsProfileChanger>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MassiveCloudsProfileChanger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

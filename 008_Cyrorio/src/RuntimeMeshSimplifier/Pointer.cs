@@ -38,15 +38,15 @@ namespace RuntimeMeshSimplifier
             Il2CppClassPointerStore<Pointer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "RuntimeMeshSimplifier", "Pointer");
             // Runs the native static constructor before any field or method lookup.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Pointer>.NativeClassPtr);
-            Pointer.NativeFieldInfoPtr__handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pointer>.NativeClassPtr, "_handle");
+            NativeFieldInfoPtr__handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pointer>.NativeClassPtr, "_handle");
             // The Address backing field carries its compiler-generated name, so the lookup must
             // match it exactly.
-            Pointer.NativeFieldInfoPtr__Address_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pointer>.NativeClassPtr, "<Address>k__BackingField");
-            Pointer.NativeMethodInfoPtr_get_Address_Public_get_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674909);
-            Pointer.NativeMethodInfoPtr_set_Address_Private_set_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674910);
-            Pointer.NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674911);
-            Pointer.NativeMethodInfoPtr_Free_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674912);
-            Pointer.NativeMethodInfoPtr_Create_Public_Static_Pointer_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674913);
+            NativeFieldInfoPtr__Address_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pointer>.NativeClassPtr, "<Address>k__BackingField");
+            NativeMethodInfoPtr_get_Address_Public_get_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674909);
+            NativeMethodInfoPtr_set_Address_Private_set_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674910);
+            NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674911);
+            NativeMethodInfoPtr_Free_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674912);
+            NativeMethodInfoPtr_Create_Public_Static_Pointer_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pointer>.NativeClassPtr, 100674913);
         }
 
         public unsafe System.IntPtr Address
@@ -59,7 +59,7 @@ namespace RuntimeMeshSimplifier
                 IntPtr intPtr;
                 // Non-virtual call: Pointer's own getter is invoked directly with no override
                 // lookup.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Pointer.NativeMethodInfoPtr_get_Address_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The IntPtr result comes back boxed and is unboxed here; the address stays valid
                 // only until Free is called.
@@ -75,7 +75,7 @@ namespace RuntimeMeshSimplifier
             IntPtr intPtr;
             // Runs the native constructor, which is private on the native side but can still be
             // invoked this way.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Pointer.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -87,7 +87,7 @@ namespace RuntimeMeshSimplifier
             IntPtr intPtr;
             // Calls the native Free, which releases the handle; Address should not be used
             // afterward.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Pointer.NativeMethodInfoPtr_Free_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Free_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -105,14 +105,14 @@ namespace RuntimeMeshSimplifier
             {
                 // Fields are reached by adding the runtime field offset to the object pointer, so
                 // the layout always matches the native class.
-                IntPtr ptr = (IntPtr)(void*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(Pointer.NativeFieldInfoPtr__handle));
+                IntPtr ptr = (IntPtr)(void*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__handle));
                 return *(Il2CppSystem.Runtime.InteropServices.GCHandle*)((void*)ptr);
             }
             set
             {
                 // A raw write with no check on the handle it replaces; overwriting a live handle
                 // loses the only reference to it.
-                byte* ptr = (byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(Pointer.NativeFieldInfoPtr__handle);
+                byte* ptr = (byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__handle);
                 *(Il2CppSystem.Runtime.InteropServices.GCHandle*)ptr = value;
             }
         }
@@ -122,13 +122,13 @@ namespace RuntimeMeshSimplifier
             get
             {
                 // Reads the stored address directly, skipping the native getter.
-                IntPtr ptr = (IntPtr)(void*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(Pointer.NativeFieldInfoPtr__Address_k__BackingField));
+                IntPtr ptr = (IntPtr)(void*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Address_k__BackingField));
                 return *(IntPtr*)((void*)ptr);
             }
             set
             {
                 // Writes the address without touching _handle, so the two can drift apart.
-                byte* ptr = (byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(Pointer.NativeFieldInfoPtr__Address_k__BackingField);
+                byte* ptr = (byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Address_k__BackingField);
                 *(IntPtr*)ptr = value;
             }
         }

@@ -266,7 +266,7 @@ public class LAM_FadeLegOnAnimator : LegsAnimatorControlModuleBase
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)helper);
         // A private method is called through its fixed method pointer, not a virtual lookup,
         // because it cannot be overridden.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LAM_FadeLegOnAnimator.NativeMethodInfoPtr_InitLayerCheck_Private_Boolean_LegsAnimatorCustomModuleHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LAM_FadeLegOnAnimator.NativeMethodInfoPtr_InitLayerCheck_Private_Boolean_LegsAnimatorCustomModuleHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out zero);
         // Any managed exception thrown on the native side comes back through this out pointer and
         // is rethrown here as a managed exception; the unbox below must not run before this check.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -288,7 +288,7 @@ public class LAM_FadeLegOnAnimator : LegsAnimatorControlModuleBase
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)helper);
         // The method is resolved against the object's runtime class first, so a native subclass
         // override runs instead of this class's body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LAM_FadeLegOnAnimator.NativeMethodInfoPtr_OnInit_Public_Virtual_Void_LegsAnimatorCustomModuleHelper_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LAM_FadeLegOnAnimator.NativeMethodInfoPtr_OnInit_Public_Virtual_Void_LegsAnimatorCustomModuleHelper_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out zero);
         // Rethrows any native exception from OnInit; without it a failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -306,7 +306,7 @@ public class LAM_FadeLegOnAnimator : LegsAnimatorControlModuleBase
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)helper);
         // Resolved virtually like OnInit so the most derived native override receives the capture
         // update.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LAM_FadeLegOnAnimator.NativeMethodInfoPtr_OnAfterAnimatorCaptureUpdate_Public_Virtual_Void_LegsAnimatorCustomModuleHelper_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LAM_FadeLegOnAnimator.NativeMethodInfoPtr_OnAfterAnimatorCaptureUpdate_Public_Virtual_Void_LegsAnimatorCustomModuleHelper_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out zero);
         // Rethrows any native exception raised during the update.
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -319,7 +319,7 @@ public class LAM_FadeLegOnAnimator : LegsAnimatorControlModuleBase
         IntPtr zero = IntPtr.Zero;
         // Runs the native parameterless constructor so native field initialisers apply to the new
         // object.
-        IL2CPP.il2cpp_runtime_invoke(LAM_FadeLegOnAnimator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(LAM_FadeLegOnAnimator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

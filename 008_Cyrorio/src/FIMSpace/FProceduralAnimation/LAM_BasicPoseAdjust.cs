@@ -80,7 +80,7 @@ public class LAM_BasicPoseAdjust : LegsAnimatorControlModuleBase
 		// The method is resolved on the native object's actual class, so an override in a native
 		// subclass runs. A native exception is caught into the local rather than thrown across the
 		// boundary.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LAM_BasicPoseAdjust.NativeMethodInfoPtr_OnAfterAnimatorCaptureUpdate_Public_Virtual_Void_LegsAnimatorCustomModuleHelper_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LAM_BasicPoseAdjust.NativeMethodInfoPtr_OnAfterAnimatorCaptureUpdate_Public_Virtual_Void_LegsAnimatorCustomModuleHelper_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, out exception);
 		// Rethrows a captured native exception as a managed one. It does nothing when the pointer
 		// is still zero.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -94,7 +94,7 @@ public class LAM_BasicPoseAdjust : LegsAnimatorControlModuleBase
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)helper);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LAM_BasicPoseAdjust.NativeMethodInfoPtr_OnInit_Public_Virtual_Void_LegsAnimatorCustomModuleHelper_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), LAM_BasicPoseAdjust.NativeMethodInfoPtr_OnInit_Public_Virtual_Void_LegsAnimatorCustomModuleHelper_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -106,7 +106,7 @@ public class LAM_BasicPoseAdjust : LegsAnimatorControlModuleBase
 		IntPtr exception = IntPtr.Zero;
 		// Runs the native parameterless constructor on the object just allocated. It takes no
 		// arguments, so the argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(LAM_BasicPoseAdjust.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(LAM_BasicPoseAdjust.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

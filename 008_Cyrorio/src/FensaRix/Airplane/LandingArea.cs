@@ -58,7 +58,7 @@ namespace FensaRix.Airplane
 			var __1 = new System.IntPtr(0);
 			var __args = stackalloc void*[1];
 			__args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
-			var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, __0, __args, ref __1);
+			var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, __0, __args, out __1);
 			// Rethrows any native exception captured in __1 as a managed one instead of losing it.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
 		}
@@ -73,7 +73,7 @@ namespace FensaRix.Airplane
 				var __0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var __1 = new System.IntPtr(0);
 				void** __args = null;
-				var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __0, __args, ref __1);
+				var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __0, __args, out __1);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
 			}
 		}

@@ -39,7 +39,7 @@ public class CustomDecalExclusionMaskRenderer : MonoBehaviour
             IntPtr exc = default(IntPtr);
             // Calls the native getter rather than reading the field, so any logic inside it runs;
             // this can differ from the raw attachedRenderer field.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedRenderer_Public_get_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedRenderer_Public_get_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A native exception is raised here as a managed one; the result pointer is only used
             // once this returns.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ public class CustomDecalExclusionMaskRenderer : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // Invokes the native handler with no arguments; the returned pointer is ignored because
         // the method is void.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Without this check a native failure inside the handler would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -75,7 +75,7 @@ public class CustomDecalExclusionMaskRenderer : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -85,7 +85,7 @@ public class CustomDecalExclusionMaskRenderer : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -99,11 +99,11 @@ public class CustomDecalExclusionMaskRenderer : MonoBehaviour
         NativeFieldInfoPtr_attachedRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, "attachedRenderer");
         // Methods are found by metadata token, not by name, so these numbers must match the loaded
         // assembly exactly.
-        NativeMethodInfoPtr_get_AttachedRenderer_Public_get_Renderer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681447u);
-        NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681448u);
-        NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681449u);
-        NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681450u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681451u);
+        NativeMethodInfoPtr_get_AttachedRenderer_Public_get_Renderer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681447);
+        NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681448);
+        NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681449);
+        NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681450);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681451);
     }
 
     /// <summary>
@@ -116,7 +116,7 @@ public class CustomDecalExclusionMaskRenderer : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // If the native constructor throws, the allocated object is left behind but this wrapper
         // is never returned.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -11,7 +11,7 @@ namespace Knife.RealBlood
 {
     /// <summary>
     /// Offsets must match the native layout: a 4-byte float, then three 12-byte Vector3 values at
-    /// 4, 16 and 28, for 40 bytes in all.
+    /// 4, 16 and 28, then the body part hit (0 to 3) that BloodFX pools by, for 44 bytes in all.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
     public struct DamageData
@@ -35,6 +35,9 @@ namespace Knife.RealBlood
 
 		[FieldOffset(28)]
 		public Vector3 direction;
+
+		[FieldOffset(40)]
+		public int bodyPart;
 
 		static DamageData()
 		{

@@ -54,7 +54,7 @@ public class DemoRobotTrigger : MonoBehaviour
         // pointer.
         void** intPtr2 = stackalloc void*[(int)1];
         *intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // Any exception thrown in native code comes back through intPtr and is rethrown here as a
         // managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -68,7 +68,7 @@ public class DemoRobotTrigger : MonoBehaviour
         IntPtr intPtr = default(IntPtr);
         void** intPtr2 = stackalloc void*[(int)1];
         *intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -78,7 +78,7 @@ public class DemoRobotTrigger : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DemoRobotTrigger>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

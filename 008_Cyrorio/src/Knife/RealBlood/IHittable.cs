@@ -29,7 +29,7 @@ namespace Knife.RealBlood
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(damage);
 			// The method is resolved on the object's own class, so the implementing type's
 			// override runs rather than the interface slot.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Public_Abstract_Virtual_New_Void_Il2CppStructArray_1_DamageData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Public_Abstract_Virtual_New_Void_Il2CppStructArray_1_DamageData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// A native exception comes back in intPtr and is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -36,7 +36,7 @@ namespace LibNoise.Models
             {
                 nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr nativeException = IntPtr.Zero;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceModule_Public_get_IModule_0, ptr, null, ref nativeException);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceModule_Public_get_IModule_0, ptr, null, out nativeException);
                 // This must run straight after the invoke so that a native exception is thrown as
                 // a managed one before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
@@ -54,7 +54,7 @@ namespace LibNoise.Models
                 nint* ptr2 = stackalloc nint[1];
                 *ptr2 = (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr nativeException = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SourceModule_Public_set_Void_IModule_0, ptr, (void**)ptr2, ref nativeException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SourceModule_Public_set_Void_IModule_0, ptr, (void**)ptr2, out nativeException);
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
             }
         }
@@ -67,7 +67,7 @@ namespace LibNoise.Models
             nint* ptr2 = stackalloc nint[1];
             *ptr2 = (sourceModule == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(sourceModule);
             IntPtr nativeException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IModule_0, ptr, (void**)ptr2, ref nativeException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IModule_0, ptr, (void**)ptr2, out nativeException);
             Il2CppException.RaiseExceptionIfNecessary(nativeException);
         }
 

@@ -32,7 +32,7 @@ namespace LibNoise.Modifiers
             {
                 nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr nativeException = IntPtr.Zero;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Double_0, ptr, null, ref nativeException);
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Double_0, ptr, null, out nativeException);
                 // This must run before the unbox, because after a native exception the returned
                 // pointer is not a valid boxed value.
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
@@ -91,7 +91,7 @@ namespace LibNoise.Modifiers
             {
                 nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr nativeException = IntPtr.Zero;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceModule_Public_get_IModule_0, ptr, null, ref nativeException);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceModule_Public_get_IModule_0, ptr, null, out nativeException);
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
                 // A native null comes back as null. Any other pointer goes through the object
                 // pool.
@@ -107,7 +107,7 @@ namespace LibNoise.Modifiers
                 nint* ptr2 = stackalloc nint[1];
                 *ptr2 = (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr nativeException = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SourceModule_Public_set_Void_IModule_0, ptr, (void**)ptr2, ref nativeException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SourceModule_Public_set_Void_IModule_0, ptr, (void**)ptr2, out nativeException);
                 // This turns a native exception into a managed throw before the setter returns.
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
             }
@@ -120,7 +120,7 @@ namespace LibNoise.Modifiers
             nint* ptr2 = stackalloc nint[1];
             *ptr2 = (sourceModule == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(sourceModule);
             IntPtr nativeException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IModule_0, ptr, (void**)ptr2, ref nativeException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IModule_0, ptr, (void**)ptr2, out nativeException);
             Il2CppException.RaiseExceptionIfNecessary(nativeException);
         }
 

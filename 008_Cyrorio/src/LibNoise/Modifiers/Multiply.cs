@@ -36,7 +36,7 @@ namespace LibNoise.Modifiers
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr_get_SourceModule1_Public_get_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr_get_SourceModule1_Public_get_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				// Rethrows any exception raised by the native getter as a managed exception before
 				// the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -54,7 +54,7 @@ namespace LibNoise.Modifiers
 				// does not throw, while a null receiver throws.
 				void** parms = stackalloc void*[1];
 				*parms = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr_set_SourceModule1_Public_set_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr_set_SourceModule1_Public_set_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 		}
@@ -67,7 +67,7 @@ namespace LibNoise.Modifiers
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr_get_SourceModule2_Public_get_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr_get_SourceModule2_Public_get_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IModule>(intPtr2);
 			}
@@ -79,7 +79,7 @@ namespace LibNoise.Modifiers
 				IntPtr obj = default(IntPtr);
 				void** parms = stackalloc void*[1];
 				*parms = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr_set_SourceModule2_Public_set_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr_set_SourceModule2_Public_set_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 		}
@@ -96,7 +96,7 @@ namespace LibNoise.Modifiers
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sourceModule1);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sourceModule2);
-			IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr__ctor_Public_Void_IModule_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr__ctor_Public_Void_IModule_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 

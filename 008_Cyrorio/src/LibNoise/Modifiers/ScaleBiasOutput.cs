@@ -50,7 +50,7 @@ namespace LibNoise.Modifiers
                 void** intPtr = null;
                 System.IntPtr exception = default(System.IntPtr);
                 // The getter takes no arguments, so a null argument array is passed.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr_get_Scale_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr_get_Scale_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns the double boxed, so it is unboxed and read as eight
                 // bytes.
@@ -66,7 +66,7 @@ namespace LibNoise.Modifiers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** intPtr = null;
                 System.IntPtr exception = default(System.IntPtr);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr_get_Bias_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr_get_Bias_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -81,7 +81,7 @@ namespace LibNoise.Modifiers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** intPtr = null;
                 System.IntPtr exception = default(System.IntPtr);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr_get_SourceModule_Public_get_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr_get_SourceModule_Public_get_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer becomes null; any other pointer is mapped to a managed wrapper
                 // through the object pool.
@@ -99,7 +99,7 @@ namespace LibNoise.Modifiers
                 System.IntPtr exception = default(System.IntPtr);
                 // Argument is passed through the native setter rather than written straight to the
                 // field, so any native logic in the setter runs.
-                IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr_set_SourceModule_Public_set_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr_set_SourceModule_Public_set_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -112,7 +112,7 @@ namespace LibNoise.Modifiers
             System.IntPtr* intPtr = stackalloc System.IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(sourceModule);
             System.IntPtr exception = default(System.IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr__ctor_Public_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ScaleBiasOutput.NativeMethodInfoPtr__ctor_Public_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -51,7 +51,7 @@ namespace LibNoise.Modifiers
                 void** intPtr = null;
                 System.IntPtr exception = default(System.IntPtr);
                 // No arguments, so the argument array is null.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_get_X_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_get_X_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned double comes back boxed and is read directly from the unboxed
                 // storage.
@@ -67,7 +67,7 @@ namespace LibNoise.Modifiers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** intPtr = null;
                 System.IntPtr exception = default(System.IntPtr);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_get_Y_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_get_Y_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -81,7 +81,7 @@ namespace LibNoise.Modifiers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** intPtr = null;
                 System.IntPtr exception = default(System.IntPtr);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_get_Z_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_get_Z_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -96,7 +96,7 @@ namespace LibNoise.Modifiers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** intPtr = null;
                 System.IntPtr exception = default(System.IntPtr);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_get_SourceModule_Public_get_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_get_SourceModule_Public_get_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Zero becomes null; other pointers are wrapped through the object pool, which can
                 // hand back a wrapper already made for that pointer.
@@ -113,7 +113,7 @@ namespace LibNoise.Modifiers
                 System.IntPtr exception = default(System.IntPtr);
                 // Goes through the native setter, so any logic it holds runs, unlike writing the
                 // backing field directly.
-                IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_set_SourceModule_Public_set_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ScaleInput.NativeMethodInfoPtr_set_SourceModule_Public_set_Void_IModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

@@ -110,7 +110,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
             IntPtr intPtr = default(IntPtr);
             // The getter takes no parameters, so a null argument array is passed.
             void* ptr = null;
-            IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mCamera_Private_get_Camera_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mCamera_Private_get_Camera_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             // Converts a native exception reported through intPtr into a managed throw. Without
             // this line the returned pointer would be used even after a failed call.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -135,7 +135,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
             il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr intPtr = default(IntPtr);
             void* ptr = null;
-            IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mMaterial_Private_get_Material_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mMaterial_Private_get_Material_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Material>(intPtr3);
@@ -154,7 +154,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
             *ptr = (void*)il2cpp.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             // The setter returns void, so the invoke result is ignored. Only the exception slot
             // matters.
-            IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mMaterial_Private_set_Void_Material_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mMaterial_Private_set_Void_Material_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             // Rethrows any native exception raised by the setter.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -171,7 +171,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCommandBuffers_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCommandBuffers_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // Native failures surface here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -187,7 +187,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCommandBuffers_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCommandBuffers_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // Rethrows native failures.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -204,7 +204,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // Rethrows native failures.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -221,7 +221,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // Rethrows native failures.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -237,7 +237,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // Rethrows native failures.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -253,7 +253,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // Rethrows native failures.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -270,7 +270,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPostRender_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPostRender_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // Rethrows native failures.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -286,7 +286,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPreRender_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPreRender_Private_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // Rethrows native failures.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -303,7 +303,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         void* ptr = null;
         // For a value-type return, il2cpp_runtime_invoke hands back a boxed object rather than the
         // raw bool.
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNotSupported_Private_Boolean_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNotSupported_Private_Boolean_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // This must run before unboxing. On failure the returned pointer is not a valid boxed
         // bool.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -326,7 +326,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
             il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr intPtr = default(IntPtr);
             void* ptr = null;
-            IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FullScreenTriangle_Private_get_Mesh_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FullScreenTriangle_Private_get_Mesh_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             // Rethrows native failures.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
@@ -348,7 +348,7 @@ public class NGSS_FrustumShadows : MonoBehaviour
         // initializers in native code never execute.
         IntPtr intPtr = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = il2cpp.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2cpp.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // A failing native constructor throws here, leaving the allocated native object unused.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

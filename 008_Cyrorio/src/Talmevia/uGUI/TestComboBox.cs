@@ -12,14 +12,13 @@ namespace Talmevia.uGUI
 
         private void Start()
         {
-            // All three items share one sprite; the 5 passed first is the same for each, so only
-            // the text tells them apart.
-            var itemMakeBig = new ComboBoxItem(5, "MakeBig");
-            itemMakeBig.image = image;
-            var itemMakeNormal = new ComboBoxItem(5, "MakeNormal");
-            itemMakeNormal.image = image;
-            var itemMakeSmall = new ComboBoxItem(5, "MakeSmall");
-            itemMakeSmall.image = image;
+            // All three items share one sprite, so only the text tells them apart.
+            var itemMakeBig = new ComboBoxItem("MakeBig");
+            itemMakeBig.Image = image;
+            var itemMakeNormal = new ComboBoxItem("MakeNormal");
+            itemMakeNormal.Image = image;
+            var itemMakeSmall = new ComboBoxItem("MakeSmall");
+            itemMakeSmall.Image = image;
 
             // List order sets each item's index reported to on_ChangeValue.
             comboBox.itemList.Add(itemMakeBig);

@@ -23,6 +23,7 @@ namespace Knife.RealBlood.SimpleController
         /// </summary>
         Queue<GameObject>[] pools = new Queue<GameObject>[4];
         private float lastSpawnTime;
+        private int shotCount;
         void Start()
         {
             for (int i = 0; i < 4; i++)
@@ -79,6 +80,7 @@ namespace Knife.RealBlood.SimpleController
                 StartCoroutine(DelayedDestroy(inst, (int)damage[i].bodyPart));
                 lastSpawnTime = Time.time;
             }
+            shotCount++;
         }
     }
 }
