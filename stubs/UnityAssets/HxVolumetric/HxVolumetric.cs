@@ -1,4 +1,5 @@
-// Stand-in for Hx Volumetric Lighting: the light and camera components that 008 holds.
+// Stand-in for Hx Volumetric Lighting: the light component (its noise intensity, and ForceDestroy,
+// which frees the light's volume; with no rendering it holds none) and the camera component.
 using System;
 using UnityEngine;
 
@@ -6,6 +7,10 @@ public class HxVolumetricLight : MonoBehaviour
 {
     public HxVolumetricLight(IntPtr pointer) : base(pointer) { }
     public HxVolumetricLight() { }
+
+    public float noiseIntensity = 1f;
+
+    public void ForceDestroy() { }
 }
 
 public class HxVolumetricCamera : MonoBehaviour
