@@ -50,8 +50,6 @@ namespace Shared { sealed class Namespace { } }
 namespace Shared.BCOF { sealed class Namespace { } }
 namespace STP.Example { sealed class Namespace { } }
 namespace TANKS.GameManager.NetMsg { sealed class Namespace { } }
-namespace TheForest.Networking { sealed class Namespace { } }
-namespace TheForest.Utils { sealed class Namespace { } }
 namespace UnityToolkit { sealed class Namespace { } }
 namespace WVDMod.Items { sealed class Namespace { } }
 namespace zAdventureMode { sealed class Namespace { } }
