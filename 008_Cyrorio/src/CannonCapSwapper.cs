@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime.Attributes;
+using MelonLoader;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;

@@ -4,7 +4,7 @@ using Steamworks;
 
 namespace Steamworks
 {
-	public class ISteamTimeline : SteamInterface
+	public partial class ISteamTimeline : SteamInterface
 	{
 		// Metadata: Steamworks.ISteamTimeline.SteamAPI_SteamTimeline_v004
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -130,7 +130,7 @@ namespace Steamworks
 			// When the async query yields no result, this reports false. A failed query therefore
 			// looks the same as "no recording", and callers cannot tell the two apart.
 			if ( val.HasValue )
-				return val.Value.m_bRecordingExists;
+				return val.Value.RecordingExists;
 			else
 				return false;
 		}

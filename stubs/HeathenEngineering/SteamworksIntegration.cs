@@ -1,0 +1,15 @@
+// Stand-in for Heathen's Steamworks integration: part 008 names its namespaces in a `using` and
+// calls nothing in them, so each holds only a type that names it.
+namespace HeathenEngineering.SteamworksIntegration
+{
+    public struct UserData
+    {
+    }
+}
+
+namespace HeathenEngineering.SteamworksIntegration.UI
+{
+    public class SetUserName
+    {
+    }
+}

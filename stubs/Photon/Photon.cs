@@ -1,0 +1,57 @@
+// Stand-in for Photon PUN, Photon Voice, Photon Bolt and the ExitGames client: part 008 names
+// their namespaces in a `using` and calls nothing in them, so each holds only a type that names it.
+namespace Photon.Pun
+{
+    public static class PhotonNetwork
+    {
+    }
+}
+
+namespace Photon.Voice.PUN
+{
+    public class PunVoiceClient
+    {
+    }
+}
+
+namespace Photon.Voice.Unity
+{
+    public class VoiceConnection
+    {
+    }
+}
+
+namespace Photon.Bolt
+{
+    public static class BoltNetwork
+    {
+    }
+}
+
+namespace Photon.Bolt.LagCompensation
+{
+    public class BoltHitbox
+    {
+    }
+}
+
+namespace Photon.Bolt.Exceptions
+{
+    public class BoltException : System.Exception
+    {
+    }
+}
+
+namespace Photon.Bolt.SimpleJSON
+{
+    public class JSONNode
+    {
+    }
+}
+
+namespace ExitGames.Client.Photon
+{
+    public class PhotonPeer
+    {
+    }
+}
