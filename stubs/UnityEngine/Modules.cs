@@ -1,6 +1,7 @@
 // Stand-in for engine modules that the parts name through a `using` or a field type only: one type
-// of each namespace (Assertions, Playables, Profiling, Scripting, Serialization) and the quality
-// settings' ShadowQuality, with Unity's values.
+// of each namespace (Assertions, Audio, Diagnostics, Experimental.Rendering, Internal, Playables,
+// Profiling, Rendering.DebugUI, Scripting, Serialization, TextCore, XR) and the quality settings'
+// ShadowQuality, with Unity's values.
 using System;
 
 namespace UnityEngine
@@ -50,5 +51,76 @@ namespace UnityEngine.Serialization
         public FormerlySerializedAsAttribute(string oldName) => this.oldName = oldName;
 
         public string oldName { get; }
+    }
+}
+
+namespace UnityEngine.Audio
+{
+    public class AudioMixer : Object
+    {
+        public AudioMixer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        AudioMixer()
+        {
+        }
+    }
+}
+
+namespace UnityEngine.Diagnostics
+{
+    public enum ForcedCrashCategory
+    {
+        AccessViolation,
+        FatalError,
+        Abort,
+        PureVirtualFunction,
+        MonoAbort
+    }
+}
+
+namespace UnityEngine.Experimental.Rendering
+{
+    public enum DefaultFormat
+    {
+        LDR,
+        HDR
+    }
+}
+
+namespace UnityEngine.Internal
+{
+    public sealed class ExcludeFromDocsAttribute : Attribute
+    {
+    }
+}
+
+namespace UnityEngine.Rendering
+{
+    public class DebugUI
+    {
+        public class Table
+        {
+        }
+    }
+}
+
+namespace UnityEngine.TextCore
+{
+    public enum GlyphClassDefinitionType
+    {
+        Undefined,
+        BaseGlyph,
+        LigatureGlyph,
+        MarkGlyph,
+        ComponentGlyph
+    }
+}
+
+namespace UnityEngine.XR
+{
+    public static class XRSettings
+    {
     }
 }

@@ -186,6 +186,7 @@ namespace UnityEngine
         public int layer { get => m_Layer; set => m_Layer = value; }
 
         public bool activeSelf => m_Active;
+        public bool active { get => activeSelf; set => SetActive(value); }
 
         public bool activeInHierarchy => m_Active && (transform.m_Parent is null || transform.m_Parent.gameObject.activeInHierarchy);
 

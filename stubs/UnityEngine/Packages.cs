@@ -1,6 +1,6 @@
 // Stand-in for Unity's own packages that the parts name through a `using` only: one type of each
-// namespace (Burst, Collections, Collections.LowLevel.Unsafe, Mathematics, the Universal render
-// pipeline), with Unity's values.
+// namespace (Burst, Collections, Collections.LowLevel.Unsafe, Jobs, Mathematics, the Universal render
+// pipeline, Visual Scripting and its serializer), with Unity's values.
 using System;
 
 namespace Unity.Burst
@@ -42,5 +42,30 @@ namespace UnityEngine.Rendering.Universal
     {
         Base,
         Overlay
+    }
+}
+
+namespace Unity.Jobs
+{
+    public interface IJob
+    {
+        void Execute();
+    }
+}
+
+namespace Unity.VisualScripting
+{
+    public sealed class IncludeInSettingsAttribute : Attribute
+    {
+        public IncludeInSettingsAttribute(bool include) => this.include = include;
+
+        public bool include { get; }
+    }
+}
+
+namespace Unity.VisualScripting.FullSerializer
+{
+    public sealed class fsIgnoreAttribute : Attribute
+    {
     }
 }

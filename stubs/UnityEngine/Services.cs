@@ -426,9 +426,17 @@ namespace UnityEngine.Events
 
     /// <summary>Runtime listeners, invoked in the order added.</summary>
     [Serializable]
-    public abstract class UnityEventBase
+    public abstract class UnityEventBase : Il2CppSystem.Object
     {
         [NonSerialized] readonly List<Delegate> listeners = new();
+
+        protected UnityEventBase(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        protected UnityEventBase()
+        {
+        }
 
         protected void Add(Delegate call)
         {
@@ -452,6 +460,14 @@ namespace UnityEngine.Events
     [Serializable]
     public class UnityEvent : UnityEventBase
     {
+        public UnityEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public UnityEvent()
+        {
+        }
+
         public void AddListener(UnityAction call) => Add(call);
         public void RemoveListener(UnityAction call) => Remove(call);
         public void Invoke() => Raise(l => ((UnityAction)l)());
@@ -460,6 +476,14 @@ namespace UnityEngine.Events
     [Serializable]
     public class UnityEvent<T0> : UnityEventBase
     {
+        public UnityEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public UnityEvent()
+        {
+        }
+
         public void AddListener(UnityAction<T0> call) => Add(call);
         public void RemoveListener(UnityAction<T0> call) => Remove(call);
         public void Invoke(T0 arg0) => Raise(l => ((UnityAction<T0>)l)(arg0));
@@ -468,6 +492,14 @@ namespace UnityEngine.Events
     [Serializable]
     public class UnityEvent<T0, T1> : UnityEventBase
     {
+        public UnityEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public UnityEvent()
+        {
+        }
+
         public void AddListener(UnityAction<T0, T1> call) => Add(call);
         public void RemoveListener(UnityAction<T0, T1> call) => Remove(call);
         public void Invoke(T0 arg0, T1 arg1) => Raise(l => ((UnityAction<T0, T1>)l)(arg0, arg1));
@@ -476,6 +508,14 @@ namespace UnityEngine.Events
     [Serializable]
     public class UnityEvent<T0, T1, T2> : UnityEventBase
     {
+        public UnityEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public UnityEvent()
+        {
+        }
+
         public void AddListener(UnityAction<T0, T1, T2> call) => Add(call);
         public void RemoveListener(UnityAction<T0, T1, T2> call) => Remove(call);
         public void Invoke(T0 arg0, T1 arg1, T2 arg2) => Raise(l => ((UnityAction<T0, T1, T2>)l)(arg0, arg1, arg2));

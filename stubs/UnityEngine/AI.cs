@@ -1,0 +1,110 @@
+// Stand-in for the engine's navigation (UnityEngine.AI) and the NavMesh components package's
+// NavMeshSurface: no navigation mesh is ever built here, so path queries find nothing and agents
+// keep their settings without moving.
+using System;
+
+namespace UnityEngine.AI
+{
+    public enum NavMeshPathStatus
+    {
+        PathComplete,
+        PathPartial,
+        PathInvalid
+    }
+
+    public struct NavMeshHit
+    {
+        public Vector3 position { get; set; }
+        public Vector3 normal { get; set; }
+        public float distance { get; set; }
+        public int mask { get; set; }
+        public bool hit { get; set; }
+    }
+
+    public sealed class NavMeshPath : Il2CppSystem.Object
+    {
+        public NavMeshPath(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public NavMeshPath()
+        {
+        }
+
+        public Vector3[] corners { get; internal set; } = Array.Empty<Vector3>();
+        public NavMeshPathStatus status { get; internal set; } = NavMeshPathStatus.PathInvalid;
+
+        public void ClearCorners()
+        {
+            corners = Array.Empty<Vector3>();
+            status = NavMeshPathStatus.PathInvalid;
+        }
+    }
+
+    public static class NavMesh
+    {
+        public const int AllAreas = -1;
+
+        public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int areaMask, NavMeshPath path)
+        {
+            path.ClearCorners();
+            return false;
+        }
+
+        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
+        {
+            hit = new NavMeshHit { position = Vector3.positiveInfinity, normal = Vector3.zero, distance = Mathf.Infinity };
+            return false;
+        }
+
+        public static bool Raycast(Vector3 sourcePosition, Vector3 targetPosition, out NavMeshHit hit, int areaMask)
+        {
+            hit = new NavMeshHit { position = sourcePosition, distance = 0f, hit = true };
+            return true;
+        }
+    }
+
+    public sealed class NavMeshAgent : Behaviour
+    {
+        public NavMeshAgent(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public NavMeshAgent()
+        {
+        }
+    }
+
+    public sealed class NavMeshObstacle : Behaviour
+    {
+        public NavMeshObstacle(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public NavMeshObstacle()
+        {
+        }
+    }
+
+    public sealed class OffMeshLink : Behaviour
+    {
+        public OffMeshLink(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public OffMeshLink()
+        {
+        }
+    }
+
+    public class NavMeshSurface : Behaviour
+    {
+        public NavMeshSurface(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public NavMeshSurface()
+        {
+        }
+    }
+}

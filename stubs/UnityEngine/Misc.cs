@@ -1,0 +1,176 @@
+// Stand-in for smaller engine classes: StateMachineBehaviour, AnimationCurve with its Keyframe,
+// TextAsset, AssetBundle (loading finds nothing), GUIStyle and RectOffset, Awaitable, and the mesh
+// helpers BoneWeight and CombineInstance.
+using System;
+using System.Runtime.CompilerServices;
+
+namespace UnityEngine
+{
+    public abstract class StateMachineBehaviour : ScriptableObject
+    {
+        protected StateMachineBehaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        protected StateMachineBehaviour()
+        {
+        }
+
+        public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+        {
+        }
+
+        public virtual void OnStateUpdate(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+        {
+        }
+
+        public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+        {
+        }
+
+        public virtual void OnStateMove(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+        {
+        }
+
+        public virtual void OnStateIK(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+        {
+        }
+    }
+
+    public struct Keyframe
+    {
+        public float time;
+        public float value;
+
+        public Keyframe(float time, float value)
+        {
+            this.time = time;
+            this.value = value;
+        }
+    }
+
+    public class AnimationCurve : Il2CppSystem.Object
+    {
+        public AnimationCurve(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public AnimationCurve()
+        {
+        }
+    }
+
+    public class TextAsset : Object
+    {
+        public TextAsset(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public TextAsset()
+        {
+        }
+
+        public TextAsset(string text) => this.text = text;
+
+        public string text { get; } = "";
+    }
+
+    public sealed class AssetBundle : Object
+    {
+        public AssetBundle(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        AssetBundle()
+        {
+        }
+    }
+
+    public class RectOffset : Il2CppSystem.Object
+    {
+        public RectOffset(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public RectOffset()
+        {
+        }
+
+        public RectOffset(int left, int right, int top, int bottom)
+        {
+            this.left = left;
+            this.right = right;
+            this.top = top;
+            this.bottom = bottom;
+        }
+
+        public int left { get; set; }
+        public int right { get; set; }
+        public int top { get; set; }
+        public int bottom { get; set; }
+        public int horizontal => left + right;
+        public int vertical => top + bottom;
+    }
+
+    public sealed class GUIStyle : Il2CppSystem.Object
+    {
+        public GUIStyle(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public GUIStyle()
+        {
+        }
+    }
+
+    public class Awaitable : Il2CppSystem.Object
+    {
+        public class Awaiter : Il2CppSystem.ValueType, INotifyCompletion
+        {
+            public Awaiter(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public Awaiter()
+            {
+            }
+
+            public bool IsCompleted => true;
+
+            public void OnCompleted(Action continuation) => continuation();
+
+            public void GetResult()
+            {
+            }
+        }
+
+        public Awaitable(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Awaitable()
+        {
+        }
+
+        public Awaiter GetAwaiter() => new();
+    }
+
+    public struct BoneWeight
+    {
+        public float weight0 { get; set; }
+        public float weight1 { get; set; }
+        public float weight2 { get; set; }
+        public float weight3 { get; set; }
+        public int boneIndex0 { get; set; }
+        public int boneIndex1 { get; set; }
+        public int boneIndex2 { get; set; }
+        public int boneIndex3 { get; set; }
+    }
+
+    public struct CombineInstance
+    {
+        public Mesh mesh { get; set; }
+        public int subMeshIndex { get; set; }
+        public Matrix4x4 transform { get; set; }
+    }
+}

@@ -1,0 +1,186 @@
+// Stand-in for the engine's remaining rendering pieces: sprite, trail and particle renderers,
+// reflection probe, projector, wind zone, culling group, command and graphics buffers, GL and
+// Gizmos, the driven-rect tracker and display modes (Resolution, RefreshRate). Nothing is drawn;
+// each keeps its settings.
+using System;
+using UnityEngine.Rendering;
+
+namespace UnityEngine
+{
+    public enum RenderingPath
+    {
+        UsePlayerSettings = -1,
+        VertexLit,
+        Forward,
+        DeferredLighting,
+        DeferredShading
+    }
+
+    public enum ParticleSystemCullingMode
+    {
+        Automatic,
+        PauseAndCatchup,
+        Pause,
+        AlwaysSimulate
+    }
+
+    public sealed class SpriteRenderer : Renderer
+    {
+        public SpriteRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public SpriteRenderer()
+        {
+        }
+    }
+
+    public sealed class TrailRenderer : Renderer
+    {
+        public TrailRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public TrailRenderer()
+        {
+        }
+    }
+
+    public sealed class ParticleSystemRenderer : Renderer
+    {
+        public ParticleSystemRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ParticleSystemRenderer()
+        {
+        }
+    }
+
+    public sealed class ReflectionProbe : Behaviour
+    {
+        public ReflectionProbe(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ReflectionProbe()
+        {
+        }
+    }
+
+    public sealed class Projector : Behaviour
+    {
+        public Projector(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Projector()
+        {
+        }
+    }
+
+    public class WindZone : Component
+    {
+        public WindZone(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public WindZone()
+        {
+        }
+    }
+
+    public struct BoundingSphere
+    {
+        public Vector3 position;
+        public float radius;
+
+        public BoundingSphere(Vector3 pos, float rad)
+        {
+            position = pos;
+            radius = rad;
+        }
+    }
+
+    public class CullingGroup : IDisposable
+    {
+        public void Dispose()
+        {
+        }
+    }
+
+    public sealed class GraphicsBuffer : Il2CppSystem.Object, IDisposable
+    {
+        [Flags]
+        public enum Target
+        {
+            Vertex = 1,
+            Index = 2,
+            CopySource = 4,
+            CopyDestination = 8,
+            Structured = 16,
+            Raw = 32,
+            Append = 64,
+            Counter = 128,
+            IndirectArguments = 256,
+            Constant = 512
+        }
+
+        public GraphicsBuffer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+
+    public static class GL
+    {
+    }
+
+    public static class Gizmos
+    {
+    }
+
+    public struct DrivenRectTransformTracker
+    {
+    }
+
+    public struct RefreshRate
+    {
+        public uint numerator;
+        public uint denominator;
+
+        public double value => denominator == 0 ? 0.0 : (double)numerator / denominator;
+    }
+
+    public struct Resolution
+    {
+        public int width { get; set; }
+        public int height { get; set; }
+        public RefreshRate refreshRateRatio { get; set; }
+
+        public override string ToString() => width + " x " + height + " @ " + refreshRateRatio.value + "Hz";
+    }
+}
+
+namespace UnityEngine.Rendering
+{
+    public class CommandBuffer : Il2CppSystem.Object, IDisposable
+    {
+        public CommandBuffer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public CommandBuffer()
+        {
+        }
+
+        public string name { get; set; }
+
+        public void Dispose()
+        {
+        }
+    }
+}
