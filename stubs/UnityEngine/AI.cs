@@ -50,18 +50,6 @@ namespace UnityEngine.AI
             path.ClearCorners();
             return false;
         }
-
-        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
-        {
-            hit = new NavMeshHit { position = Vector3.positiveInfinity, normal = Vector3.zero, distance = Mathf.Infinity };
-            return false;
-        }
-
-        public static bool Raycast(Vector3 sourcePosition, Vector3 targetPosition, out NavMeshHit hit, int areaMask)
-        {
-            hit = new NavMeshHit { position = sourcePosition, distance = 0f, hit = true };
-            return true;
-        }
     }
 
     public sealed class NavMeshAgent : Behaviour
@@ -71,17 +59,6 @@ namespace UnityEngine.AI
         }
 
         public NavMeshAgent()
-        {
-        }
-    }
-
-    public sealed class NavMeshObstacle : Behaviour
-    {
-        public NavMeshObstacle(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public NavMeshObstacle()
         {
         }
     }

@@ -307,7 +307,18 @@ namespace UnityEngine
         /// <summary>Unity's pivot argument is normalized (0–1); the sprite keeps it in pixels.</summary>
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit = 100f) =>
             new() { texture = texture, rect = rect, pivot = Vector2.Scale(pivot, rect.size), pixelsPerUnit = pixelsPerUnit };
+
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit, uint extrude, SpriteMeshType meshType, Vector4 border)
+        {
+            var sprite = Create(texture, rect, pivot, pixelsPerUnit);
+            sprite.border = border;
+            return sprite;
+        }
+
+        public Vector4 border { get; private set; }
     }
+
+    public enum SpriteMeshType { FullRect, Tight }
 
     public sealed class AudioClip : Object
     {

@@ -1,6 +1,5 @@
 // Stand-in for Unity's Input System package (UnityEngine.InputSystem): actions and devices as the
-// game holds them, the UI input module and the on-screen stick. No device is attached here: an
-// action reads its default value and is never triggered.
+// game holds them, the UI input module and the on-screen stick. No device is attached here.
 using System;
 
 namespace UnityEngine.InputSystem
@@ -14,21 +13,6 @@ namespace UnityEngine.InputSystem
         public InputAction()
         {
         }
-
-        public InputAction(string name = null, string binding = null)
-        {
-            this.name = name;
-        }
-
-        public string name { get; private set; }
-        public bool enabled { get; private set; }
-        public bool triggered => false;
-        public void Enable() => enabled = true;
-        public void Disable() => enabled = false;
-        public T ReadValue<T>() where T : struct => default;
-        public bool IsPressed() => false;
-        public bool WasPressedThisFrame() => false;
-        public bool WasReleasedThisFrame() => false;
     }
 
     public class InputDevice : Il2CppSystem.Object
@@ -51,9 +35,6 @@ namespace UnityEngine.InputSystem
         public Gamepad()
         {
         }
-
-        /// <summary>No gamepad is connected.</summary>
-        public static Gamepad current => null;
     }
 }
 
@@ -93,7 +74,5 @@ namespace UnityEngine.InputSystem.OnScreen
         public OnScreenStick()
         {
         }
-
-        public float movementRange { get; set; } = 50f;
     }
 }

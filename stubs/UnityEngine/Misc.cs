@@ -1,6 +1,6 @@
-// Stand-in for smaller engine classes: StateMachineBehaviour, AnimationCurve with its Keyframe,
-// TextAsset, AssetBundle (loading finds nothing), GUIStyle and RectOffset, Awaitable, and the mesh
-// helpers BoneWeight and CombineInstance.
+// Stand-in for smaller engine classes: StateMachineBehaviour, AnimationCurve, TextAsset, AssetBundle,
+// GUIStyle and RectOffset, Awaitable (always complete), and the mesh helpers BoneWeight and
+// CombineInstance.
 using System;
 using System.Runtime.CompilerServices;
 
@@ -20,32 +20,8 @@ namespace UnityEngine
         {
         }
 
-        public virtual void OnStateUpdate(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
-        {
-        }
-
         public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
         {
-        }
-
-        public virtual void OnStateMove(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
-        {
-        }
-
-        public virtual void OnStateIK(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
-        {
-        }
-    }
-
-    public struct Keyframe
-    {
-        public float time;
-        public float value;
-
-        public Keyframe(float time, float value)
-        {
-            this.time = time;
-            this.value = value;
         }
     }
 
@@ -95,21 +71,6 @@ namespace UnityEngine
         public RectOffset()
         {
         }
-
-        public RectOffset(int left, int right, int top, int bottom)
-        {
-            this.left = left;
-            this.right = right;
-            this.top = top;
-            this.bottom = bottom;
-        }
-
-        public int left { get; set; }
-        public int right { get; set; }
-        public int top { get; set; }
-        public int bottom { get; set; }
-        public int horizontal => left + right;
-        public int vertical => top + bottom;
     }
 
     public sealed class GUIStyle : Il2CppSystem.Object

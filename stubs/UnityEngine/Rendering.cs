@@ -160,8 +160,6 @@ namespace UnityEngine
         public int width { get; set; }
         public int height { get; set; }
         public RefreshRate refreshRateRatio { get; set; }
-
-        public override string ToString() => width + " x " + height + " @ " + refreshRateRatio.value + "Hz";
     }
 }
 
@@ -176,8 +174,6 @@ namespace UnityEngine.Rendering
         public CommandBuffer()
         {
         }
-
-        public string name { get; set; }
 
         public void Dispose()
         {
