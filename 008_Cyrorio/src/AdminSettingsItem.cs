@@ -605,7 +605,7 @@ public class AdminSettingsItem : MonoBehaviour
         IntPtr intPtr = IntPtr.Zero;
         // Null is passed as the argument array because the native method takes no parameters;
         // passing arguments would not match its signature.
-        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SpacerString_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SpacerString_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         // Turns a native exception into a managed one; without this check a native failure would
         // pass silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -620,7 +620,7 @@ public class AdminSettingsItem : MonoBehaviour
     public unsafe void DestroyUselessShit()
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_DestroyUselessShit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_DestroyUselessShit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -635,7 +635,7 @@ public class AdminSettingsItem : MonoBehaviour
         IntPtr intPtr = IntPtr.Zero;
         // No arguments are passed, so the value sent is whatever the native fields hold at call
         // time; set TheValue or Stringvalue before calling.
-        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SendItemChange_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SendItemChange_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -647,7 +647,7 @@ public class AdminSettingsItem : MonoBehaviour
     public unsafe void SetTextandValues()
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SetTextandValues_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SetTextandValues_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -660,7 +660,7 @@ public class AdminSettingsItem : MonoBehaviour
     public unsafe void SetStringTextandValues()
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SetStringTextandValues_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SetStringTextandValues_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -673,7 +673,7 @@ public class AdminSettingsItem : MonoBehaviour
     public unsafe void SetUpBools()
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SetUpBools_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr_SetUpBools_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -686,7 +686,7 @@ public class AdminSettingsItem : MonoBehaviour
     public unsafe AdminSettingsItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AdminSettingsItem>.NativeClassPtr))
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(AdminSettingsItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

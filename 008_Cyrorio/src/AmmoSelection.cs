@@ -135,7 +135,7 @@ public unsafe class AmmoSelection : InteractableObject
         if (isVirtual)
             method = IL2CPP.il2cpp_object_get_virtual_method(self, method);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
         // A native exception is rethrown here as a managed one; otherwise the call would return a
         // meaningless result silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);

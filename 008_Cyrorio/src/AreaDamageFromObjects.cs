@@ -533,7 +533,7 @@ public class AreaDamageFromObjects : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Calls the native method on this instance with no arguments; the exception slot starts at
 		// zero and is filled by the runtime only if the native code throws.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Turns a native exception into a managed one before the result is used, so a failed call
 		// never returns a half-valid pointer to the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

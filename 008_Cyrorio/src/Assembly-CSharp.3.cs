@@ -117,7 +117,7 @@ public class KillItemScript : MonoBehaviour
 		// The managed object already exists as a native allocation from the chained constructor,
 		// and only then is the native constructor body run on it. A native exception is returned
 		// through exc rather than thrown across the boundary.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// This turns a non-zero exc into a managed exception, so a failed native constructor never
 		// goes unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -348,7 +348,7 @@ public class KillLogScript : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// With no arguments the argument pointer is null. Any exception raised inside the native
 		// method comes back through exc and is rethrown on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -359,7 +359,7 @@ public class KillLogScript : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Calling this from managed code runs the same native body the engine runs on each physics
 		// step.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -369,7 +369,7 @@ public class KillLogScript : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<KillLogScript>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

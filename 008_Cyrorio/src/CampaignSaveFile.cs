@@ -55,7 +55,7 @@ public class CampaignSaveFile : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // Static method, so the instance pointer is zero; any native exception is returned through
         // the out value instead of unwinding across the boundary.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Import_Public_Static_Void_String_0, (IntPtr)0, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Import_Public_Static_Void_String_0, (IntPtr)0, (void**)args, out exception);
         // Rethrows a native failure, such as an unreadable file, as a managed exception after the
         // call returns.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -68,7 +68,7 @@ public class CampaignSaveFile : Il2CppSystem.Object
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)blueprint);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Export_Public_Static_Void_CampaignSaveFile_0, (IntPtr)0, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Export_Public_Static_Void_CampaignSaveFile_0, (IntPtr)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -80,7 +80,7 @@ public class CampaignSaveFile : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // Passes this wrapper's native pointer as the instance; it is non-null because allocation
         // just happened.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -244,7 +244,7 @@ public class SavedTileInfo : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SavedTileInfo>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -195,7 +195,7 @@ public class ChangeTextRottt : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// The method takes no arguments, hence the null argument array; a managed exception thrown
 		// natively comes back through the out pointer rather than unwinding.
-		IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Rethrows the native exception on the managed side so failures in Start, LateUpdate or
 		// the constructor are not silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

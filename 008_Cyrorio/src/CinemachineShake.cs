@@ -125,7 +125,7 @@ public class CinemachineShake : MonoBehaviour
     {
         // The call stores a native exception pointer in exc. Zero means the call succeeded.
         nint exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Turns a native exception into a managed one, so a failure inside the native code
         // surfaces here.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -136,7 +136,7 @@ public class CinemachineShake : MonoBehaviour
     public unsafe void FixedUpdate()
     {
         nint exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -149,7 +149,7 @@ public class CinemachineShake : MonoBehaviour
     public unsafe CinemachineShake() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CinemachineShake>.NativeClassPtr))
     {
         nint exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -161,7 +161,7 @@ public class CinemachineShake : MonoBehaviour
         {
             nint exc = 0;
             // The method is static, so no instance pointer is passed.
-            nint num = IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr_get_Instance_Public_Static_get_CinemachineShake_0, IntPtr.Zero, null, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr_get_Instance_Public_Static_get_CinemachineShake_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint obj = num;
             return (num == 0) ? null : Il2CppObjectPool.Get<CinemachineShake>(obj);
@@ -176,7 +176,7 @@ public class CinemachineShake : MonoBehaviour
             IntPtr* ptr = stackalloc nint[1];
             // A null value is passed as zero, which clears the shared instance.
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_CinemachineShake_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(CinemachineShake.NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_CinemachineShake_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

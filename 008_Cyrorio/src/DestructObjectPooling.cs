@@ -89,7 +89,7 @@ public class DestructObjectPooling : MonoBehaviour
 		nint exception = 0;
 		// Every wrapper call passes no arguments, and any native exception is returned through the
 		// out pointer rather than thrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyOnServer_Public_Void_0, ptr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyOnServer_Public_Void_0, ptr, null, out exception);
 		// Turns a nonzero native exception pointer into a managed exception, so failures surface
 		// at this call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -101,7 +101,7 @@ public class DestructObjectPooling : MonoBehaviour
 	{
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ptr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ptr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -111,7 +111,7 @@ public class DestructObjectPooling : MonoBehaviour
 	{
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, ptr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, ptr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -121,7 +121,7 @@ public class DestructObjectPooling : MonoBehaviour
 	{
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ptr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ptr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -131,7 +131,7 @@ public class DestructObjectPooling : MonoBehaviour
 	{
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetList_Public_Void_0, ptr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetList_Public_Void_0, ptr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -142,7 +142,7 @@ public class DestructObjectPooling : MonoBehaviour
 	{
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -276,7 +276,7 @@ public class LogDisplay : MonoBehaviour
 	public unsafe LogDisplay() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LogDisplay>.NativeClassPtr))
 	{
 		IntPtr ptr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(LogDisplay.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(LogDisplay.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		// A native exception comes back through ptr and is rethrown here as a managed exception;
 		// the same pattern follows every invoke below.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -287,7 +287,7 @@ public class LogDisplay : MonoBehaviour
 	public unsafe void ResetList()
 	{
 		IntPtr ptr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(LogDisplay.NativeMethodInfoPtr_ResetList_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(LogDisplay.NativeMethodInfoPtr_ResetList_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -296,7 +296,7 @@ public class LogDisplay : MonoBehaviour
 	public unsafe void Init()
 	{
 		IntPtr ptr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(LogDisplay.NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(LogDisplay.NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 }

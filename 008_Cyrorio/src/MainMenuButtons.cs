@@ -27,7 +27,7 @@ public class MainMenuButtons : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Init takes no parameters, so a null argument array is passed. A native exception is not
 		// thrown here; it is stored in the exception variable instead.
-		IL2CPP.il2cpp_runtime_invoke(MainMenuButtons.NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MainMenuButtons.NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// This rethrows any native exception as a managed one. Without it, a failure inside Init
 		// would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -240,7 +240,7 @@ public class MainMenuButtons : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// The native constructor is run explicitly, because allocating the object does not
 		// initialize its fields.
-		IL2CPP.il2cpp_runtime_invoke(MainMenuButtons.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MainMenuButtons.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// If the native constructor throws, it surfaces here after allocation, which leaves a
 		// partly built object behind.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

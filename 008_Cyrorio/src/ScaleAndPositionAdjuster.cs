@@ -34,7 +34,7 @@ public class ScaleAndPositionAdjuster : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Invokes the native method with no arguments; any exception it raises comes back through
 		// the out pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_onEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_onEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -44,7 +44,7 @@ public class ScaleAndPositionAdjuster : MonoBehaviour
 	{
 		IntPtr exception = IntPtr.Zero;
 		// Same invoke-and-rethrow pattern as onEnable, with the result checked on the line after.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetScale_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetScale_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -54,7 +54,7 @@ public class ScaleAndPositionAdjuster : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ScaleAndPositionAdjuster>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

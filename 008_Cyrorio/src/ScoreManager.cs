@@ -300,7 +300,7 @@ public class ScoreManager : MonoBehaviour
 	{
 		IntPtr exception = IntPtr.Zero;
 		// Init takes no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// A native exception is rethrown here as a managed one before the caller sees any result.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -313,7 +313,7 @@ public class ScoreManager : MonoBehaviour
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(Player);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PingCheck_Public_Boolean_BcofPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PingCheck_Public_Boolean_BcofPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// The exception must be checked before the result is unboxed, because the result is not
 		// valid when the call threw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -330,7 +330,7 @@ public class ScoreManager : MonoBehaviour
 	public unsafe ScoreManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScoreManager>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -437,7 +437,7 @@ public partial class TerrainJson : Il2CppSystem.Object
             IntPtr ptr = IntPtr.Zero;
             // The native constructor takes no arguments, so a null argument array is passed.
             void** ptr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(GameObjectJson.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(GameObjectJson.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             // Turns a native exception caught during the constructor into a managed exception, so
             // a failed construction never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -164,7 +164,7 @@ public class UniformItem : MonoBehaviour
 		nint exception = 0;
 		// Allocation alone does not run the native constructor, so it is invoked explicitly on the
 		// new object. A native exception from it is rethrown as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

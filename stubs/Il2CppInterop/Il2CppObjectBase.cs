@@ -9,6 +9,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes
 {
+    // Sequential, like every engine base below it: a game class that declares a sequential layout
+    // (BcofPlayerTriggerHelper) loads only when its bases have one too.
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public class Il2CppObjectBase
     {
         public Il2CppObjectBase(IntPtr pointer)

@@ -8,6 +8,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public partial class MonoBehaviour : Behaviour
     {
         internal sealed class Invocation

@@ -30,6 +30,7 @@ namespace UnityEngine
 
     // CS0659: Il2CppSystem.Object hides System.Object's GetHashCode, so the reference hash stays, which agrees with Equals.
 #pragma warning disable CS0659
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public class Object : Il2CppSystem.Object
 #pragma warning restore CS0659
     {
@@ -367,6 +368,7 @@ namespace UnityEngine
 
     public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
 
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public class Component : Object
     {
         [NoClone] internal GameObject m_GameObject;
@@ -422,6 +424,7 @@ namespace UnityEngine
             m_GameObject.SendMessageUpwards(methodName, value, options);
     }
 
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public class Behaviour : Component
     {
         internal bool m_Enabled = true;

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public class Object : Il2CppObjectBase
     {
         public Object(IntPtr pointer) : base(pointer)
