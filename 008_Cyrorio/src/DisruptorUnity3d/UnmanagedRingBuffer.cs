@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecificImplementations;
 
 namespace DisruptorUnity3d;
 
-public sealed class UnmanagedRingBuffer<T> : Il2CppSystem.Object where T : new()
+public sealed partial class UnmanagedRingBuffer<T> : Il2CppSystem.Object where T : new()
 {
 	public unsafe Il2CppArrayBase<T> _buffer
 	{
@@ -163,49 +163,23 @@ public sealed class UnmanagedRingBuffer<T> : Il2CppSystem.Object where T : new()
 
 	public unsafe int Capacity
 	{
-		// The native getter runs through runtime invoke with no arguments, so the result arrives
-		// boxed and is unboxed as an int.
 		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			void* intPtr = null;
-			// A null argument array is passed because the getter takes no parameters.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-			// A managed exception thrown on the native side is rethrown here before the boxed
-			// result is touched, so a failed call never unboxes a null pointer.
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
-		}
+		// Read from the ring's own fields, so the managed callers see what it holds.
+		get => _capacity;
 	}
 
 	public unsafe int UsableCapacity
 	{
 		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			void* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsableCapacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
-		}
+		// Read from the ring's own fields, so the managed callers see what it holds.
+		get => _capacity;
 	}
 
 	public unsafe int Count
 	{
 		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			void* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
-		}
+		// Read from the ring's own fields, so the managed callers see what it holds.
+		get => (int)(_producer.Value - _consumer.Value);
 	}
 
 	static UnmanagedRingBuffer()

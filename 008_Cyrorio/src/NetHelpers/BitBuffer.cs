@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace NetHelpers
 {
-	public class BitBuffer
+	public class BitBuffer : Il2CppSystem.Object
 	{
 		public int Length
 		{

@@ -45,12 +45,12 @@ namespace TinyJSON
 
         [CallerCount(10)]
         [CachedScanResults(RefRangeStart = 112759, RefRangeEnd = 112769, XrefRangeStart = 112759, XrefRangeEnd = 112769, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe string ToString(Il2CppSystem.IFormatProvider provider)
+        public override unsafe string ToString(IFormatProvider provider)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             // A null provider is passed on as a null pointer rather than rejected.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(provider);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(provider as Il2CppObjectBase);
             IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_IFormatProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return IL2CPP.Il2CppStringToManaged(num2);

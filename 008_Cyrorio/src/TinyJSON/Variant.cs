@@ -7,7 +7,7 @@ namespace TinyJSON
     /// <summary>
     /// Represents a variant type that can be converted to the common value types.
     /// </summary>
-    public class Variant : IConvertible
+    public class Variant : Il2CppSystem.Object, IConvertible
     {
         /// <summary>
         /// Shared by every conversion and implicit cast. When null, number parsing and formatting
@@ -21,6 +21,10 @@ namespace TinyJSON
         /// Protected so that only subclasses can be created.
         /// </summary>
         protected Variant()
+        {
+        }
+
+        protected Variant(IntPtr pointer) : base(pointer)
         {
         }
 

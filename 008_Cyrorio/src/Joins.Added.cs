@@ -1,0 +1,26 @@
+// The names some files give to classes that other files hold under another name, joined here once.
+global using UiHub = UIHub;
+global using BCOFEngine = BcofEngine;
+global using PritazaEngine = BcofEngine;
+global using MovingObjectTypes = MovingObjectType;
+global using ShoeItem = ShoesItem;
+global using PritazaServerEndMapVoteEventPacket = BcofServerEndMapVoteEventPacket;
+global using PritazaServerEndMapUpdateVoteEventPacket = BcofServerEndMapUpdateVoteEventPacket;
+global using HatInsigniaItem = HatItemInsignia;
+global using CoatRegimentDistinction = CoatItemRegDist;
+global using TrouserRegimentDistinction = TrouserRegDist;
+global using KnapsackItem = KnapSackRegDist;
+global using CanteenItem = CanteenRegDist;
+global using PantsItem = TrouserItem;
+global using Coat = CoatItem;
+global using Hat = HatItem;
+global using HatInsignia = HatItemInsignia;
+global using Trouser = TrouserItem;
+global using Baggage = BaggageItem;
+global using Canteen = CanteenRegDist;
+global using Knapsack = KnapSackRegDist;
+global using Shirt = ShirtItem;
+global using Shoes = ShoesItem;
+global using GearProfileScript = ProfileScript;
+global using TroopSelection = NewTroopsSelection;
+global using CalloutScreen = CalloutItem;
