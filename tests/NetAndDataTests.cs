@@ -1,0 +1,65 @@
+using DisruptorUnity3d;
+using NetHelpers;
+using TinyJSON;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>The game's managed network and data helpers: BitBuffer, TinyJSON and the ring buffer.</summary>
+    public class NetAndDataTests
+    {
+        public NetAndDataTests() => EngineHost.Reset();
+
+        [Fact]
+        public void BitBufferReadsBackEachKindAfterTheWire()
+        {
+            var writer = new BitBuffer();
+            writer.AddBool(true).AddByte(200).AddShort(-1234).AddUShort(60000).AddInt(-7, -10, 10).AddUInt(123456789)
+                .AddLong(-5000000000L).AddULong(9000000000UL).AddFloat(1.5f).AddFloat(-3.25f, false).AddString("Volley!");
+            var bytes = new byte[64];
+            int bits = writer.ToArray(bytes);
+
+            var reader = new BitBuffer();
+            reader.FromArray(bytes, bits);
+            Assert.True(reader.ReadBool());
+            Assert.Equal(200, reader.ReadByte());
+            Assert.Equal(-1234, reader.ReadShort());
+            Assert.Equal(60000, reader.ReadUShort());
+            Assert.Equal(-7, reader.ReadInt(-10, 10));
+            Assert.Equal(123456789u, reader.ReadUInt());
+            Assert.Equal(-5000000000L, reader.ReadLong());
+            Assert.Equal(9000000000UL, reader.ReadULong());
+            Assert.Equal(1.5f, reader.ReadFloat(), 2);
+            Assert.Equal(-3.25f, reader.ReadFloat(false));
+            Assert.Equal("Volley!", reader.ReadString());
+        }
+
+        [Fact]
+        public void VariantArrayOfStringsWritesAsJson()
+        {
+            var array = new ProxyArray { list = new Il2CppSystem.Collections.Generic.List<Variant>() };
+            array.list.Add(new ProxyString("a") { value = "a" });
+            array.list.Add(new ProxyString("") { value = "say \"hi\"\n" });
+            array.list.Add(new ProxyArray());
+
+            Assert.Equal("[\"a\",\"say \\\"hi\\\"\\n\",[]]", array.ToJSON());
+        }
+
+        [Fact]
+        public void BlockingRingBufferKeepsOrderAcrossItsCapacity()
+        {
+            var ring = new BlockingUnmanagedRingBuffer<int>(3);
+            Assert.Equal(4, ring.Capacity);
+            for (int i = 1; i <= 4; i++)
+                ring.Enqueue(i);
+            Assert.Equal(1, ring.Dequeue());
+            Assert.Equal(2, ring.Dequeue());
+            ring.Enqueue(5);
+            ring.Enqueue(6);
+            Assert.Equal(4, ring.Count);
+            for (int i = 3; i <= 6; i++)
+                Assert.Equal(i, ring.Dequeue());
+        }
+    }
+}
