@@ -58,6 +58,6 @@ public partial class Cannon : MonoBehaviour
 		AddedBarrelRot = 0f;
 		LastStabYRot = 0f;
 		LastStabBarRot = 0f;
-		curProxyVelocity = Vector3.zero;
+		curProxyVelocity = 0f;
 	}
 }

@@ -1311,7 +1311,7 @@ public partial class Cannon : MonoBehaviour
     public float BotTarDistSquared;
     public float BotAimUpOffset = 0;
 
-    public BotCannonType BotCannonType;
+    public Cyrorio.BotCannonGun BotCannonType;
 
     public bool NeedsAntiTankRifle;
 
@@ -1369,14 +1369,14 @@ public partial class Cannon : MonoBehaviour
 
     public Ray NavRay;
 
-    public Path MyNavPath;
+    public NavMeshPath MyNavPath;
 
     public int currentWaypoint;
     public float BadPathTime;
 
     public float DelayBotGetNewPath;
 
-    public Transform BotYAimOffset;
+    public float BotYAimOffset;
 
     public float BotAimCannonMulti2 = 7.5f;
 
@@ -1481,13 +1481,13 @@ public partial class Cannon : MonoBehaviour
 
 
     [NonSerialized]
-    public int oldDrive;
+    public float oldDrive;
     [NonSerialized]
-    public int oldDriveHonse;
+    public float oldDriveHonse;
     [NonSerialized]
-    public int oldStrafeHonse;
+    public float oldStrafeHonse;
     [NonSerialized]
-    public int oldTurnHorse;
+    public float oldTurnHorse;
     #region Wheels 
 
     public Quaternion LastFramesRot;
