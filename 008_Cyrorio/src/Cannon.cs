@@ -1551,6 +1551,7 @@ public partial class Cannon : MonoBehaviour
         // this frame.
         if (dist >= snapDistance)
         {
+            currentPosition = wantedPos;
             Apply(wantedPos, wantedRot, 0f);
             return;
         }
