@@ -31,7 +31,7 @@ namespace UnityEngine.AI
         {
         }
 
-        public Vector3[] corners { get; internal set; } = Array.Empty<Vector3>();
+        public Vector3[] corners { get; set; } = Array.Empty<Vector3>();
         public NavMeshPathStatus status { get; internal set; } = NavMeshPathStatus.PathInvalid;
 
         public void ClearCorners()
