@@ -1,3 +1,4 @@
+using System;
 public partial class TroopItem : UnityEngine.MonoBehaviour {
   public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GrenadeScript> Grenades {
     get {
