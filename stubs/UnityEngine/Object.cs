@@ -30,6 +30,7 @@ namespace UnityEngine
 
     // CS0659: Il2CppSystem.Object hides System.Object's GetHashCode, so the reference hash stays, which agrees with Equals.
 #pragma warning disable CS0659
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public class Object : Il2CppSystem.Object
 #pragma warning restore CS0659
     {
@@ -186,6 +187,7 @@ namespace UnityEngine
         public int layer { get => m_Layer; set => m_Layer = value; }
 
         public bool activeSelf => m_Active;
+        public bool active { get => activeSelf; set => SetActive(value); }
 
         public bool activeInHierarchy => m_Active && (transform.m_Parent is null || transform.m_Parent.gameObject.activeInHierarchy);
 
@@ -366,6 +368,7 @@ namespace UnityEngine
 
     public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
 
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public class Component : Object
     {
         [NoClone] internal GameObject m_GameObject;
@@ -421,6 +424,7 @@ namespace UnityEngine
             m_GameObject.SendMessageUpwards(methodName, value, options);
     }
 
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public class Behaviour : Component
     {
         internal bool m_Enabled = true;
