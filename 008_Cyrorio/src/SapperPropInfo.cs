@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class SapperPropInfo : MonoBehaviour
+public partial class SapperPropInfo : MonoBehaviour
 {
 	static SapperPropInfo()
 	{

@@ -18,7 +18,7 @@ using Il2CppInterop.Common.Attributes;
 /// object's memory at the field offset looked up at runtime, and every method forwards to the
 /// native implementation. The wrapper itself holds no state apart from the native pointer.
 /// </summary>
-public class SpawnArea : UnityEngine.MonoBehaviour
+public partial class SpawnArea : UnityEngine.MonoBehaviour
 {
     
 public unsafe SpawnScript InfantrySpawn

@@ -21,6 +21,7 @@ public class BCOFClassLoadout
 public class OffPoint
 {
     public int classIndex;
+    public int orderIndex;
 }
 
 public class PPMission

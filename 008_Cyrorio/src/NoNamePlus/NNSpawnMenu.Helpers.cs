@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace NoNamePlus;
+
+// The mod's managers and menu parts that its spawn menu calls: only those members, holding the
+// values the menu gives and reads.
+public class BCOFAdmins
+{
+    public static BCOFAdmins iPM = new BCOFAdmins();
+
+    public bool IsSpecOpsSelection;
+}
+
+public static class TimeManager
+{
+    public static TimePhase TimePhase;
+}
+
+public static class BattleCapController
+{
+    public static int allowedSetCount;
+}
+
+public static class PPSpecOpsAssets
+{
+    public static PPMission currentMission;
+}
+
+public static class MainMenu
+{
+    public static Sprite mapImage;
+}
+
+public static class Plugin
+{
+    public static class Logger
+    {
+        public static void LogInfo(string message)
+        {
+            Debug.Log(message);
+        }
+    }
+}
+
+// The line of help text at the foot of the menu.
+public static class TooltipController
+{
+    public static string text;
+
+    public static void SetTex(string tex)
+    {
+        text = tex;
+    }
+}
+
+public static class BcofField
+{
+    public static BcofPlayer thePlayer;
+
+    public static List<BcofPlayer> allPlayers = new List<BcofPlayer>();
+}
+
+public static class BcofBattleCapHandler
+{
+    public static bool notificationShown;
+
+    public static void LocalBattleCapNotification(bool show)
+    {
+        notificationShown = show;
+    }
+}
+
+public static class BcofManager
+{
+    public enum colorfulState { normal, spring }
+
+    public static colorfulState currentColorfulState;
+
+    public static List<GameObject> sqIconList = new List<GameObject>();
+
+    public static List<SpawnArea> mainSpawns = new List<SpawnArea>();
+
+    public static List<OffPoint> offPoints = new List<OffPoint>();
+
+    public static SpawnArea currentSpawn;
+
+    public static string GetCapColoredSpawnName(SpawnArea spawn)
+    {
+        return spawn.spawnName;
+    }
+}
+
+// A base the team can spawn from; the spawn calculator keeps the places around each one.
+public class CTUSpawn
+{
+}
+
+public static class GlobalSpawnCalculator
+{
+    public class SpawnPlace
+    {
+        public string placeName;
+    }
+
+    public static Dictionary<CTUSpawn, List<SpawnPlace>> aOSpawns = new Dictionary<CTUSpawn, List<SpawnPlace>>();
+}
+
+public static class AssetHandler
+{
+    // The mod's asset bundle: the assets it holds, by name.
+    public class Bundle
+    {
+        public readonly Dictionary<string, UnityEngine.Object> assets = new Dictionary<string, UnityEngine.Object>();
+
+        public T LoadAsset<T>(string name) where T : UnityEngine.Object
+        {
+            return this.assets.TryGetValue(name, out var asset) ? asset as T : null;
+        }
+    }
+
+    public static Bundle generalAssets = new Bundle();
+
+    public static int currentMaterialFaction = -1;
+
+    public static void UpdateCurrentMaterial(int factionID)
+    {
+        currentMaterialFaction = factionID;
+    }
+}
+
+// The players the map shows, with the faction its images are drawn for and the count of icons
+// that roll in.
+public static class MapIconManager
+{
+    public static readonly List<BcofPlayer> iconPlayers = new List<BcofPlayer>();
+
+    public static int factionImages = -1;
+
+    public static int rollingCount;
+
+    public static void ClearImages()
+    {
+        factionImages = -1;
+        rollingCount = 0;
+    }
+
+    public static void ClearIconData()
+    {
+        iconPlayers.Clear();
+    }
+
+    public static void UpdateFactionImages(int factionID)
+    {
+        factionImages = factionID;
+    }
+
+    public static void GeneratePlayerIcon(BcofPlayer player, int team, bool selected)
+    {
+        iconPlayers.Add(player);
+    }
+
+    public static void GenerateSquadIcon(BcofPlayer player, int team)
+    {
+        iconPlayers.Add(player);
+    }
+
+    public static void GetBounceRolling(int count, bool roll)
+    {
+        rollingCount = count;
+    }
+}
+
+public class SpawnButton : MonoBehaviour
+{
+    public SpawnArea thisSpawn;
+
+    public SpawnButton(IntPtr pointer) : base(pointer) { }
+
+    public void AssignSpawn(SpawnArea spawn)
+    {
+        this.thisSpawn = spawn;
+    }
+}
+
+public class SpawnButtonController : MonoBehaviour
+{
+    public SpawnArea spawn;
+
+    public SpawnButtonController(IntPtr pointer) : base(pointer) { }
+
+    public void AssignSpawn(SpawnArea spawn)
+    {
+        this.spawn = spawn;
+    }
+
+    // The controller's look follows its spawn's materials, which the engine stand-in does not draw.
+    public void UpdateMaterialProps()
+    {
+    }
+}
+
+public class OffButton : MonoBehaviour
+{
+    public OffPoint thisOff;
+
+    public OffButton(IntPtr pointer) : base(pointer) { }
+
+    public void AssignOff(OffPoint off)
+    {
+        this.thisOff = off;
+    }
+}
+
+public class OffController : MonoBehaviour
+{
+    public OffPoint off;
+
+    public OffController(IntPtr pointer) : base(pointer) { }
+
+    public void AssignOff(OffPoint off)
+    {
+        this.off = off;
+    }
+}
