@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 // The members that NoNamePlus/NNSpawnMenu.cs uses and no piece of BcofPlayer declares: its team is
-// Team, its faction Myteam, its squad and leader those of its squadScript.
+// Team, its faction Myteam, its squad and leader those of MySquad.
 public partial class BcofPlayer
 {
 	/// <summary>
@@ -39,8 +39,8 @@ public partial class BcofPlayer
 	public bool showOtherSpecOff;
 
 	public int team => this.Team;
-	public Il2CppSystem.Collections.Generic.List<BcofPlayer> squad => this.squadScript?.ThePlayers;
-	public BcofPlayer squadLeader => this.squadScript?.PartyLeader;
+	public Il2CppSystem.Collections.Generic.List<BcofPlayer> squad => this.MySquad?.ThePlayers;
+	public BcofPlayer squadLeader => this.MySquad?.PartyLeader;
 
 	public Faction GetFaction()
 	{

@@ -3,7 +3,7 @@ using UnityEngine;
 
 // The members that NoNamePlus/NNSpawnMenu.cs uses and SpawnArea's wrapper lacks; its name is the
 // spawn point's name.
-public partial class SpawnArea
+public partial class SpawnArea : UnityEngine.MonoBehaviour
 {
 	public int orderID;
 	public int areaCategory;

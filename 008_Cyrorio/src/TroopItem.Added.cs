@@ -1,0 +1,6 @@
+// The member of TroopItem that BcofPlayer.4.cs reads and no piece declares: the troop's level
+// (0 to 3), which picks the weapon spawn list of a bot of this troop.
+public partial class TroopItem
+{
+	public int troopLevel;
+}
