@@ -3,7 +3,7 @@ using Il2CppSystem;
 using UnityEngine;
 using UnityEngine.AI;
 
-public class MoveSlowlyIntoGround : MonoBehaviour
+public partial class MoveSlowlyIntoGround : MonoBehaviour
 {
 	public int UniqueID;
 

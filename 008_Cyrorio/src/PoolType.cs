@@ -7,5 +7,8 @@ public enum PoolType
     weapon,
     destructObj,
     sapper,
-    ReviveProp
+    ReviveProp,
+    Zombies,
+    GoreSplatter,
+    BloodSplatter
 }

@@ -1,6 +1,6 @@
 // Stand-in for the engine's remaining rendering pieces: sprite, trail and particle renderers,
 // reflection probe, projector, wind zone, culling group, command and graphics buffers, GL and
-// Gizmos, the driven-rect tracker and display modes (Resolution, RefreshRate). Nothing is drawn;
+// Gizmos, the scene's render settings (skybox), the driven-rect tracker and display modes (Resolution, RefreshRate). Nothing is drawn;
 // each keeps its settings.
 using System;
 using UnityEngine.Rendering;
@@ -141,6 +141,11 @@ namespace UnityEngine
 
     public static class Gizmos
     {
+    }
+
+    public static class RenderSettings
+    {
+        public static Material skybox { get; set; }
     }
 
     public struct DrivenRectTransformTracker

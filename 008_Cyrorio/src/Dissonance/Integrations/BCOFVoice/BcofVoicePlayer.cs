@@ -5,7 +5,7 @@ using Dissonance.Integrations;
 using Dissonance.Networking;
 using UnityEngine;
 
-namespace Dissonance.Integrations.BCOFVoice
+namespace Dissonance.Integrations.BcofVoice
 {
     /// <summary>
     /// Player state read by Dissonance through INetworkPlayer; positions are pushed in by SetMypos

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// The map's sapper props and destructibles as they stand, which PreserveAfterMapChange records so
+/// that they outlive a map change.
+/// </summary>
+public static class DynOtherPatches
+{
+    public class Sapper : MonoBehaviour
+    {
+        public int ID;
+
+        public float CurrBurnLevel;
+
+        public int TopBurnLevel;
+
+        /// <summary>The parent of the prop's parts.</summary>
+        public Transform go_Children;
+    }
+
+    public class Destructible : MonoBehaviour
+    {
+        public Vector3 initialPos;
+
+        public Vector3 worldDirection;
+
+        public Quaternion rotation;
+
+        public int placementID;
+
+        public int pikminType;
+
+        public int rockID;
+
+        public int hitTimes;
+    }
+
+    public static List<DynOtherPatches.Sapper> sappers = new List<DynOtherPatches.Sapper>();
+
+    public static List<DynOtherPatches.Destructible> destructibles = new List<DynOtherPatches.Destructible>();
+}

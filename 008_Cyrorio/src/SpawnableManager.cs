@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// The map's spawned objects by unique ID (zombies, gore and blood splatters among them), and the
+/// pools that finished ones go back to, one a PoolType.
+/// </summary>
+public static class SpawnableManager
+{
+    public sealed class Spawnable
+    {
+        public int NetID;
+    }
+
+    public static Dictionary<int, Spawnable> IDToSpawnable = new Dictionary<int, Spawnable>();
+
+    public static Dictionary<int, GameObject> Zombies = new Dictionary<int, GameObject>();
+
+    public static Dictionary<int, GameObject> GoreSplatters = new Dictionary<int, GameObject>();
+
+    public static Dictionary<int, GameObject> BloodSplatters = new Dictionary<int, GameObject>();
+
+    public static Dictionary<PoolType, List<GameObject>> Pools = new Dictionary<PoolType, List<GameObject>>();
+
+    public static void RemoveZombie(int id)
+    {
+        SpawnableManager.Zombies.Remove(id);
+    }
+
+    public static void RemoveGoreSplatter(int id, bool toPool)
+    {
+        SpawnableManager.Remove(SpawnableManager.GoreSplatters, id, toPool, PoolType.GoreSplatter);
+    }
+
+    public static void RemoveBloodSplatter(int id, bool toPool)
+    {
+        SpawnableManager.Remove(SpawnableManager.BloodSplatters, id, toPool, PoolType.BloodSplatter);
+    }
+
+    private static void Remove(Dictionary<int, GameObject> from, int id, bool toPool, PoolType poolType)
+    {
+        if (from.TryGetValue(id, out GameObject go) && from.Remove(id) && toPool)
+        {
+            SpawnableManager.ToPool(go, poolType);
+        }
+    }
+
+    /// <summary>The object goes inactive into its type's pool.</summary>
+    public static void ToPool(GameObject go, PoolType poolType)
+    {
+        go.SetActive(false);
+        if (!SpawnableManager.Pools.TryGetValue(poolType, out List<GameObject> pool))
+        {
+            SpawnableManager.Pools[poolType] = pool = new List<GameObject>();
+        }
+        pool.Add(go);
+    }
+}
