@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Steamworks;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>008's managed jobs, each through its own code as the game joins it.</summary>
+    public class JobsTests
+    {
+        [Fact]
+        public void ProfanityFilterMasksListedWordsAndTheirLookAlikes()
+        {
+            var filter = new ProfanityFilter(new ProfanityFilter.Settings { FastContainsEarlyOut = false });
+            filter.LoadBasicFromText("# banned\nidiot");
+            filter.LoadApproxFromText("stupid");
+
+            Assert.Equal("You *****, *.*.*.*.* and *****, not idiotic.", filter.Filter("You IDIÓT, I.D.I.O.T and іdіоt, not idiotic."));
+            Assert.Equal("So ******!", filter.Filter("So stupud!"));
+        }
+
+        [Fact]
+        public void LanguageDictReadsStringsInTheChosenLanguage()
+        {
+            Player.Program.Run(new StringReader("frames 1\nquit\n"), new StringWriter());
+            var dict = EngineHost.FindByPath("LanguageDict").GetComponent<LanguageDict>();
+            var db = new LanguageDB { langList = new Il2CppSystem.Collections.Generic.List<LanguageItem>() };
+            db.langList.Add(new LanguageItem { key = "HELLO_001", value = new Il2CppStringArray(new[] { "Hello {0}", "Hola {0}" }) });
+            dict.languageDB = dict.languageDBUI = db;
+
+            Assert.Equal("Hello Ana", dict.CombineString("HELLO_001", "Ana"));
+            dict.currentLanguage = Languages.Spanish_ES;
+            Assert.Equal("Hola Ana", dict.CombineString("HELLO_001", "Ana"));
+            Assert.Equal("?", dict.GetLanguageStringUI2("HELLO_002", "?"));
+        }
+
+        [Fact]
+        public void ThunderPoolingFillsItsPoolsWithInactiveCopies()
+        {
+            Player.Program.Run(new StringReader("frames 1\nquit\n"), new StringWriter());
+            var pooling = EngineHost.FindByPath("ThunderPooling").GetComponent<ThunderPooling>();
+            pooling.reviveProbType = new GameObject("ReviveProp").transform;
+            pooling.bloodDecalPrefabs = new GameObject("BloodDecal").transform;
+
+            pooling.InitReviveProb();
+            pooling.InitBloodDecals();
+
+            var revive = pooling.FindRevive();
+            Assert.Equal("ReviveProp(Clone)", revive.name);
+            Assert.False(revive.activeSelf);
+            Assert.NotSame(pooling.FindExploDecals(), pooling.FindTerExploDecals());
+        }
+
+        [Fact]
+        public async Task SteamTimelineWithoutSteam()
+        {
+            SteamTimeline.Interface = null;
+            Assert.Throws<NullReferenceException>(() => SteamTimeline.StartGamePhase());
+
+            SteamTimeline.Interface = new ISteamTimeline(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ISteamTimeline>.NativeClassPtr));
+            Assert.Null(SteamTimeline.AddInstantaneousTimelineEvent("flag", "Captured", "Point A", 1, 0f));
+            Assert.False(await SteamTimeline.DoesEventRecordingExist(default));
+            SteamTimeline.Interface = null;
+        }
+
+        [Fact]
+        public void PreserveAfterMapChangeRecordsTheSappers()
+        {
+            EngineHost.Reset();
+            Assert.Null(PreserveAfterMapChange.ExportGameObjects());
+            var sapper = new GameObject("Sapper").AddComponent<DynOtherPatches.Sapper>();
+            sapper.transform.position = new Vector3(1f, 2f, 3f);
+            sapper.ID = 3;
+            sapper.CurrBurnLevel = 2.7f;
+            sapper.go_Children = new GameObject("Parts").transform;
+            new GameObject("SapReferenceDontDelete").transform.SetParent(sapper.go_Children);
+            DynOtherPatches.sappers.Add(sapper);
+
+            var saved = Assert.Single(PreserveAfterMapChange.ExportGameObjects());
+            DynOtherPatches.sappers.Clear();
+            Assert.Equal((3, 1f, 3f, 2, true), (saved.ID, saved.PX, saved.PZ, saved.CB, saved.SB));
+        }
+    }
+}
