@@ -12,7 +12,7 @@ using UnityEngine.InputSystem.UI;
 /// Inspector-wired menu panel holding the map-choice state; it declares no methods, so anything
 /// that fills or reads these fields does so from outside this class.
 /// </summary>
-public class ChangeMapUI : MonoBehaviour
+public partial class ChangeMapUI : MonoBehaviour
 {
     public TextMeshProUGUI RandomText;
     public GameObject RandomManagerGO;
