@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
-namespace Il2Cpp;
 
 public abstract partial class LanguageStrings : Il2CppSystem.Object
 {

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Attributes;
 using System;
 using System.Runtime.CompilerServices;
 
-namespace Main;
 
 public abstract partial class LanguageStrings : Il2CppSystem.Object
 {

@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppSystem;
 using UnityEngine;
 
-namespace S2VotingSystem;
 
 public abstract partial class LanguageStrings : Il2CppSystem.Object
 {
