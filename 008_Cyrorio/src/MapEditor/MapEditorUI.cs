@@ -11,8 +11,6 @@ using UnityEngine.AI;
 using TheVegetationEngine;
 using UnityToolkit;
 using UnityEngine.EventSystems;
-using static MapEditor.MapEditorUI;
-using static MapEditor.MapEditorUI.UIItemsManager;
 using static AC.MapLoading;
 using static RootMotion.BaseFrameEvent;
 using AC;
