@@ -540,6 +540,7 @@ public partial class MapEditorUI
     private static readonly IntPtr NativeMethodInfoPtr_RetoggleShitAfterLoad_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_SaveProfile_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_SavePropGroup_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SelectItem_Public_Void_MeFileItem_0;
     private static readonly IntPtr NativeMethodInfoPtr_SendStringsforConvert_Private_Void_String_String_TextMeshProUGUI_0;
     private static readonly IntPtr NativeMethodInfoPtr_SendStringsforConvert_Public_String_String_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_SetCamFromMeta_Public_Void_CustomMeta_0;
@@ -1103,6 +1104,7 @@ public partial class MapEditorUI
         NativeMethodInfoPtr_RetoggleShitAfterLoad_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RetoggleShitAfterLoad", "System.Void");
         NativeMethodInfoPtr_SaveProfile_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "SaveProfile", "System.Void");
         NativeMethodInfoPtr_SavePropGroup_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "SavePropGroup", "System.Void");
+        NativeMethodInfoPtr_SelectItem_Public_Void_MeFileItem_0 = IL2CPP.GetIl2CppMethod(klass, false, "SelectItem", "System.Void", "MeFileItem");
         NativeMethodInfoPtr_SendStringsforConvert_Private_Void_String_String_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(klass, false, "SendStringsforConvert", "System.Void", "System.String", "System.String", "TMPro.TextMeshProUGUI");
         NativeMethodInfoPtr_SendStringsforConvert_Public_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "SendStringsforConvert", "System.String", "System.String", "System.String");
         NativeMethodInfoPtr_SetCamFromMeta_Public_Void_CustomMeta_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetCamFromMeta", "System.Void", "CustomMeta");
