@@ -59,7 +59,7 @@ public class TemplateGamemode : ThunderGameModes {
     {
         // EndMap runs as a coroutine, so the map ends over later frames, not before this call
         // returns.
-        StartCoroutine(EndMap());
+        EndMap();
     }
 
     public override void TurnOff()

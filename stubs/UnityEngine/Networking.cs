@@ -88,4 +88,10 @@ namespace UnityEngine.Networking
         {
         }
     }
+
+    /// <summary>The UNet server; none is started here, so it is never active.</summary>
+    public static class NetworkServer
+    {
+        public static bool active { get; private set; }
+    }
 }

@@ -39,6 +39,9 @@ namespace UnityEngine
         /// <summary>Width (x), greatest height (y) and length (z) of the terrain, in world units.</summary>
         public Vector3 size { get => size_; set => size_ = value; }
 
+        /// <summary>Texels per side of the distant base map.</summary>
+        public int baseMapResolution { get; set; } = 1024;
+
         public Vector3 heightmapScale => new(size_.x / (resolution - 1), size_.y, size_.z / (resolution - 1));
         public Bounds bounds => new(new Vector3(size_.x, size_.y, size_.z) * 0.5f, size_);
 

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-namespace Il2Cpp;
+// A piece of the global MpCampaignUi (it reads that class's handles), not a class of namespace Il2Cpp.
 
 public partial class MpCampaignUi : MonoBehaviour
 {
