@@ -24,11 +24,11 @@ public partial class CapturePoint : MonoBehaviour
 
 	public ItemLists itemLists;
 
-	public CapturePoint.GameModes currentmode;
+	public GameModes currentmode;
 
-	public CapturePoint.CPStrings attackers;
+	public CPStrings attackers;
 
-	public CapturePoint.CPStrings defenders;
+	public CPStrings defenders;
 
 	public bool HasBeenInit;
 

@@ -59,7 +59,7 @@ public class HorseJumpTrig : MonoBehaviour
 			// Reference fields are stored through the GC write barrier so the collector sees the
 			// new reference. A plain pointer store could leave the collider unreferenced in the
 			// collector's view. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boxCollider)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boxCollider)));
 		}
 	}
 

@@ -151,7 +151,7 @@ public class HvBArtyCallin : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The game mode reference is stored through the write barrier so the collector tracks
 			// it. Passing null clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurGameModeSc)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurGameModeSc)));
 		}
 	}
 
