@@ -25,7 +25,7 @@ public class CasualtyItem : MonoBehaviour
 
 	public CanvasGroup cg;
 
-	public ScoreEnum MyScoreType;
+	public TheAmazingFactory.ScoreEnum MyScoreType;
 
 	public int MyScoreVal;
 
@@ -69,7 +69,7 @@ public class CasualtyItem : MonoBehaviour
 			componentInChildren.newObjective.Stop();
 			componentInChildren.newObjective.Play();
 		}
-		if (MyScoreType == ScoreEnum.Casualty)
+		if (MyScoreType == TheAmazingFactory.ScoreEnum.Casualty)
 		{
 			// Scores at least 100 even when MyScoreVal is zero or negative; the "(+N)" suffix
 			// appears only from 1000 up.
@@ -79,7 +79,7 @@ public class CasualtyItem : MonoBehaviour
 			scoreText.SetText(((obj != null) ? obj.ToString() : null) + " - ");
 			casualtyText.SetText(StCR.Replace(MB_MainGameScript.instance.ScoreText[10] + " - ", "XXX", (MyScoreVal >= 1000) ? ("(+" + MyScoreVal + ")") : ""));
 		}
-		else if (MyScoreType == ScoreEnum.CasualtyPain)
+		else if (MyScoreType == TheAmazingFactory.ScoreEnum.CasualtyPain)
 		{
 			// Raises the multiplier to at least this floor and never lowers a higher combo.
 			MB_MainGameScript.instance.ScoreCombo = Mathf.Max(1.1f, MB_MainGameScript.instance.ScoreCombo);
@@ -89,7 +89,7 @@ public class CasualtyItem : MonoBehaviour
 			scoreText2.SetText(((obj2 != null) ? obj2.ToString() : null) + " - ");
 			casualtyText.SetText(StCR.Replace(MB_MainGameScript.instance.ScoreText[16] + " - ", "XXX", (MyScoreVal >= 1000) ? ("(+" + MyScoreVal + ")") : ""));
 		}
-		else if (MyScoreType == ScoreEnum.Ninja)
+		else if (MyScoreType == TheAmazingFactory.ScoreEnum.Ninja)
 		{
 			MB_MainGameScript.instance.ScoreCombo = Mathf.Max(1.25f, MB_MainGameScript.instance.ScoreCombo);
 			MB_MainGameScript.TotalScore += Mathf.Max(MyScoreVal, 200);
@@ -98,7 +98,7 @@ public class CasualtyItem : MonoBehaviour
 			scoreText3.SetText(((obj3 != null) ? obj3.ToString() : null) + " - ");
 			casualtyText.SetText(StCR.Replace(MB_MainGameScript.instance.ScoreText[17], "XXX", (MyScoreVal >= 1000) ? ("(+" + MyScoreVal + ")") : ""));
 		}
-		else if (MyScoreType == ScoreEnum.NinjaCombo)
+		else if (MyScoreType == TheAmazingFactory.ScoreEnum.NinjaCombo)
 		{
 			// Base times count, each floored: 150 and 3 gives 200 * 3 = 600; a count of 0 still
 			// counts once.
@@ -108,7 +108,7 @@ public class CasualtyItem : MonoBehaviour
 			scoreText4.SetText(((obj4 != null) ? obj4.ToString() : null) + " - ");
 			casualtyText.SetText(StCR.Replace(StCR.Replace(MB_MainGameScript.instance.ScoreText[33] + " - ", "XXX", (MyScoreVal >= 1000) ? ("(+" + MyScoreVal + ")") : ""), "YYY", (MyScoreVal2 >= 2) ? (" x" + Mathf.Max(MyScoreVal2, 1)) : ""));
 		}
-		else if (MyScoreType == ScoreEnum.Vehicl)
+		else if (MyScoreType == TheAmazingFactory.ScoreEnum.Vehicl)
 		{
 			MB_MainGameScript.TotalScore += Mathf.Max(MyScoreVal, 300);
 			TextMeshProUGUI scoreText5 = ScoreText;
@@ -116,7 +116,7 @@ public class CasualtyItem : MonoBehaviour
 			scoreText5.SetText(((obj5 != null) ? obj5.ToString() : null) + " - ");
 			casualtyText.SetText(StCR.Replace(MB_MainGameScript.instance.ScoreText[25] + " - ", "XXX", (MyScoreVal >= 1000) ? ("(+" + MyScoreVal + ")") : ""));
 		}
-		else if (MyScoreType == ScoreEnum.Head)
+		else if (MyScoreType == TheAmazingFactory.ScoreEnum.Head)
 		{
 			MB_MainGameScript.instance.ScoreCombo = Mathf.Max(1.2f, MB_MainGameScript.instance.ScoreCombo);
 			// The flat 300 is added on top of the floor, so 0 gives 600 and 1200 gives 1500.
@@ -127,7 +127,7 @@ public class CasualtyItem : MonoBehaviour
 			// Below 1000 the bare value fills YYY with no brackets; from 1000 it reads "(+1200)".
 			casualtyText.SetText(StCR.Replace(StCR.Replace(StCR.Replace(MB_MainGameScript.instance.ScoreText[18] + " - ", "XXX", (MyScoreVal >= 1000) ? ("(" + MyScoreVal) : ""), "YYY", ((MyScoreVal >= 1000) ? "+" : "") + MyScoreVal), "ZZZ", (MyScoreVal >= 1000) ? ")" : ""));
 		}
-		else if (MyScoreType == ScoreEnum.Ninja2)
+		else if (MyScoreType == TheAmazingFactory.ScoreEnum.Ninja2)
 		{
 			MB_MainGameScript.instance.ScoreCombo = Mathf.Max(1.33f, MB_MainGameScript.instance.ScoreCombo);
 			MB_MainGameScript.TotalScore += Mathf.Max(MyScoreVal, 300) + 300;
@@ -136,7 +136,7 @@ public class CasualtyItem : MonoBehaviour
 			scoreText7.SetText(((obj7 != null) ? obj7.ToString() : null) + " - ");
 			casualtyText.SetText(StCR.Replace(StCR.Replace(StCR.Replace(MB_MainGameScript.instance.ScoreText[21] + " - ", "XXX", (MyScoreVal >= 1000) ? ("(" + MyScoreVal) : ""), "YYY", ((MyScoreVal >= 1000) ? "+" : "") + MyScoreVal), "ZZZ", (MyScoreVal >= 1000) ? ")" : ""));
 		}
-		else if (MyScoreType == ScoreEnum.Leves)
+		else if (MyScoreType == TheAmazingFactory.ScoreEnum.Leves)
 		{
 			MB_MainGameScript.instance.ScoreCombo = Mathf.Max(1.55f, MB_MainGameScript.instance.ScoreCombo);
 			MB_MainGameScript.TotalScore += Mathf.Max(MyScoreVal, 3000);

@@ -295,7 +295,7 @@ public class ExplosiveObject : InteractableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
 		// Invoked directly on the cached handle without a virtual lookup, so a native subclass
 		// cannot change which SetOffBox body runs.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOffBox_Public_Void_BcofPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -309,7 +309,7 @@ public class ExplosiveObject : InteractableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
 		ref IntPtr reference = ref exc;
 		// The result comes back boxed as a native object and is unboxed below to read the bool.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClientCheck_Public_Virtual_Boolean_BcofPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out reference);
@@ -327,7 +327,7 @@ public class ExplosiveObject : InteractableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
 		ref IntPtr reference = ref exc;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SinglePlayerUse_Public_Virtual_Boolean_BcofPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out reference);
 		exc = reference;
@@ -342,7 +342,7 @@ public class ExplosiveObject : InteractableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
 		ref IntPtr reference = ref exc;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UseObject_Public_Virtual_Boolean_BcofPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out reference);
 		exc = reference;
@@ -357,7 +357,7 @@ public class ExplosiveObject : InteractableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
 		ref IntPtr reference = ref exc;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnUseObject_Public_Virtual_Boolean_BcofPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out reference);
 		exc = reference;
@@ -371,7 +371,7 @@ public class ExplosiveObject : InteractableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(usingPlayerClass);
 		// Resolved virtually like the other overrides, but this method carries no cached scan
 		// attribute, unlike its neighbours.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WeJustDIed_Public_Virtual_Void_BcofPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -385,7 +385,7 @@ public class ExplosiveObject : InteractableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDisplayMessage_Public_Virtual_String_BcofPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)exc);
 		// The native string is converted into a new managed string; a zero result pointer comes

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Plain struct, so copies in lists must be written back to change fields.
 /// </summary>
-public struct Liststruct
+public partial struct Liststruct
     {
 		public GameObject theobject;
 		public string theobjectname;

@@ -1,7 +1,8 @@
 // Stand-in for the classes that CasualtyItem (another program's score popup) takes from the program
 // it came from (namespace TheAmazingFactory): the main game script with the running score, the
 // combo multiplier and the score texts, the sound manager with its new-objective sound, and the
-// string helper StCR.
+// string helper StCR, its score kinds (ScoreEnum, which 008's own ScoreEnum hides, so CasualtyItem
+// names it in full) and its game time CSTime.
 using System;
 using UnityEngine;
 
@@ -31,6 +32,15 @@ namespace TheAmazingFactory
         public CS_SFXManager() { }
 
         public AudioSource newObjective;
+    }
+
+    /// <summary>The kinds of scored event that CasualtyItem shows.</summary>
+    public enum ScoreEnum { Casualty, CasualtyPain, Ninja, NinjaCombo, Vehicl, Head, Ninja2, Leves }
+
+    /// <summary>The program's game time: the engine's frame time.</summary>
+    public static class CSTime
+    {
+        public static float deltaTime => Time.deltaTime;
     }
 
     public static class StCR
