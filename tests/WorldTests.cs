@@ -53,5 +53,132 @@ namespace Game.Tests
             // Six of twelve hours is half the span, rounded to 7 of the 28 steps of the dial.
             Assert.Equal(90f, clock.HoursTransform.localEulerAngles.z, 3);
         }
+    
+
+        [Fact]
+        public void GameObjectExporterKeepsOnePerSpotLeavesOutDecorationsAndSortsByHeight()
+        {
+            EngineHost.Reset();
+            var rock = new GameObject("Rock(Clone) 2");
+            rock.transform.localPosition = new Vector3(1f, 5f, 0f);
+            rock.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+            rock.transform.localScale = Vector3.one * 2f;
+            SceneProp Prop(string name, Vector3 at)
+            {
+                var go = new GameObject(name);
+                go.SetActive(false);
+                go.transform.localPosition = at;
+                return go.AddComponent<SceneProp>();
+            }
+            MapEditorUIItem Item(string name, int id, float y)
+            {
+                var item = Prop(name, new Vector3(0f, y, 0f)).gameObject.AddComponent<MapEditorUIItem>();
+                item.ID = id;
+                return item;
+            }
+            var props = new Il2CppSystem.Collections.Generic.List<SceneProp>();
+            props.Add(Prop("Crate", new Vector3(1f, 5f, 0f)));
+            props.Add(Prop("Tree", new Vector3(3f, 1f, 0f)));
+            var items = new Il2CppSystem.Collections.Generic.List<MapEditorUIItem>();
+            var decorations = new Il2CppSystem.Collections.Generic.List<MapEditorUIItem>();
+            items.Add(Item("Wall", 1, 9f));
+            decorations.Add(Item("Bush", 2, 7f));
+            items.Add(decorations[0]);
+
+            var list = GameObjectExporter.ExportGameObjects(props, items, decorations, true);
+
+            Assert.Equal(new[] { "Tree", "Rock", "Wall" }, list.ToArray().Select(j => j.Name));
+            Assert.Equal(90, list[1].Rotation);
+            Assert.Equal(2f, list[1].SZ);
+        }
+
+        [Fact]
+        public void DisableLightsTurnsOffALightBeyondItsDistanceAndBackOnWithItsShadows()
+        {
+            EngineHost.Reset();
+            var engine = new GameObject("BCOFEngine").AddComponent<BcofEngine>();
+            var go = new GameObject("Lamp");
+            go.transform.position = new Vector3(100f, 0f, 0f);
+            var lights = go.AddComponent<DisableLights>();
+            lights.Lightcomponent = go.AddComponent<Light>();
+            lights.Lightcomponent.shadows = LightShadows.Soft;
+            lights.OverrideDistance = true;
+
+            EngineHost.RunFrames(3);
+            Assert.False(lights.Lightcomponent.enabled);
+            Assert.Equal(LightShadows.None, lights.Lightcomponent.shadows);
+
+            engine.localPlayerPos = new Vector3(95f, 0f, 0f);
+            EngineHost.RunFrames(3);
+            Assert.True(lights.Lightcomponent.enabled);
+            Assert.Equal(LightShadows.Soft, lights.Lightcomponent.shadows);
+        }
+
+        [Fact]
+        public void RandomMapSpawnCapManagerTakesTheMapsRotationLaysTheDummyColliderAndSendsTheScene()
+        {
+            EngineHost.Reset();
+            var map = new GameObject("RandomMap").AddComponent<RandomMapManager>();
+            map.DoRandomRot = true;
+            map.SavedNonRamRot = 45f;
+            map.CurrentGameType = RandomGameType.Supply;
+            RandomMapManager.mapManager = map;
+            var caps = new GameObject("SpawnCaps").AddComponent<RandomMapSpawnCapManager>();
+
+            caps.Init(map);
+            Assert.True(caps.DoRandomRot);
+            Assert.Equal(45f, caps.SavedNonRamRot);
+            Assert.Single(caps.GosCols);
+            Assert.False(caps.DoneGenning);
+
+            EngineHost.RunFrames(5);
+            Assert.True(caps.Part5);
+            Assert.True(caps.DoneGenning);
+        }
+
+        [Fact]
+        public void PollItemsVoteShowTheChoiceAndHideTheMessage()
+        {
+            EngineHost.Reset();
+            var manager = new GameObject("GameManager").AddComponent<ThunderGameManager>();
+            var validator = new GameObject("Validator").AddComponent<TMPro_InputValidator>();
+            validator.voteMessage = validator.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            validator.gameObject.SetActive(false);
+            var panel = new GameObject("Panel");
+            var mapItem = panel.AddComponent<PollMapItem>();
+            mapItem.Id = 4;
+            mapItem.mapNameText = new GameObject("MapName").AddComponent<TMPro.TextMeshProUGUI>();
+            mapItem.mapNameText.text = "Hill";
+            mapItem.item = panel.AddComponent<MapItem>();
+            mapItem.item.MapName = "Hill Fort";
+            mapItem.tmm = panel.AddComponent<ThunderMapandModes>();
+            mapItem.tmm.chosenMap = mapItem.mapNameText;
+            mapItem.tmm.mapImage = new GameObject("MapImage").AddComponent<UnityEngine.UI.Image>();
+            var modeItem = panel.AddComponent<PollModeItem>();
+            modeItem.modeNameText = mapItem.mapNameText;
+            modeItem.tgm = panel.AddComponent<ThunderGameModes>();
+            modeItem.tgm.displayName = "Siege";
+            modeItem.tgm.Details = "Hold the walls";
+            modeItem.tgm.chosenMode = new GameObject("Mode").AddComponent<TMPro.TextMeshProUGUI>();
+            modeItem.tgm.modeDetails = new GameObject("Details").AddComponent<TMPro.TextMeshProUGUI>();
+
+            EngineHost.Frame();
+            mapItem.OnItemClicked();
+            Assert.Equal(1, manager.mapVotes[4]);
+            Assert.Equal("Hill", manager.chosenmap);
+            Assert.Equal("Hill Fort", mapItem.tmm.chosenMap.text);
+            Assert.True(validator.gameObject.activeSelf);
+            Assert.Equal("Hill Fort SELECTED!", validator.voteMessage.text);
+
+            modeItem.tgm.chosenicon = mapItem.tmm.mapImage;
+            modeItem.OnItemClicked();
+            Assert.Equal(1, manager.modeVotes["Siege"]);
+            Assert.Equal("Hold the walls", modeItem.tgm.modeDetails.text);
+            Assert.Equal("Siege SELECTED!", validator.voteMessage.text);
+            Assert.True(PollTimer.HasVotedForMap && PollTimer.HastVotedForMode);
+
+            EngineHost.RunFrames(200);
+            Assert.False(validator.gameObject.activeSelf);
+        }
     }
 }

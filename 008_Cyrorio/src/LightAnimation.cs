@@ -10,7 +10,7 @@ using UnityEngine;
 /// instance's memory directly, so nothing is cached on the managed side and changes made by native
 /// code are seen at once.
 /// </summary>
-public class LightAnimation : MonoBehaviour
+public partial class LightAnimation : MonoBehaviour
 {
     static LightAnimation()
     {

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Object = UnityEngine.Object;
 
-public class MapEditorUIItem : global::UnityEngine.MonoBehaviour
+public partial class MapEditorUIItem : global::UnityEngine.MonoBehaviour
 {
 	[global::Il2CppInterop.Common.Attributes.CallerCount(8)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 209217, RefRangeEnd = 209225, XrefRangeStart = 209195, XrefRangeEnd = 209217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

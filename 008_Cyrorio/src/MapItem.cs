@@ -13,7 +13,7 @@ using UnityEngine.UI;
 /// object's memory, using field offsets and method handles resolved once in the static constructor,
 /// so no state is held on the managed side.
 /// </summary>
-public class MapItem : MonoBehaviour
+public partial class MapItem : MonoBehaviour
 {
 	/// <summary>
 	/// Wraps an existing native object. This constructor never calls the native constructor, so the

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 
 
-public class RandomMapManager : MonoBehaviour
+public partial class RandomMapManager : MonoBehaviour
 {
 	/// <summary>
 	/// A LayerMask is a bit set of Unity layers, one bit per layer index.

@@ -4,7 +4,7 @@ using UnityEngine;
 /// Holds scene-wide references only and has no methods, so every value comes from the Inspector;
 /// nothing here fills or checks them at runtime.
 /// </summary>
-public class ScenePropManager : MonoBehaviour
+public partial class ScenePropManager : MonoBehaviour
 {
 /// <summary>
 /// Static and never assigned in this class, so it stays null until some other code sets it.

@@ -14,7 +14,7 @@ public partial class TerrainJson
 
 		public int Rotation
 		{
-			get { return (int)new Quaternion(RX, RY, RZ, RW).eulerAngles.y; }
+			get { return Mathf.RoundToInt(new Quaternion(RX, RY, RZ, RW).eulerAngles.y) % 360; }
 			set { Quaternion q = Quaternion.Euler(0f, value, 0f); RX = q.x; RY = q.y; RZ = q.z; RW = q.w; }
 		}
 

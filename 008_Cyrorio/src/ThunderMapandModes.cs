@@ -11,7 +11,7 @@ using UnityEngine;
 /// Managed proxy over the native map object; every property reads or writes native memory at the
 /// field's offset, so the object must still be alive on the native side.
 /// </summary>
-public class ThunderMapandModes : MonoBehaviour
+public partial class ThunderMapandModes : MonoBehaviour
 {
     static ThunderMapandModes() {
         // The native class must be resolved and its static constructor run before any field or

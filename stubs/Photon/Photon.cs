@@ -55,3 +55,10 @@ namespace ExitGames.Client.Photon
     {
     }
 }
+
+// PUN's classic API, global as RandomMapSpawnCapManager calls it: no room is joined here, so this
+// client is never the master client.
+public static class PhotonNetwork
+{
+    public static bool isMasterClient => false;
+}
