@@ -42,6 +42,8 @@ namespace Player
         public static void Run(TextReader input, TextWriter output)
         {
             EngineHost.Reset();
+            // The mod loader's part: the classes marked [RegisterTypeInIl2Cpp] join the runtime as their assembly loads.
+            MelonLoader.RegisterTypeInIl2Cpp.RegisterAssembly(typeof(global::BcofEngine).Assembly);
             LoadFirstScene(output);
             output.WriteLine("ready: frames N | key NAME | click PATH | text PATH VALUE | add PATH TYPE | scene NAME | quit");
             string line;

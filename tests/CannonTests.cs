@@ -22,5 +22,47 @@ namespace Game.Tests
             Assert.True(bullet.IsCallin);
             Assert.Equal(0f, other.BulletDamage);
         }
+
+        [Fact]
+        public void CannonCapSwapperPutsTheLobbysTeamCannonOnItsPoint()
+        {
+            EngineHost.Reset();
+            MelonLoader.RegisterTypeInIl2Cpp.RegisterAssembly(typeof(CannonCapSwapper).Assembly);
+            var steam = new GameObject("Steam").AddComponent<SteamManager>();
+            steam.currentLobby.Fields["CannonTeam"] = "Team1Home";
+            var bank = new GameObject("Bank").AddComponent<CannonBankHandler>();
+            bank.Team1Prefab = new GameObject("Team1Cannon");
+            bank.Team2Prefab = new GameObject("Team2Cannon");
+            bank.Team1Prefab.AddComponent<PreconstructedScenePrefabPropTrigger>();
+            bank.Team2Prefab.AddComponent<PreconstructedScenePrefabPropTrigger>();
+            var site = new GameObject("Site");
+            var point = new GameObject("Point").AddComponent<CapturePoint>();
+            point.transform.SetParent(site.transform);
+            var controls = new GameObject("Controls").AddComponent<CannonControls>();
+            controls.MyCannons.Add(new CannonControls.Cannon { MyCannonPoint = null, TeamAllowed = 1 });
+            controls.MyCannons.Add(new CannonControls.Cannon { MyCannonPoint = point, LobbyTeamKey = "CannonTeam", TeamAllowed = 2 });
+            var cap = new GameObject("Cap");
+            cap.transform.SetParent(site.transform);
+            cap.AddComponent<can_visual_cap>();
+            var decal = new GameObject("Decal");
+            decal.transform.SetParent(cap.transform);
+            decal.AddComponent<HealingDecal>();
+            decal.AddComponent<BoxCollider>();
+            var swapper = cap.AddComponent<CannonCapSwapper>();
+
+            swapper.Init();
+            EngineHost.Frame();
+
+            // A client whose lobby names Team1's home gets Team1's cannon, placed upside down on the cap.
+            var cannon = cap.transform.GetChild(1).gameObject;
+            Assert.StartsWith("Team1Cannon", cannon.name);
+            Assert.Equal(180f, cannon.transform.localEulerAngles.z, 3);
+            Assert.Same(swapper.scenePropVars, cannon.GetComponent<PreconstructedScenePrefabPropTrigger>().vars);
+            Assert.Contains(cannon, ModelSavedState.Instance.localDecorSceneObjects);
+            Assert.Equal(2, swapper.TeamAllowed);
+            Assert.True(swapper.MyPoint == point);
+            Assert.True(decal.GetComponent<HealingDecal>() == null);
+            Assert.True(decal.GetComponent<BoxCollider>() == null);
+        }
     }
 }

@@ -1,3 +1,4 @@
+extern alias xess;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -12,8 +13,8 @@ namespace Game.Tests
         [Fact]
         public void MonoScriptDataKeepsWhatIsWrittenThroughIt()
         {
-            // 005 holds its own copy of the class; the global name resolves to it here.
-            var data = new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData();
+            // 005 holds its own copy of the class (as 008 does), named through its alias.
+            var data = new xess::UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData();
             var paths = new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 });
             data.TotalTypes = 7;
             data.FilePathsData = paths;

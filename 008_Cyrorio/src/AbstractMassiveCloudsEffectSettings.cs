@@ -7,4 +7,5 @@ using UnityEngine.Rendering.PostProcessing;
 [Serializable]
 public class AbstractMassiveCloudsEffectSettings : PostProcessEffectSettings
 {
+    public AbstractMassiveCloudsEffectSettings(IntPtr pointer) : base(pointer) { }
 }

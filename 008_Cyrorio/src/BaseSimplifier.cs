@@ -11,7 +11,7 @@ using Object = Il2CppSystem.Object;
 /// whose mesh is simplified. Methods forward to the native implementation, and the underscore
 /// properties read and write native fields directly in object memory.
 /// </summary>
-public class BaseSimplifier<T> : MonoBehaviour where T : Component
+public partial class BaseSimplifier<T> : MonoBehaviour where T : Component
 {
 	/// <summary>
 	/// The nested native type is named "&lt;&gt;c" and is closed over the same T as the outer

@@ -36,6 +36,17 @@ public class SwimTriggerSc : MonoBehaviour { public SwimTriggerSc(IntPtr pointer
 public class InteractableFence : MonoBehaviour { public InteractableFence(IntPtr pointer) : base(pointer) { } }
 public class RtsMouseMaster : MonoBehaviour { public RtsMouseMaster(IntPtr pointer) : base(pointer) { } }
 public class TroopStatClass : Il2CppSystem.Object { public TroopStatClass(IntPtr pointer) : base(pointer) { } }
+public class PartyManager : MonoBehaviour { public PartyManager(IntPtr pointer) : base(pointer) { } }
+public class ScoreBoardPopup2 : MonoBehaviour { public ScoreBoardPopup2(IntPtr pointer) : base(pointer) { } }
+public class lightning_fork_object_pool : MonoBehaviour { public lightning_fork_object_pool(IntPtr pointer) : base(pointer) { } }
+public class Conquest : ThunderGameModes { public Conquest(IntPtr pointer) : base(pointer) { } }
+public class CaptureTheFlag : ThunderGameModes { public CaptureTheFlag(IntPtr pointer) : base(pointer) { } }
+public class TerrainArchetype : Il2CppSystem.Object { public TerrainArchetype(IntPtr pointer) : base(pointer) { } }
+public class FastString : Il2CppSystem.Object { public FastString(IntPtr pointer) : base(pointer) { } }
+public class Communication : Il2CppSystem.Object { public Communication(IntPtr pointer) : base(pointer) { } }
+public class ReceivedClientEvents : Il2CppSystem.Object { public ReceivedClientEvents(IntPtr pointer) : base(pointer) { } }
+public class AdvancedPlayerClassDetection : Il2CppSystem.Object { public AdvancedPlayerClassDetection(IntPtr pointer) : base(pointer) { } }
+public class PlayerBandwidthTracking : Il2CppSystem.Object { public PlayerBandwidthTracking(IntPtr pointer) : base(pointer) { } }
 
 namespace Steamworks.Data
 {

@@ -24,3 +24,4 @@ global using Shoes = ShoesItem;
 global using GearProfileScript = ProfileScript;
 global using TroopSelection = NewTroopsSelection;
 global using CalloutScreen = CalloutItem;
+global using Player = BcofPlayer;

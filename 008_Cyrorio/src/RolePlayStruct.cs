@@ -18,7 +18,7 @@ public struct RolePlayStruct
     static RolePlayStruct()
     {
         Il2CppClassPointerStore<RolePlayStruct>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RolePlayStruct");
-        _ = IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RolePlayStruct>.NativeClassPtr);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RolePlayStruct>.NativeClassPtr);
         NativeFieldInfoPtr_eventTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RolePlayStruct>.NativeClassPtr, "eventTypes");
         NativeFieldInfoPtr_NeedFist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RolePlayStruct>.NativeClassPtr, "NeedFist");
     }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 
-public sealed class ScenePropVars : Il2CppSystem.ValueType {
+public sealed partial class ScenePropVars : Il2CppSystem.ValueType {
 	private static readonly IntPtr NativeFieldInfoPtr_Var1;
 
 	private static readonly IntPtr NativeFieldInfoPtr_Var2;

@@ -14,7 +14,7 @@ using UnityEngine.Audio;
 /// memory at a field offset, and each method forwards to native code, so no instance state lives on
 /// the managed side.
 /// </summary>
-public class SoundShit : MonoBehaviour
+public partial class SoundShit : MonoBehaviour
 {
 	public unsafe string HitString
 	{

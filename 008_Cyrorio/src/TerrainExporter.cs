@@ -30,9 +30,9 @@ public unsafe class TerrainExporter : MonoBehaviour
     {
         IntPtr exception;
         void** param_ptrs = stackalloc void*[2];
-        param_ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(terrain);
+        param_ptrs[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrain);
         // The managed path is copied into a new native string on every call.
-        param_ptrs[1] = IL2CPP.ManagedStringToIl2Cpp(pathToRaw);
+        param_ptrs[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(pathToRaw);
         // IntPtr.Zero is passed as the instance because the target method is static.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportRawHeightmap_Public_Static_Void_Terrain_String_0, IntPtr.Zero, param_ptrs, out exception);
         // Failures raised by the native export reach the caller as managed exceptions.
@@ -45,8 +45,8 @@ public unsafe class TerrainExporter : MonoBehaviour
     {
         IntPtr exception;
         void** param_ptrs = stackalloc void*[2];
-        param_ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(terrain);
-        param_ptrs[1] = IL2CPP.ManagedStringToIl2Cpp(pathToRaw);
+        param_ptrs[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrain);
+        param_ptrs[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(pathToRaw);
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportEXRHeightmap_Public_Static_Void_Terrain_String_0, IntPtr.Zero, param_ptrs, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -57,8 +57,8 @@ public unsafe class TerrainExporter : MonoBehaviour
     {
         IntPtr exception;
         void** param_ptrs = stackalloc void*[2];
-        param_ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(terrain);
-        param_ptrs[1] = IL2CPP.ManagedStringToIl2Cpp(pathToPNG);
+        param_ptrs[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terrain);
+        param_ptrs[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(pathToPNG);
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportPNGSplatmap_Public_Static_Void_Terrain_String_0, IntPtr.Zero, param_ptrs, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -69,7 +69,7 @@ public unsafe class TerrainExporter : MonoBehaviour
     {
         IntPtr exception;
         void** param_ptrs = stackalloc void*[1];
-        param_ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(blueprint);
+        param_ptrs[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blueprint);
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeSceneFile_Public_Static_Il2CppStructArray_1_Byte_TerrainJson_0, IntPtr.Zero, param_ptrs, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer becomes null rather than a wrapper around nothing, so callers must handle
@@ -83,7 +83,7 @@ public unsafe class TerrainExporter : MonoBehaviour
     {
         IntPtr exception;
         void** param_ptrs = stackalloc void*[1];
-        param_ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(bytesList);
+        param_ptrs[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(bytesList);
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToDictionary_Private_Static_Dictionary_2_String_Il2CppStructArray_1_Byte_List_1_Il2CppStructArray_1_Byte_0, IntPtr.Zero, param_ptrs, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero return becomes null, as in SerializeSceneFile.

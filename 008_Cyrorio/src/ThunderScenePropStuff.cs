@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class ThunderScenePropStuff : MonoBehaviour
+public partial class ThunderScenePropStuff : MonoBehaviour
 {
 	public string footStepSound_ { get; set; }
 

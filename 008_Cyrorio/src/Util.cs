@@ -8,7 +8,7 @@ using UnityEngine;
 /// Managed proxy over the game's native Util class. Each wrapper sends its call through the IL2CPP
 /// runtime, so the arguments and results must match the native signatures exactly.
 /// </summary>
-public class Util : Il2CppSystem.Object
+public partial class Util : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Each handle is filled once by the static constructor. The signature is part of the field

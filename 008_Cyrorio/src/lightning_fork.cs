@@ -326,7 +326,7 @@ public class lightning_fork : MonoBehaviour
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 362974, RefRangeEnd = 362975, XrefRangeStart = 362974, XrefRangeEnd = 362974, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void set_target_obj(GameObject obj)
+	public unsafe void set_target_object(GameObject obj)
 	{
 		// One-slot argument array for the single GameObject parameter.
 		IntPtr* ptr = stackalloc IntPtr[1];

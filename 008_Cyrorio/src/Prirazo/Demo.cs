@@ -65,6 +65,8 @@ public class Demo : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
+    private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+
     public unsafe Il2CppSystem.Collections.Generic.List<Transform> transforms
     {
         get
@@ -126,6 +128,8 @@ public class Demo : MonoBehaviour
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
     public unsafe Il2CppSystem.Collections.Generic.List<ParticleSystemRenderer> _particleSystemRenderers
     {

@@ -18,6 +18,7 @@ namespace Assets.Managers { sealed class Namespace { } }
 namespace Assets.Scripts.Models.GenericScripts { sealed class Namespace { } }
 namespace Assets.Scripts.Models.GenericScripts.Scenarios { sealed class Namespace { } }
 namespace bcof { sealed class Namespace { } }
+namespace BitStream { sealed class Namespace { } }
 namespace Comfort.Common { sealed class Namespace { } }
 namespace DataStructures.ViliWonka.KDTree { sealed class Namespace { } }
 namespace Entities { sealed class Namespace { } }
@@ -59,3 +60,9 @@ namespace zTraining { sealed class Namespace { } }
 // Types that a file names in a `using static` and takes nothing from.
 namespace AC { public static class MapLoading { } }
 public static class LogicManager { }
+public static class ErrorBroadcasters { }
+public static class Bcof { }
+namespace DraraLin { public static class AT_Main { } }
+
+// Types that a file names only in `nameof` (Cleanup.cs's type-name table).
+namespace TimeOfDay { public class SaveManager { } public class MemorySaveAccess { } public class DLCAccess { } public class PreferenceSaveAccess { } }

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+// The classes and members that CannonCapSwapper.cs (a MelonLoader mod's code carried over from
+// another program) takes from that program and that name the game's own ScenePropVars or
+// CapturePoint; its other classes stand in stubs/UnityAssets/OtherPrograms/CannonMod.cs.
+public class CannonControls : MonoBehaviour
+{
+	public CannonControls(IntPtr pointer) : base(pointer) { }
+	public CannonControls() { }
+
+	public static CannonControls Instance;
+	public List<Cannon> MyCannons = new List<Cannon>();
+
+	void Awake() => Instance = this;
+
+	/// <summary>A cannon of the match: the capture point it stands on, its team's lobby key and the team allowed to use it.</summary>
+	public class Cannon
+	{
+		public CapturePoint MyCannonPoint;
+		public string LobbyTeamKey;
+		public int TeamAllowed;
+	}
+}
+
+public class PreconstructedScenePropTrigger : MonoBehaviour
+{
+	public PreconstructedScenePropTrigger(IntPtr pointer) : base(pointer) { }
+	public PreconstructedScenePropTrigger() { }
+
+	public List<ScenePropVars> varsList = new List<ScenePropVars>();
+}
+
+public class PreconstructedScenePrefabPropTrigger : MonoBehaviour
+{
+	public PreconstructedScenePrefabPropTrigger(IntPtr pointer) : base(pointer) { }
+	public PreconstructedScenePrefabPropTrigger() { }
+
+	public ScenePropVars vars;
+
+	public void Initialize(ScenePropVars vars) => this.vars = vars;
+}
+
+public class SceneAnchor : MonoBehaviour
+{
+	public SceneAnchor(IntPtr pointer) : base(pointer) { }
+	public SceneAnchor() { }
+
+	public GameObject linkedObject;
+	public ScenePropVars linkedVars;
+
+	public void AttachActiveSceneLink(GameObject linked, ScenePropVars vars) => (linkedObject, linkedVars) = (linked, vars);
+}
+
+// That program's settings of a scene prop, which CannonCapSwapper fills and places; the native
+// struct holds none of them, so they are plain fields of the wrapper.
+public sealed partial class ScenePropVars
+{
+	public enum ObjectTypes { PreconstructedProp }
+	public enum Anchors { Off }
+	public enum PropButtonDestinations { None }
+	public enum UnlockPlatform { All }
+
+	public ScenePropVars(il2cpp_property_bag bag, int type) : this() { }
+
+	public long key;
+	public bool objectPersistent;
+	public ObjectTypes objectType;
+	public GameObject prefab;
+	public Offsets postition_rotation_offsets;
+	public bool inSituProp;
+	public PropButtonDestinations propButtonDestination;
+	public bool forceSpawn;
+	public UnlockPlatform platformed;
+
+	public class Offsets
+	{
+		public Vector3 localOffset_position;
+		public Euler localOffset_rotation;
+		public float scaleMultiplier = 1f;
+		public Anchors anchor;
+	}
+
+	public struct Euler
+	{
+		public Vector3 m_Vector;
+
+		public static implicit operator Vector3(Euler euler) => euler.m_Vector;
+	}
+}
+
+// That program's helper that CannonItemInfo calls.
+public partial class Util
+{
+	public static void DestroyWithChecks(UnityEngine.Object obj)
+	{
+		if (obj != null)
+			UnityEngine.Object.Destroy(obj);
+	}
+}
