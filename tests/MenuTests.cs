@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -40,6 +42,58 @@ namespace Game.Tests
             Assert.False(gun.activeSelf);
             Assert.False(grenade.activeSelf);
             Assert.True(hat.activeSelf);
+        }
+
+        [Fact]
+        public void SpawnMenuListsItsSpawnsWhenItOpens()
+        {
+            var go = new GameObject("SpawnMenu");
+            go.SetActive(false);
+            var menu = go.AddComponent<NoNamePlus.NNSpawnMenu>();
+            RectTransform Rect(string name) => new GameObject(name).AddComponent<RectTransform>();
+            menu.spawnIcon = Rect("SpawnIcon");
+            menu.spawnIcon.gameObject.AddComponent<NoNamePlus.SpawnButton>();
+            menu.spawnButtonHolder = Rect("Spawns");
+            menu.offIcon = Rect("OffIcon");
+            menu.offButtonHolder = Rect("Offs");
+            menu.SelectPanel = Rect("Select");
+            menu.spawnDescriptionText = new GameObject("Description").AddComponent<TextMeshProUGUI>();
+            menu.spawnInfoEasy = new GameObject("Easy").AddComponent<Image>();
+            menu.spawnInfoMedium = new GameObject("Medium").AddComponent<Image>();
+            menu.spawnInfoHard = new GameObject("Hard").AddComponent<Image>();
+            menu.deathSprite = new GameObject("Death").AddComponent<Image>();
+            menu.spawnDescriptionTextPanel = new GameObject("DescriptionPanel");
+            menu.selectionImageHolder = new GameObject("Selection");
+            menu.spawnInfoHolder = new GameObject("Info");
+            menu.MapDetailsPanel = new GameObject("MapDetails");
+            menu.spawnControllerList = new List<RectTransform>();
+            menu.offControllerList = new List<RectTransform>();
+
+            SpawnArea Spawn(int order, int category, string marker)
+            {
+                var spawn = new GameObject(marker + order).AddComponent<SpawnArea>();
+                spawn.orderID = order;
+                spawn.areaCategory = category;
+                spawn.spawnMarker = marker;
+                return spawn;
+            }
+            var firstCtu = Spawn(1, 0, "CTU");
+            var lastCtu = Spawn(3, 1, "CTU");
+            var far = Spawn(2, 2, "Far");
+            var flag = Spawn(4, 0, "Flag");
+            NoNamePlus.BcofManager.mainSpawns = new List<SpawnArea> { firstCtu, lastCtu, far, flag };
+
+            // Opened twice: the second opening lists the same spawns again, not a second set.
+            go.SetActive(true);
+            go.SetActive(false);
+            go.SetActive(true);
+            EngineHost.RunFrames(1);
+
+            var buttons = menu.spawnButtonHolder.GetComponentsInChildren<NoNamePlus.SpawnButton>();
+            Assert.Equal(new[] { flag, lastCtu }, buttons.Select(b => b.thisSpawn));
+            Assert.Equal(new[] { -50f, -100f }, buttons.Select(b => b.transform.localPosition.y));
+            Assert.Equal("<color=#d83a3a>Invalid spawn!</color>", menu.spawnDescriptionText.text);
+            Assert.Equal("Select a spawn to continue.", NoNamePlus.TooltipController.text);
         }
     }
 }

@@ -8,6 +8,7 @@ using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 using System.Collections.Concurrent;
 using TheForest.Networking;
+using Photon.Bolt;
 
 public partial class BcofPlayer : MonoBehaviour
 {

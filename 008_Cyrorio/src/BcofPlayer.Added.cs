@@ -91,11 +91,14 @@ public partial class BcofPlayer
 	public SoundEvent fmod_Move;
 
 	/// <summary>
-	/// Every player script in the scene.
+	/// Every player script in the scene; their objects become bcofClientAppendPlayer's list, which
+	/// SendSqInvite walks right after this call.
 	/// </summary>
 	public static BcofPlayer[] AllScriptsInGame()
 	{
-		return Object.FindObjectsOfType<BcofPlayer>();
+		BcofPlayer[] players = Object.FindObjectsOfType<BcofPlayer>();
+		bcofClientAppendPlayer.allGamePlayerObjects = new List<GameObject>(System.Array.ConvertAll(players, p => p.gameObject));
+		return players;
 	}
 
 	public string BcofPlayerPlayerName()

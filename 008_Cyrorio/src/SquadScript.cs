@@ -12,7 +12,7 @@ using UnityEngine;
 /// Managed view of a native SquadScript object. Every member reads or writes the native instance
 /// behind Pointer, so the wrapper holds no state of its own.
 /// </summary>
-public class SquadScript : MonoBehaviour
+public partial class SquadScript : MonoBehaviour
 {
     // Field info pointers
     private static readonly nint NativeFieldInfoPtr_MyTeam;

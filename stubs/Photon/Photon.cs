@@ -1,5 +1,6 @@
 // Stand-in for Photon PUN, Photon Voice, Photon Bolt and the ExitGames client: part 008 names
-// their namespaces in a `using` and calls nothing in them, so each holds only a type that names it.
+// their namespaces in a `using` and call little in them, so each holds only a type that names it
+// (and BoltNetwork the session role that BcofPlayer.4.cs reads).
 namespace Photon.Pun
 {
     public static class PhotonNetwork
@@ -25,6 +26,8 @@ namespace Photon.Bolt
 {
     public static class BoltNetwork
     {
+        // Neither server nor client until a session starts (none does here).
+        public static bool isServer, isClient;
     }
 }
 
