@@ -10,7 +10,7 @@ using UnityEngine.UI;
 /// Managed wrapper for a troop loadout slot that lives in the native runtime. All state is kept in
 /// the native object, and every property reads or writes it at an offset looked up at run time.
 /// </summary>
-public class TroopWeaponUIScript : MonoBehaviour
+public partial class TroopWeaponUIScript : MonoBehaviour
 {
 	/// <summary>
 	/// Native field handle, filled once by the static constructor and used to find the field offset

@@ -14,7 +14,7 @@ using UnityEngine;
 /// instance memory directly, at a field offset resolved once in the static constructor. Nothing is
 /// cached on the managed side, so values always reflect the current native state.
 /// </summary>
-public class WeaponStatsUI : MonoBehaviour
+public partial class WeaponStatsUI : MonoBehaviour
 {
 	public unsafe TextMeshProUGUI StatName
 	{
