@@ -1,4 +1,5 @@
 using System.IO;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using Xunit;
 
@@ -28,6 +29,15 @@ namespace Game.Tests
             Assert.Null(hub.MoveBotGo);
             Assert.Same(hud, zHUD.Instance);
             Assert.Same(pooling, ThunderPooling.thunderPooling);
+        }
+
+        [Fact]
+        public void StaticWrapperClassKeepsItsStatics()
+        {
+            BcofUtil.RoundLookup = new Il2CppStructArray<double>(new[] { 0.5, 1.5 });
+
+            Assert.Equal(1.5, BcofUtil.RoundLookup[1]);
+            Assert.Equal(0, BcofUtil.FNIsBot);
         }
     }
 }

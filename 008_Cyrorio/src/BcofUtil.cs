@@ -9,7 +9,7 @@ using UnityEngine;
 /// Static facade over a native class: every member forwards to the runtime through the field or
 /// method handles below, and holds no managed state of its own.
 /// </summary>
-public static class BcofUtil
+public static partial class BcofUtil
 {
 	/// <summary>
 	/// Handles to native static fields, used by the getters further down. Each getter copies into a

@@ -1,7 +1,7 @@
 using System;
 using Il2CppType = Il2CppSystem.Type;
 
-public static class ScrollRectExtensions
+public static partial class ScrollRectExtensions
     {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 11921, RefRangeEnd = 11922, XrefRangeStart = 11913, XrefRangeEnd = 11921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Exposes the static fields of the native class; reads and writes act on process-wide native state
 /// that is shared by every caller.
 /// </summary>
-public static class ToStringExtensions
+public static partial class ToStringExtensions
 {
 	public unsafe static Il2CppStringArray _cache
 	{

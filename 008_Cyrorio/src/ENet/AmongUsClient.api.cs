@@ -91,7 +91,7 @@ public struct Peer {
 #pragma warning restore CS0169
 #pragma warning restore CS0649
 #pragma warning disable CS0649 // Field is never assigned to
-public static class Extensions {
+public static partial class Extensions {
     private static readonly global::System.IntPtr NativeMethodInfoPtr_StringLength_Public_Static_Int32_Il2CppStructArray_1_Byte_0;
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 479768, XrefRangeEnd = 479769, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -11,13 +11,13 @@ namespace FIMSpace.Generating;
 /// Every member forwards to the runtime through stored method pointers or field pointers. Argument
 /// order and count must match the runtime signature exactly.
 /// </summary>
-public static class FGenerators
+public static partial class FGenerators
 {
 	/// <summary>
 	/// This wrapper stands for a runtime object that holds a seed and its own generator. Its
 	/// members either invoke runtime methods or read fields by offset.
 	/// </summary>
-	public class DefinedRandom : Il2CppSystem.Object
+	public partial class DefinedRandom : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Only a getter is exposed here. The seed can still be written through the backing-field
@@ -831,22 +831,22 @@ public static class FGenerators
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_ClearGenerated_Public_Static_Void_List_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = Closed<T>(NativeMethodInfoPtr_ClearGenerated_Public_Static_Void_List_1_T_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetIncrementalTo_Public_Static_Void_List_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = Closed<T>(NativeMethodInfoPtr_GetIncrementalTo_Public_Static_Void_List_1_T_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetSimilarTo_Public_Static_Void_List_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = Closed<T>(NativeMethodInfoPtr_GetSimilarTo_Public_Static_Void_List_1_T_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_CopyList_Public_Static_List_1_T_List_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = Closed<T>(NativeMethodInfoPtr_CopyList_Public_Static_List_1_T_List_1_T_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_DrawScriptableModificatorList_Public_Static_Void_List_1_T_GUIStyle_String_byref_Boolean_Boolean_Boolean_Object_String_String_0<T>
@@ -866,7 +866,7 @@ public static class FGenerators
 
 	private sealed class MethodInfoStoreGeneric_CheckForNulls_Public_Static_Void_List_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = Closed<T>(NativeMethodInfoPtr_CheckForNulls_Public_Static_Void_List_1_T_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_IndexInListRange_Public_Static_Boolean_List_1_T_Int32_0<T>
@@ -886,11 +886,11 @@ public static class FGenerators
 
 	private sealed class MethodInfoStoreGeneric_Shuffle_Public_Static_Void_IList_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = Closed<T>(NativeMethodInfoPtr_Shuffle_Public_Static_Void_IList_1_T_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_Shuffle_Public_Static_Void_IList_1_T_Random_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = Closed<T>(NativeMethodInfoPtr_Shuffle_Public_Static_Void_IList_1_T_Random_0);
 	}
 }

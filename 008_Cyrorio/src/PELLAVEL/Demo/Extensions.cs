@@ -9,7 +9,7 @@ using System.Runtime.ExceptionServices;
 
 namespace PELLAVEL.Demo
 {
-    public static class Extensions
+    public static partial class Extensions
     {
 
         [CallerCount(2)]
@@ -31,7 +31,7 @@ namespace PELLAVEL.Demo
 
         private sealed class MethodInfoStoreGeneric_GetComponentInParentRecursive_Public_Static_T_Component_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = Closed<T>(NativeMethodInfoPtr_GetComponentInParentRecursive_Public_Static_T_Component_0);
         }
     }
 }

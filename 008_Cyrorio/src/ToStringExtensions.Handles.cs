@@ -1,0 +1,17 @@
+using System;
+using Il2CppInterop.Runtime;
+
+/// <summary>The handles that the built pieces of ToStringExtensions use, resolved once by name.</summary>
+public static partial class ToStringExtensions
+{
+    static ToStringExtensions()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ToStringExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr__cache = IL2CPP.GetIl2CppField(klass, "_cache");
+        NativeFieldInfoPtr__cache2 = IL2CPP.GetIl2CppField(klass, "_cache2");
+        NativeFieldInfoPtr__top = IL2CPP.GetIl2CppField(klass, "_top");
+        NativeFieldInfoPtr_culture = IL2CPP.GetIl2CppField(klass, "culture");
+        NativeFieldInfoPtr_stringBuilder = IL2CPP.GetIl2CppField(klass, "stringBuilder");
+    }
+}
