@@ -95,5 +95,77 @@ namespace Game.Tests
             Assert.Equal("<color=#d83a3a>Invalid spawn!</color>", menu.spawnDescriptionText.text);
             Assert.Equal("Select a spawn to continue.", NoNamePlus.TooltipController.text);
         }
+
+        [Fact]
+        public void SapperMenuSelectsACannonListsItsStatsAndSpendsItsPoints()
+        {
+            var cam = new GameObject("Camera") { tag = "MainCamera" };
+            cam.AddComponent<Camera>();
+            var mover = cam.AddComponent<PlayerMove>();
+            mover.playerInventory.bp = 12;
+            BPpooling.MaxBPpooled = 40;
+            GameObject Child(GameObject parent, string name)
+            {
+                var child = new GameObject(name);
+                child.transform.SetParent(parent.transform);
+                return child;
+            }
+            // The prefabs: an item (its image, idle and hover looks, name) and a stat row.
+            var item = new GameObject("Item");
+            item.AddComponent<TroopWeaponUIScript>().WeaponImage = item.AddComponent<Image>();
+            for (int i = 0; i < 4; i++)
+                Child(item, "Part" + i);
+            item.transform.GetChild(3).gameObject.AddComponent<TextMeshProUGUI>().text = "Light gun";
+            var stat = new GameObject("Stat");
+            var row = stat.AddComponent<WeaponStatsUI>();
+            row.StatName = Child(stat, "Name").AddComponent<TextMeshProUGUI>();
+            row.TheStat = Child(stat, "Value").AddComponent<TextMeshProUGUI>();
+
+            var go = new GameObject("SapperMenu");
+            go.SetActive(false);
+            var menu = go.AddComponent<SapperMenuSetUp>();
+            var panel = new GameObject("Panel").AddComponent<ToggleOnOffSmoothScroll>();
+            panel.isOn = true;
+            menu.CannonPart = Child(panel.gameObject, "CannonPart");
+            menu.CsItemTrans = new GameObject("Items").transform;
+            menu.CsStatsTrans = new GameObject("Stats").transform;
+            menu.CsHideTrans = new GameObject("Hide").transform;
+            for (int i = 0; i < 6; i++)
+                Child(menu.CsHideTrans.gameObject, "Hidden" + i).AddComponent<TroopWeaponUIScript>();
+            menu.CsItemPrefab = item;
+            menu.CsStatPrefab = stat;
+            menu.CpAmoumtText = new GameObject("Cp").AddComponent<TextMeshProUGUI>();
+            menu.SelectedItemNamText = new GameObject("Selected").AddComponent<TextMeshProUGUI>();
+            menu.SelectedItemImage = new GameObject("SelectedImage").AddComponent<Image>();
+            go.SetActive(true);
+            EngineHost.RunFrames(2);
+            Assert.False(panel.isOn);
+            Assert.Same(menu, SapperMenuSetUp.SapMenu);
+
+            // Item 2 offers a cannon: choosing it marks it, names it and lists the cannon's stats.
+            var cannon = new GameObject("Gun").AddComponent<Cannon>();
+            cannon.NewReloadTime = 8;
+            cannon.SpawnRange = 30;
+            cannon.NumberOfPlayersNeeded = 3;
+            var info = new GameObject("Info").AddComponent<CannonItemInfo>();
+            info.CannonPrefab = cannon.gameObject;
+            var pick = menu.PooledCannonItems[2];
+            pick.TheITem = info;
+            pick.BuildPointCost = 5;
+            menu.SelectCannonItem(2, info);
+            Assert.Equal(2, menu.SelectedIndex);
+            Assert.Equal(new Color(1, 0, 0), pick.GetComponent<Image>().color);
+            Assert.Equal("Light gun", menu.SelectedItemNamText.text);
+            var rows = menu.CsStatsTrans.GetComponentsInChildren<WeaponStatsUI>().Where(r => r.stat != null).ToArray();
+            Assert.Equal(new[] { "Reload", "Spawn range", "Crew" }, rows.Select(r => r.StatName.text));
+            Assert.Equal(new[] { "8s", "30m", "3" }, rows.Select(r => r.TheStat.text));
+
+            // Spawning it pays its cost from the player's build points and ends the selection.
+            menu.UpdateCannonP(2);
+            Assert.Equal("12<color=#FFFFFFAA>/40<color=#FFFFFFFF>       X 5", menu.CpAmoumtText.text);
+            menu.SpawnSelectedItem();
+            Assert.Equal(7, mover.playerInventory.bp);
+            Assert.Equal(-1, menu.SelectedIndex);
+        }
     }
 }
