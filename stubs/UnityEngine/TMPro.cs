@@ -98,38 +98,8 @@ namespace TMPro
         }
     }
 
-    public class TMP_Dropdown : Selectable
+    public class TMP_Dropdown : DropdownBase
     {
-        [Serializable]
-        public class OptionData
-        {
-            public OptionData()
-            {
-            }
-
-            public OptionData(string text) => this.text = text;
-
-            public OptionData(Sprite image) => this.image = image;
-
-            public OptionData(string text, Sprite image)
-            {
-                this.text = text;
-                this.image = image;
-            }
-
-            public string text { get; set; }
-            public Sprite image { get; set; }
-        }
-
-        [Serializable]
-        public class DropdownEvent : UnityEvent<int>
-        {
-        }
-
-        [NoClone] DropdownEvent m_OnValueChanged = new();
-        [SerializeField] List<OptionData> m_Options = new();
-        [SerializeField] int m_Value;
-
         public TMP_Dropdown(IntPtr pointer) : base(pointer)
         {
         }
@@ -138,57 +108,12 @@ namespace TMPro
         {
         }
 
-        public DropdownEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
         public TMP_Text captionText { get; set; }
 
-        public List<OptionData> options
+        protected override void ShowCaption(string text)
         {
-            get => m_Options;
-            set
-            {
-                m_Options = value;
-                RefreshShownValue();
-            }
-        }
-
-        public int value { get => m_Value; set => SetValue(value); }
-
-        public void SetValueWithoutNotify(int input) => SetValue(input, false);
-
-        /// <summary>Clamped to the options; nothing happens when unchanged or when there are no options.</summary>
-        void SetValue(int value, bool sendCallback = true)
-        {
-            if (value == m_Value || options.Count == 0)
-                return;
-            m_Value = Mathf.Clamp(value, 0, options.Count - 1);
-            RefreshShownValue();
-            if (sendCallback)
-                m_OnValueChanged.Invoke(m_Value);
-        }
-
-        /// <summary>Shows the selected option in the caption.</summary>
-        public void RefreshShownValue()
-        {
-            var data = options.Count > 0 ? options[Mathf.Clamp(m_Value, 0, options.Count - 1)] : null;
             if (captionText != null)
-                captionText.text = data?.text ?? "";
-        }
-
-        public void AddOptions(List<OptionData> options)
-        {
-            this.options.AddRange(options);
-            RefreshShownValue();
-        }
-
-        public void AddOptions(List<string> options) => AddOptions(options.ConvertAll(s => new OptionData(s)));
-
-        public void AddOptions(List<Sprite> options) => AddOptions(options.ConvertAll(s => new OptionData(s)));
-
-        public void ClearOptions()
-        {
-            options.Clear();
-            m_Value = 0;
-            RefreshShownValue();
+                captionText.text = text;
         }
     }
 

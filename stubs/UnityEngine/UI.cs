@@ -418,7 +418,8 @@ namespace UnityEngine.UI
         public Vector2 normalizedPosition { get; set; }
     }
 
-    public class Dropdown : Selectable
+    /// <summary>What Dropdown and TMP_Dropdown share; Unity writes it out in each, the stand-in once.</summary>
+    public abstract class DropdownBase : Selectable
     {
         [Serializable]
         public class OptionData
@@ -450,16 +451,15 @@ namespace UnityEngine.UI
         [SerializeField] List<OptionData> m_Options = new();
         [SerializeField] int m_Value;
 
-        public Dropdown(IntPtr pointer) : base(pointer)
+        protected DropdownBase(IntPtr pointer) : base(pointer)
         {
         }
 
-        public Dropdown()
+        protected DropdownBase()
         {
         }
 
         public DropdownEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
-        public Text captionText { get; set; }
 
         public List<OptionData> options
         {
@@ -490,8 +490,7 @@ namespace UnityEngine.UI
         public void RefreshShownValue()
         {
             var data = options.Count > 0 ? options[Mathf.Clamp(m_Value, 0, options.Count - 1)] : null;
-            if (captionText != null)
-                captionText.text = data?.text ?? "";
+            ShowCaption(data?.text ?? "");
         }
 
         public void AddOptions(List<OptionData> options)
@@ -504,11 +503,32 @@ namespace UnityEngine.UI
 
         public void AddOptions(List<Sprite> options) => AddOptions(options.ConvertAll(s => new OptionData(s)));
 
+        protected abstract void ShowCaption(string text);
+
         public void ClearOptions()
         {
             options.Clear();
             m_Value = 0;
             RefreshShownValue();
+        }
+    }
+
+    public class Dropdown : DropdownBase
+    {
+        public Dropdown(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Dropdown()
+        {
+        }
+
+        public Text captionText { get; set; }
+
+        protected override void ShowCaption(string text)
+        {
+            if (captionText != null)
+                captionText.text = text;
         }
     }
 
