@@ -167,5 +167,38 @@ namespace Game.Tests
             Assert.Equal(7, mover.playerInventory.bp);
             Assert.Equal(-1, menu.SelectedIndex);
         }
+
+        [Fact]
+        public void OrdersItemFollowsTheSelectedTaskAndTogglesOff()
+        {
+            var orders = new GameObject("Orders").AddComponent<GiveOrdersScript>();
+            orders.FollowTaskMenu = new GameObject("FollowTasks").AddComponent<FollowTaskMenu>();
+            foreach (var description in new[] { "Take the bridge", "Hold the farm" })
+            {
+                var task = new GameObject(description).AddComponent<TheTaskScript>();
+                task.Description = description;
+                orders.FollowTaskMenu.ReferencedTasks.Add(task);
+            }
+            orders.FollowTaskMenu.StartFollowingTask("Take the bridge");
+            var item = new GameObject("Order1").AddComponent<OrdersUIItem>();
+            item.Init(1, orders);
+            item.TheImage = item.gameObject.AddComponent<Image>();
+            item.SelectButtonText = new GameObject("Label").AddComponent<Text>();
+            item.SelectButtonText.gameObject.AddComponent<TextResizeOnStart>();
+            item.FuckUnity = new GameObject("Button");
+            EngineHost.Frame();
+
+            item.SendSelection();
+            Assert.Equal(new[] { "Hold the farm" }, orders.FollowTaskMenu.FollowedTasks);
+
+            item.SelectButtonText.text = "Selected";
+            item.FuckUnity.transform.localScale = new Vector3(2, 2, 2);
+            item.ToggleOff(true);
+            Assert.Equal("Selected", item.SelectButtonText.text);
+            item.ToggleOff(false);
+            Assert.Equal(0f, item.TheImage.color.a);
+            Assert.Equal("Select Task", item.SelectButtonText.text);
+            Assert.Equal(Vector3.one, item.FuckUnity.transform.localScale);
+        }
     }
 }
