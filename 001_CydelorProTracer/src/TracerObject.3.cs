@@ -20,14 +20,9 @@ namespace Cydelor.ProTracer
 			{
 			}
 
-			State PresentState { get; set; } = State.Airborne;
-
 			public virtual void OnComplete(Il2CppSystem.EventArgs e)
 			{
 			}
-
-			public Il2CppSystem.EventHandler Arrived { get; set; }
-			public Il2CppSystem.EventHandler Completed { get; set; }
 
 			public enum State
 			{
@@ -69,37 +64,6 @@ namespace Cydelor.ProTracer
 			}
 
 			LightAsync();
-		}
-
-		private IEnumerator AnimateRayAsync(
-			Vector3 origin,
-			Vector3 direction,
-			float speed,
-			float timeoutDistance,
-			float strobeOffset
-		)
-		{
-			float elapsedTime = 0f;
-			float distance = Ray.distance;
-			float endTime = timeoutDistance / speed;
-			while (distance < timeoutDistance)
-			{
-				Ray = new Ray(origin, direction);
-				lineRenderer.SetPositions(new[]
-				{
-					origin,
-					Ray.GetPoint(distance)
-				});
-				distance += Time.deltaTime * speed;
-				elapsedTime += Time.deltaTime;
-				yield return null;
-			}
-
-			// LightAsync runs only if the timeout distance was covered within endTime.
-			if (elapsedTime <= endTime)
-			{
-				LightAsync();
-			}
 		}
 	}
 }

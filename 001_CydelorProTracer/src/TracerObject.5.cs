@@ -8,12 +8,6 @@ namespace Cydelor.ProTracer
 {
 	public partial class TracerObject : MonoBehaviour
     {
-		IEnumerator ShrinkAsync()
-        {
-			// Waits a single frame, then ends.
-			yield return null;
-        }
-
 		IEnumerator TrackAsync(Il2CppSystem.Func<Vector3> readPosition)
         {
 			float timeoutDistance = 1f;
