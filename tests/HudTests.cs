@@ -56,5 +56,64 @@ namespace Game.Tests
             Assert.False(hud.MeleeArea.activeSelf);
             GameSettings.HudShown = false;
         }
+
+        [Fact]
+        public void MeleeHelperDrawsTheSlotsOfTheHeldWeaponsHelpNumber()
+        {
+            NAPI.ServersideWeaponRework.SetToServerSettings = true;
+            var player = new GameObject("Player").AddComponent<BcofPlayer>();
+            BcofPlayer.localPlayer = player;
+            try
+            {
+                new GameObject("Options").AddComponent<OptionsMenu>();
+                // Children 0-2 are the main, alt and third groups; each slot shows its side in its child image.
+                var helper = new GameObject("MeleeHelper").AddComponent<MeleeDirectionHelperUI>();
+                helper.transform.SetParent(player.transform);
+                var main = new GameObject("Main").transform;
+                main.SetParent(helper.transform);
+                new GameObject("Alt").transform.SetParent(helper.transform);
+                new GameObject("Third").transform.SetParent(helper.transform);
+                Image Slot(string name)
+                {
+                    var slot = new GameObject(name).AddComponent<Image>();
+                    slot.transform.SetParent(main);
+                    var mark = new GameObject("Mark").AddComponent<Image>();
+                    mark.transform.SetParent(slot.transform);
+                    return slot;
+                }
+                (helper.UpSlot, helper.DownSlot, helper.LeftSlot, helper.RightSlot) = (Slot("Up"), Slot("Down"), Slot("Left"), Slot("Right"));
+                helper.CurrentSelectedImage = new GameObject("Current").AddComponent<Image>();
+                helper.CurrentAltSelectedImage = new GameObject("CurrentAlt").AddComponent<Image>();
+                var tex = new Texture2D(4, 4);
+                helper.AttackSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
+                helper.BlockSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
+
+                // A sword without a directional attack, help number 3, in the right hand.
+                var sword = new GameObject("Sword").AddComponent<MeleeWeapon>();
+                sword.weaponType = WeaponType.Melee;
+                sword.firearmdata.weaponHelpNumber = 3;
+                player.holder.currentEquippedGunScript = sword;
+                player.holder.rhandequippedScript = sword;
+                EngineHost.RunFrames(2);
+                Image Mark(Image slot) => slot.transform.GetChild(0).GetComponent<Image>();
+                Assert.True(main.gameObject.activeSelf);
+                Assert.Same(helper.AttackSprite, Mark(helper.RightSlot).sprite);
+                Assert.Same(helper.BlockSprite, Mark(helper.DownSlot).sprite);
+                Assert.Same(helper.BlockSprite, Mark(helper.LeftSlot).sprite);
+                Assert.Equal(0f, Mark(helper.UpSlot).color.a);
+                Assert.Equal(0.95f, helper.CurrentSelectedImage.color.a);
+
+                // Help number 1: all four sides show again, on the cross turned into an X.
+                sword.firearmdata.weaponHelpNumber = 1;
+                EngineHost.Frame();
+                Assert.Equal(0.95f, Mark(helper.UpSlot).color.a);
+                Assert.InRange(main.localEulerAngles.z, 314.9f, 315.1f);
+            }
+            finally
+            {
+                NAPI.ServersideWeaponRework.SetToServerSettings = false;
+                BcofPlayer.localPlayer = null;
+            }
+        }
     }
 }

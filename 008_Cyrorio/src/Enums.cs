@@ -1122,7 +1122,14 @@ public enum WeaponType
 	/// <summary>
 	/// Grenade stands apart at 50, leaving 28 to 49 unnamed.
 	/// </summary>
-	Grenade = 50
+	Grenade = 50,
+	Melee = 51,
+	Shotgun = 52,
+	SMG = 53,
+	Handgun = 54,
+	Bow = 55,
+	Magical = 56,
+	Shield = 57
 }
 
 public enum WearType

@@ -9,7 +9,7 @@ using UnityEngine;
 /// Managed view of the native settings-screen component. Its serialized references are plain field
 /// accessors, and each method forwards to the native method of the same name.
 /// </summary>
-public class OptionsMenu : MonoBehaviour
+public partial class OptionsMenu : MonoBehaviour
 {
 	static OptionsMenu()
 	{
