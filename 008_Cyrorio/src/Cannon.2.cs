@@ -243,15 +243,6 @@ public partial class Cannon : MonoBehaviour
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
-    [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 126284, RefRangeEnd = 126286, XrefRangeStart = 126284, XrefRangeEnd = 126284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe bool CheckOkToSpawn()
-    {
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckOkToSpawn_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
     [CallerCount(3)]
     [CachedScanResults(RefRangeStart = 126286, RefRangeEnd = 126289, XrefRangeStart = 126286, XrefRangeEnd = 126286, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool CheckBotOkToSpawn()

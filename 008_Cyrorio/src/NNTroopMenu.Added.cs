@@ -3,7 +3,7 @@ using UnityEngine;
 using Il2CppInterop.Runtime;
 
 // The native methods that NNTroopMenu.2.cs calls and whose handles NNTroopMenu.cs declares, as
-// wrapper methods like NNTroopMenu.3.Added.cs's.
+// wrapper methods like NNTroopMenu.3.cs's.
 public partial class NNTroopMenu : MonoBehaviour
 {
     public unsafe void Init()

@@ -51,7 +51,6 @@ public partial class OptionsMenuScript : MonoBehaviour
     public float AltPlayerRednering2 { get; set; }
     public int BuildingTextureQuality { get; set; }
     public int ObjectTextureQuality { get; set; }
-    public int AmbientOcclusion { get; set; }
     public bool ScalableAmbientObscurance { get; set; }
     public int LevelofDetailDistance { get; set; }
 }

@@ -102,21 +102,6 @@ public partial class UIHub : MonoBehaviour
 		return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 	}
 
-	public unsafe bool IsInitialized
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr returnValue;
-			// The property getter goes through its own native get method. No managed field is
-			// cached, so every read crosses into the runtime.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIHub.NativeMethodInfoPtr_get_IsInitialized_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-			Il2CppException.RaiseExceptionIfNecessary(returnValue);
-			return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
-		}
-	}
-
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315569, XrefRangeEnd = 315573, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()
