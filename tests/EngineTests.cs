@@ -161,8 +161,6 @@ namespace Game.Tests
 
             var mesh = new Mesh { vertices = new[] { new Vector3(-1f, 0f, 0f), new Vector3(1f, 2f, 0f), new Vector3(0f, 0f, 4f) }, triangles = new[] { 0, 1, 2 } };
             Assert.Equal(new Bounds(new Vector3(0f, 1f, 2f), new Vector3(2f, 2f, 4f)), mesh.bounds);
-            mesh.RecalculateNormals();
-            Assert.Equal(1f, mesh.normals[0].magnitude, 4);
         }
     }
 }

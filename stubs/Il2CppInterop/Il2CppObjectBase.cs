@@ -31,8 +31,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(Pointer);
 
-        public bool WasCollected => false;
-
         public T TryCast<T>() where T : Il2CppObjectBase
         {
             if (this is T self)
@@ -120,8 +118,6 @@ namespace Il2CppInterop.Runtime
                     IL2CPP.MapClass(value, typeof(T));
             }
         }
-
-        public static Type CreatedTypeRedirect;
     }
 
     public class Il2CppException : Exception

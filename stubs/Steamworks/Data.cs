@@ -32,10 +32,6 @@ namespace Steamworks.Data
     public struct InventoryPurchaseResult
     {
         public Result Result;
-
-        public ulong OrderID;
-
-        public ulong TransID;
     }
 
     public enum BroadcastUploadResult
@@ -88,11 +84,5 @@ namespace Steamworks.Data
         public AppId AppId;
 
         public uint Version;
-
-        public uint TimeUpdated;
-
-        public bool Accepted;
-
-        public bool NeedsAction;
     }
 }

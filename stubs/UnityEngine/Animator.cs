@@ -1,7 +1,7 @@
 // Stand-in for the rest of UnityEngine.Animator, whose handle fields part 009 holds: the
 // injected-call delegate types its fields name (never called here, so each takes only the native
 // self pointer), and the members the parts use. There are no clips or state machines: the
-// parameters, the state asked for and the settings keep their values.
+// parameters and the settings keep their values.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -104,8 +104,6 @@ namespace UnityEngine
         readonly Dictionary<int, float> floats = new();
         readonly Dictionary<int, int> ints = new();
         readonly Dictionary<int, bool> bools = new();
-        readonly Dictionary<int, float> layerWeights = new();
-        AnimatorStateInfo state;
 
         public Animator(IntPtr pointer) : base(pointer)
         {
@@ -119,16 +117,7 @@ namespace UnityEngine
         public Avatar avatar { get; set; }
         public bool applyRootMotion { get; set; }
         public float speed { get; set; } = 1f;
-        public AnimatorUpdateMode updateMode { get; set; }
-        public AnimatorCullingMode cullingMode { get; set; }
-        public bool isHuman => false;
-        public bool hasRootMotion => false;
         public bool isInitialized => runtimeAnimatorController is not null;
-        public float humanScale => 1f;
-        public int layerCount => 1;
-        public bool keepAnimatorStateOnDisable { get; set; }
-        public Vector3 deltaPosition => Vector3.zero;
-        public Quaternion deltaRotation => Quaternion.identity;
 
         /// <summary>CRC-32 of the name, as Unity hashes animator names.</summary>
         public static int StringToHash(string name)
@@ -171,32 +160,24 @@ namespace UnityEngine
         public void ResetTrigger(string name) => SetBool(name, false);
         public void ResetTrigger(int id) => SetBool(id, false);
 
-        public float GetLayerWeight(int layerIndex) => layerWeights.TryGetValue(layerIndex, out var w) ? w : layerIndex == 0 ? 1f : 0f;
-        public void SetLayerWeight(int layerIndex, float weight) => layerWeights[layerIndex] = weight;
-        public string GetLayerName(int layerIndex) => layerIndex == 0 ? "Base Layer" : null;
-
         public void Play(string stateName) => Play(StringToHash(stateName), -1, 0f);
         public void Play(string stateName, int layer) => Play(StringToHash(stateName), layer, 0f);
         public void Play(string stateName, int layer, float normalizedTime) => Play(StringToHash(stateName), layer, normalizedTime);
         public void Play(int stateNameHash, int layer) => Play(stateNameHash, layer, 0f);
-        public void Play(int stateNameHash, int layer, float normalizedTime) =>
-            state = new AnimatorStateInfo { m_Name = stateNameHash, m_FullPath = stateNameHash, m_NormalizedTime = float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime, m_Speed = 1f, m_SpeedMultiplier = 1f };
+        /// <summary>There are no clips or state machines here: nothing plays.</summary>
+        public void Play(int stateNameHash, int layer, float normalizedTime)
+        {
+        }
         public void CrossFade(string stateName, float normalizedTransitionDuration, int layer = -1, float normalizedTimeOffset = 0f) => Play(stateName, layer, normalizedTimeOffset);
         public void CrossFade(int stateHashName, float normalizedTransitionDuration, int layer = -1, float normalizedTimeOffset = 0f) => Play(stateHashName, layer, normalizedTimeOffset);
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => Play(stateName, layer, 0f);
         public void CrossFadeInFixedTime(int stateHashName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => Play(stateHashName, layer, 0f);
-
-        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => state;
-        public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) => default;
-        public bool IsInTransition(int layerIndex) => false;
-        public Transform GetBoneTransform(HumanBodyBones humanBoneId) => null;
 
         public void Rebind()
         {
             floats.Clear();
             ints.Clear();
             bools.Clear();
-            state = default;
         }
 
         public void Update(float deltaTime)
@@ -206,36 +187,7 @@ namespace UnityEngine
 
     public struct AnimatorStateInfo
     {
-        internal int m_Name;
-        internal int m_Path;
-        internal int m_FullPath;
-        internal float m_NormalizedTime;
-        internal float m_Length;
-        internal float m_Speed;
-        internal float m_SpeedMultiplier;
-        internal int m_Tag;
-        internal int m_Loop;
-
-        public bool IsName(string name)
-        {
-            var hash = Animator.StringToHash(name);
-            return hash == m_FullPath || hash == m_Name || hash == m_Path;
-        }
-
-        public bool IsTag(string tag) => Animator.StringToHash(tag) == m_Tag;
-        public int fullPathHash => m_FullPath;
-        public int shortNameHash => m_Name;
-        public float normalizedTime => m_NormalizedTime;
-        public float length => m_Length;
-        public float speed => m_Speed;
-        public float speedMultiplier => m_SpeedMultiplier;
-        public int tagHash => m_Tag;
-        public bool loop => m_Loop != 0;
     }
-
-    public enum AnimatorUpdateMode { Normal, AnimatePhysics, UnscaledTime }
-
-    public enum AnimatorCullingMode { AlwaysAnimate, CullUpdateTransforms, CullCompletely }
 
     public enum HumanBodyBones { Hips, LeftUpperLeg, RightUpperLeg, LeftLowerLeg, RightLowerLeg, LeftFoot, RightFoot, Spine, Chest, Neck, Head, LeftShoulder, RightShoulder, LeftUpperArm, RightUpperArm, LeftLowerArm, RightLowerArm, LeftHand, RightHand }
 
@@ -259,8 +211,5 @@ namespace UnityEngine
         public Avatar()
         {
         }
-
-        public bool isValid => true;
-        public bool isHuman => false;
     }
 }

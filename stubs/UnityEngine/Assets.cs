@@ -11,7 +11,6 @@ namespace UnityEngine
     {
         static readonly Dictionary<string, int> Ids = new();
         static readonly Dictionary<string, Shader> Known = new();
-        internal static readonly Dictionary<int, object> Globals = new();
 
         public Shader(IntPtr pointer) : base(pointer)
         {
@@ -34,31 +33,6 @@ namespace UnityEngine
         {
             lock (Ids)
                 return Ids.TryGetValue(name, out var id) ? id : Ids[name] = Ids.Count + 1;
-        }
-
-        public bool isSupported => true;
-        public int maximumLOD { get; set; }
-        public static int globalMaximumLOD { get; set; }
-
-        public static void SetGlobalFloat(string name, float value) => Globals[PropertyToID(name)] = value;
-        public static void SetGlobalFloat(int nameID, float value) => Globals[nameID] = value;
-        public static void SetGlobalInt(string name, int value) => Globals[PropertyToID(name)] = (float)value;
-        public static void SetGlobalColor(string name, Color value) => Globals[PropertyToID(name)] = (Vector4)value;
-        public static void SetGlobalColor(int nameID, Color value) => Globals[nameID] = (Vector4)value;
-        public static void SetGlobalVector(string name, Vector4 value) => Globals[PropertyToID(name)] = value;
-        public static void SetGlobalVector(int nameID, Vector4 value) => Globals[nameID] = value;
-        public static void SetGlobalTexture(string name, Texture value) => Globals[PropertyToID(name)] = value;
-        public static void SetGlobalTexture(int nameID, Texture value) => Globals[nameID] = value;
-        public static float GetGlobalFloat(string name) => Globals.TryGetValue(PropertyToID(name), out var v) && v is float f ? f : 0f;
-        public static Vector4 GetGlobalVector(string name) => Globals.TryGetValue(PropertyToID(name), out var v) && v is Vector4 f ? f : Vector4.zero;
-        public static Color GetGlobalColor(string name) => GetGlobalVector(name);
-
-        public static void EnableKeyword(string keyword)
-        {
-        }
-
-        public static void DisableKeyword(string keyword)
-        {
         }
     }
 
@@ -83,19 +57,11 @@ namespace UnityEngine
 
         public Shader shader { get; set; }
         public int renderQueue { get; set; } = -1;
-        public bool enableInstancing { get; set; }
-        public string[] shaderKeywords { get => new List<string>(m_Keywords).ToArray(); set => m_Keywords = new HashSet<string>(value ?? Array.Empty<string>()); }
 
         public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
-        public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
-        public Vector2 mainTextureOffset { get => GetTextureOffset("_MainTex"); set => SetTextureOffset("_MainTex", value); }
-        public Vector2 mainTextureScale { get => GetTextureScale("_MainTex"); set => SetTextureScale("_MainTex", value); }
 
         T Get<T>(int id, T fallback) => m_Properties.TryGetValue(id, out var v) && v is T t ? t : fallback;
 
-        /// <summary>A property that was set (the shaders' own declarations are not here).</summary>
-        public bool HasProperty(string name) => m_Properties.ContainsKey(Shader.PropertyToID(name));
-        public bool HasProperty(int nameID) => m_Properties.ContainsKey(nameID);
         public void SetFloat(string name, float value) => SetFloat(Shader.PropertyToID(name), value);
         public void SetFloat(int nameID, float value) => m_Properties[nameID] = value;
         public float GetFloat(string name) => GetFloat(Shader.PropertyToID(name));
@@ -118,13 +84,6 @@ namespace UnityEngine
         public void SetTexture(int nameID, Texture value) => m_Properties[nameID] = value;
         public Texture GetTexture(string name) => GetTexture(Shader.PropertyToID(name));
         public Texture GetTexture(int nameID) => Get<Texture>(nameID, null);
-        public void SetTextureOffset(string name, Vector2 value) => m_Properties[Shader.PropertyToID(name + "_ST_Offset")] = (Vector4)value;
-        public Vector2 GetTextureOffset(string name) => Get(Shader.PropertyToID(name + "_ST_Offset"), Vector4.zero);
-        public void SetTextureScale(string name, Vector2 value) => m_Properties[Shader.PropertyToID(name + "_ST_Scale")] = (Vector4)value;
-        public Vector2 GetTextureScale(string name) => Get(Shader.PropertyToID(name + "_ST_Scale"), Vector4.one);
-        public void EnableKeyword(string keyword) => m_Keywords.Add(keyword);
-        public void DisableKeyword(string keyword) => m_Keywords.Remove(keyword);
-        public bool IsKeywordEnabled(string keyword) => m_Keywords.Contains(keyword);
 
         public void CopyPropertiesFromMaterial(Material mat)
         {
@@ -143,8 +102,6 @@ namespace UnityEngine
         {
         }
     }
-
-    public enum FilterMode { Point, Bilinear, Trilinear }
 
     public enum TextureWrapMode { Repeat, Clamp, Mirror, MirrorOnce }
 
@@ -167,10 +124,8 @@ namespace UnityEngine
 
         public virtual int width { get => m_Width; set => m_Width = value; }
         public virtual int height { get => m_Height; set => m_Height = value; }
-        public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
         public TextureWrapMode wrapMode { get; set; }
         public int anisoLevel { get; set; } = 1;
-        public float mipMapBias { get; set; }
     }
 
     public sealed class Texture2D : Texture
@@ -198,10 +153,6 @@ namespace UnityEngine
         }
 
         public TextureFormat format { get; private set; }
-        public bool isReadable => true;
-
-        public static Texture2D whiteTexture => Filled(Color.white);
-        public static Texture2D blackTexture => Filled(Color.black);
 
         static Texture2D Filled(Color c)
         {
@@ -210,26 +161,7 @@ namespace UnityEngine
             return t;
         }
 
-        /// <summary>Out-of-range coordinates wrap or clamp by the wrap mode.</summary>
-        public Color GetPixel(int x, int y) => m_Pixels.Length == 0 ? Color.clear : m_Pixels[Wrap(y, m_Height) * m_Width + Wrap(x, m_Width)];
-
         int Wrap(int i, int size) => wrapMode == TextureWrapMode.Clamp ? Mathf.Clamp(i, 0, size - 1) : ((i % size) + size) % size;
-
-        public Color GetPixelBilinear(float u, float v)
-        {
-            float x = u * m_Width - 0.5f, y = v * m_Height - 0.5f;
-            int x0 = Mathf.FloorToInt(x), y0 = Mathf.FloorToInt(y);
-            float fx = x - x0, fy = y - y0;
-            return Color.Lerp(Color.Lerp(GetPixel(x0, y0), GetPixel(x0 + 1, y0), fx), Color.Lerp(GetPixel(x0, y0 + 1), GetPixel(x0 + 1, y0 + 1), fx), fy);
-        }
-
-        public void SetPixel(int x, int y, Color color)
-        {
-            if (x >= 0 && y >= 0 && x < m_Width && y < m_Height)
-                m_Pixels[y * m_Width + x] = color;
-        }
-
-        public Color[] GetPixels() => (Color[])m_Pixels.Clone();
 
         public void SetPixels(Color[] colors)
         {
@@ -237,9 +169,6 @@ namespace UnityEngine
                 throw new ArgumentException("Texture2D.SetPixels: size of data to be filled was larger than the size of data in the texture");
             Array.Copy(colors, m_Pixels, colors.Length);
         }
-
-        public Color32[] GetPixels32() => Array.ConvertAll(m_Pixels, c => (Color32)c);
-        public void SetPixels32(Color32[] colors) => SetPixels(Array.ConvertAll(colors, c => (Color)c));
 
         public bool Reinitialize(int width, int height)
         {
@@ -277,14 +206,9 @@ namespace UnityEngine
         public static RenderTexture active { get; set; }
         public int depth { get; set; }
         public RenderTextureFormat format { get; set; }
-        public bool enableRandomWrite { get; set; }
-        public int antiAliasing { get; set; } = 1;
-        public bool IsCreated() => created;
         bool created;
         public bool Create() => created = true;
         public void Release() => created = false;
-        public static RenderTexture GetTemporary(int width, int height, int depthBuffer = 0) => new(width, height, depthBuffer);
-        public static void ReleaseTemporary(RenderTexture temp) => temp?.Release();
     }
 
     public sealed class Sprite : Object
@@ -299,7 +223,6 @@ namespace UnityEngine
 
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
-        public Rect textureRect => rect;
         public Vector2 pivot { get; private set; }
         public float pixelsPerUnit { get; private set; } = 100f;
         public Bounds bounds => new(((Vector2)rect.size * 0.5f - pivot) / pixelsPerUnit, (Vector3)rect.size / pixelsPerUnit);
@@ -347,7 +270,6 @@ namespace UnityEngine
         public int channels { get; private set; } = 1;
         public int frequency { get; private set; } = 44100;
         public float length => frequency == 0 ? 0f : (float)samples / frequency;
-        public bool preloadAudioData => true;
 
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream) =>
             Create(name, lengthSamples, channels, frequency, stream, null, null);
@@ -367,18 +289,6 @@ namespace UnityEngine
                 clip.data = buffer;
             }
             return clip;
-        }
-
-        public bool GetData(float[] output, int offsetSamples)
-        {
-            Array.Copy(data, Math.Min(offsetSamples * channels, data.Length), output, 0, Math.Max(0, Math.Min(output.Length, data.Length - offsetSamples * channels)));
-            return true;
-        }
-
-        public bool SetData(float[] input, int offsetSamples)
-        {
-            Array.Copy(input, 0, data, offsetSamples * channels, Math.Min(input.Length, data.Length - offsetSamples * channels));
-            return true;
         }
     }
 }

@@ -174,14 +174,7 @@ namespace Unity.Cinemachine
     public struct AxisState
     {
         public float Value;
-        public float m_MaxSpeed;
-        public float m_AccelTime;
-        public float m_DecelTime;
-        public string m_InputAxisName;
-        public float m_InputAxisValue;
-        public bool m_InvertInput;
         public float m_MinValue;
         public float m_MaxValue;
-        public bool m_Wrap;
     }
 }

@@ -25,15 +25,7 @@ namespace UnityEngine
         }
 
         public bool enabled { get => m_Enabled; set => m_Enabled = value; }
-        public bool isVisible => false;
-        public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
-        public bool receiveShadows { get; set; } = true;
-        public int sortingOrder { get; set; }
-        public string sortingLayerName { get; set; } = "Default";
-        public int sortingLayerID { get; set; }
-        public int rendererPriority { get; set; }
         public uint renderingLayerMask { get; set; } = 1;
-        public bool forceRenderingOff { get; set; }
 
         public Material sharedMaterial
         {
@@ -79,8 +71,6 @@ namespace UnityEngine
             }
         }
 
-        public Bounds localBounds => (this is SkinnedMeshRenderer skinned ? skinned.sharedMesh : GetComponent<MeshFilter>()?.sharedMesh)?.bounds ?? default;
-
         internal static Bounds WorldBounds(Bounds local, Transform t)
         {
             var m = t.localToWorldMatrix;
@@ -107,7 +97,6 @@ namespace UnityEngine
 
     public class SkinnedMeshRenderer : Renderer
     {
-        readonly Dictionary<int, float> blendShapeWeights = new();
 
         public SkinnedMeshRenderer(IntPtr pointer) : base(pointer)
         {
@@ -120,20 +109,6 @@ namespace UnityEngine
         public Mesh sharedMesh { get; set; }
         public Transform[] bones { get; set; } = Array.Empty<Transform>();
         public Transform rootBone { get; set; }
-        public bool updateWhenOffscreen { get; set; }
-        public float GetBlendShapeWeight(int index) => blendShapeWeights.TryGetValue(index, out var w) ? w : 0f;
-        public void SetBlendShapeWeight(int index, float value) => blendShapeWeights[index] = value;
-
-        public void BakeMesh(Mesh mesh)
-        {
-            mesh.Clear();
-            if (sharedMesh is null)
-                return;
-            mesh.vertices = sharedMesh.vertices;
-            mesh.normals = sharedMesh.normals;
-            mesh.uv = sharedMesh.uv;
-            mesh.triangles = sharedMesh.triangles;
-        }
     }
 
     public class LineRenderer : Renderer
@@ -149,13 +124,7 @@ namespace UnityEngine
         }
 
         public int positionCount { get => positions.Length; set => Array.Resize(ref positions, Math.Max(0, value)); }
-        public bool useWorldSpace { get; set; } = true;
         public bool loop { get; set; }
-        public float startWidth { get; set; } = 1f;
-        public float endWidth { get; set; } = 1f;
-        public float widthMultiplier { get; set; } = 1f;
-        public Color startColor { get; set; } = Color.white;
-        public Color endColor { get; set; } = Color.white;
         public void SetPosition(int index, Vector3 position) => positions[index] = position;
         public Vector3 GetPosition(int index) => positions[index];
 
@@ -163,13 +132,6 @@ namespace UnityEngine
         {
             positionCount = newPositions.Length;
             Array.Copy(newPositions, positions, newPositions.Length);
-        }
-
-        public int GetPositions(Vector3[] result)
-        {
-            var n = Math.Min(result.Length, positions.Length);
-            Array.Copy(positions, result, n);
-            return n;
         }
     }
 
@@ -225,12 +187,8 @@ namespace UnityEngine
         }
 
         public bool enabled { get => m_Enabled; set => m_Enabled = value; }
-        public bool isTrigger { get; set; }
-        public float contactOffset { get; set; } = 0.01f;
-        public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
         public virtual Bounds bounds => new(transform.position, Vector3.zero);
         public Vector3 ClosestPoint(Vector3 position) => bounds.ClosestPoint(position);
-        public Vector3 ClosestPointOnBounds(Vector3 position) => bounds.ClosestPoint(position);
 
         public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
         {
@@ -308,22 +266,12 @@ namespace UnityEngine
         }
 
         public Mesh sharedMesh { get; set; }
-        public bool convex { get; set; }
         public override Bounds bounds => sharedMesh is null ? base.bounds : Renderer.WorldBounds(sharedMesh.bounds, transform);
     }
 
     public enum ForceMode { Force = 0, Acceleration = 5, Impulse = 1, VelocityChange = 2 }
 
     public enum RigidbodyInterpolation { None, Interpolate, Extrapolate }
-
-    public enum CollisionDetectionMode { Discrete, Continuous, ContinuousDynamic, ContinuousSpeculative }
-
-    [Flags]
-    public enum RigidbodyConstraints
-    {
-        None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8, FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64,
-        FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126
-    }
 
     /// <summary>Holds its state; forces change its velocity by Unity's rules for each mode, but nothing integrates it.</summary>
     public class Rigidbody : Component
@@ -337,22 +285,13 @@ namespace UnityEngine
         }
 
         public Vector3 velocity { get; set; }
-        public Vector3 linearVelocity { get => velocity; set => velocity = value; }
         public Vector3 angularVelocity { get; set; }
         public float mass { get; set; } = 1f;
         public float drag { get; set; }
-        public float linearDamping { get => drag; set => drag = value; }
-        public float angularDrag { get; set; } = 0.05f;
-        public float angularDamping { get => angularDrag; set => angularDrag = value; }
         public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
-        public bool detectCollisions { get; set; } = true;
-        public bool freezeRotation { get; set; }
-        public float maxAngularVelocity { get; set; } = 7f;
         public Vector3 centerOfMass { get; set; }
-        public RigidbodyConstraints constraints { get; set; }
         public RigidbodyInterpolation interpolation { get; set; }
-        public CollisionDetectionMode collisionDetectionMode { get; set; }
         public Vector3 position { get => transform.position; set => transform.position = value; }
         public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
         public Vector3 worldCenterOfMass => transform.TransformPoint(centerOfMass);
@@ -364,14 +303,6 @@ namespace UnityEngine
         {
             if (!isKinematic)
                 velocity += VelocityChange(force, mode);
-        }
-
-        public void AddRelativeForce(Vector3 force, ForceMode mode = ForceMode.Force) => AddForce(transform.TransformDirection(force), mode);
-
-        public void AddTorque(Vector3 torque, ForceMode mode = ForceMode.Force)
-        {
-            if (!isKinematic)
-                angularVelocity += VelocityChange(torque, mode);
         }
 
         Vector3 VelocityChange(Vector3 amount, ForceMode mode) => mode switch
@@ -394,16 +325,11 @@ namespace UnityEngine
             AddForce(offset.normalized * (explosionForce * falloff), mode);
         }
 
-        public void MovePosition(Vector3 position) => transform.position = position;
-        public void MoveRotation(Quaternion rot) => transform.rotation = rot;
-
         public void Sleep() => velocity = angularVelocity = Vector3.zero;
 
         public void WakeUp()
         {
         }
-
-        public bool IsSleeping() => velocity == Vector3.zero && angularVelocity == Vector3.zero;
     }
 
     [Flags]
@@ -422,15 +348,10 @@ namespace UnityEngine
 
         public Vector3 velocity { get; private set; }
         public bool isGrounded => false;
-        public CollisionFlags collisionFlags => CollisionFlags.None;
         public float height { get; set; } = 2f;
         public float radius { get; set; } = 0.5f;
         public Vector3 center { get; set; }
-        public float slopeLimit { get; set; } = 45f;
-        public float stepOffset { get; set; } = 0.3f;
-        public float skinWidth { get; set; } = 0.08f;
         public float minMoveDistance { get; set; } = 0.001f;
-        public bool detectCollisions { get; set; } = true;
 
         public CollisionFlags Move(Vector3 motion)
         {
@@ -439,20 +360,12 @@ namespace UnityEngine
             velocity = Time.deltaTime > 0f ? motion / Time.deltaTime : Vector3.zero;
             return CollisionFlags.None;
         }
-
-        public bool SimpleMove(Vector3 speed)
-        {
-            Move(new Vector3(speed.x, 0f, speed.z) * Time.deltaTime);
-            return false;
-        }
     }
 
     public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
 
     [Flags]
     public enum DepthTextureMode { None = 0, Depth = 1, DepthNormals = 2, MotionVectors = 4 }
-
-    public enum MonoOrStereoscopicEye { Left, Right, Mono }
 
     /// <summary>Renders nothing; its view settings give the screen, viewport and world mappings.</summary>
     public class Camera : Behaviour
@@ -469,63 +382,16 @@ namespace UnityEngine
         public static Camera main => allCameras.FirstOrDefault(c => c.CompareTag("MainCamera"));
         public static Camera current => null;
         public static Camera[] allCameras => FindObjectsOfType<Camera>().Where(c => c.isActiveAndEnabled).ToArray();
-        public static int allCamerasCount => allCameras.Length;
 
         public float fieldOfView { get; set; } = 60f;
-        public float nearClipPlane { get; set; } = 0.3f;
-        public float farClipPlane { get; set; } = 1000f;
         public bool orthographic { get; set; }
         public float orthographicSize { get; set; } = 5f;
         public float depth { get; set; }
-        public int cullingMask { get; set; } = -1;
         public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
         public Color backgroundColor { get; set; } = new(0.19f, 0.3f, 0.47f, 0f);
-        public DepthTextureMode depthTextureMode { get; set; }
-        public RenderTexture targetTexture { get; set; }
-        public bool allowHDR { get; set; } = true;
-        public bool allowMSAA { get; set; } = true;
-        public bool useOcclusionCulling { get; set; } = true;
         public Rect rect { get; set; } = new(0f, 0f, 1f, 1f);
-        public int pixelWidth => targetTexture is null ? (int)(Screen.width * rect.width) : targetTexture.width;
-        public int pixelHeight => targetTexture is null ? (int)(Screen.height * rect.height) : targetTexture.height;
-        public Rect pixelRect => new(rect.x * Screen.width, rect.y * Screen.height, pixelWidth, pixelHeight);
-        float? aspect_;
-
-        /// <summary>Width over height of the view, unless set.</summary>
-        public float aspect { get => aspect_ ?? (float)pixelWidth / pixelHeight; set => aspect_ = value; }
-
-        public void ResetAspect() => aspect_ = null;
 
         float HalfHeight(float distance) => orthographic ? orthographicSize : distance * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
-
-        public Vector3 WorldToViewportPoint(Vector3 position)
-        {
-            var local = Quaternion.Inverse(transform.rotation) * (position - transform.position);
-            var half = HalfHeight(local.z);
-            return new Vector3(local.x / (half * aspect) * 0.5f + 0.5f, local.y / half * 0.5f + 0.5f, local.z);
-        }
-
-        public Vector3 ViewportToWorldPoint(Vector3 position)
-        {
-            var half = HalfHeight(position.z);
-            var local = new Vector3((position.x - 0.5f) * 2f * half * aspect, (position.y - 0.5f) * 2f * half, position.z);
-            return transform.position + transform.rotation * local;
-        }
-
-        public Vector3 WorldToScreenPoint(Vector3 position) => ViewportToScreenPoint(WorldToViewportPoint(position));
-        public Vector3 ScreenToWorldPoint(Vector3 position) => ViewportToWorldPoint(ScreenToViewportPoint(position));
-        public Vector3 ScreenToViewportPoint(Vector3 position) => new((position.x - pixelRect.x) / pixelWidth, (position.y - pixelRect.y) / pixelHeight, position.z);
-        public Vector3 ViewportToScreenPoint(Vector3 position) => new(position.x * pixelWidth + pixelRect.x, position.y * pixelHeight + pixelRect.y, position.z);
-
-        /// <summary>From the near plane through the point.</summary>
-        public Ray ViewportPointToRay(Vector3 position)
-        {
-            var near = ViewportToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
-            var far = ViewportToWorldPoint(new Vector3(position.x, position.y, nearClipPlane + 1f));
-            return new Ray(near, far - near);
-        }
-
-        public Ray ScreenPointToRay(Vector3 position) => ViewportPointToRay(ScreenToViewportPoint(position));
 
         public void Render()
         {
@@ -535,8 +401,6 @@ namespace UnityEngine
     public enum LightType { Spot, Directional, Point, Area, Rectangle = 3, Disc }
 
     public enum LightShadows { None, Hard, Soft }
-
-    public enum LightRenderMode { Auto, ForcePixel, ForceVertex }
 
     public class Light : Behaviour
     {
@@ -553,12 +417,7 @@ namespace UnityEngine
         public float intensity { get; set; } = 1f;
         public float range { get; set; } = 10f;
         public float spotAngle { get; set; } = 30f;
-        public float bounceIntensity { get; set; } = 1f;
         public LightShadows shadows { get; set; }
-        public float shadowStrength { get; set; } = 1f;
-        public int cullingMask { get; set; } = -1;
-        public LightRenderMode renderMode { get; set; }
-        public float colorTemperature { get; set; } = 6570f;
     }
 
     /// <summary>Plays nothing: a played clip counts as playing for its length (scaled time, by pitch) unless it loops.</summary>
@@ -581,14 +440,8 @@ namespace UnityEngine
         public float pitch { get; set; } = 1f;
         public bool loop { get; set; }
         public bool mute { get; set; }
-        public bool playOnAwake { get; set; } = true;
-        public float spatialBlend { get; set; }
-        public float minDistance { get; set; } = 1f;
         public float maxDistance { get; set; } = 500f;
-        public float dopplerLevel { get; set; } = 1f;
-        public float panStereo { get; set; }
         public int priority { get; set; } = 128;
-        public bool ignoreListenerPause { get; set; }
 
         public float time
         {
@@ -609,38 +462,12 @@ namespace UnityEngine
 
         public void Play(ulong delay) => Play();
 
-        public void PlayDelayed(float delay)
-        {
-            Play();
-            startedAt += delay;
-        }
-
-        public void PlayOneShot(AudioClip clip)
-        {
-        }
-
-        public void PlayOneShot(AudioClip clip, float volumeScale)
-        {
-        }
-
         public void Stop() => playing = false;
 
         public void Pause()
         {
             if (playing && pausedAt < 0f)
                 pausedAt = Time.time - startedAt;
-        }
-
-        public void UnPause()
-        {
-            if (pausedAt < 0f)
-                return;
-            startedAt = Time.time - pausedAt;
-            pausedAt = -1f;
-        }
-
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume = 1f)
-        {
         }
     }
 
@@ -661,15 +488,11 @@ namespace UnityEngine
     [StructLayout(LayoutKind.Sequential)]
     public struct ParticleCollisionEvent
     {
-        internal Vector3 m_Intersection;
         internal Vector3 m_Normal;
         internal Vector3 m_Velocity;
-        internal int m_ColliderInstanceID;
 
-        public Vector3 intersection => m_Intersection;
         public Vector3 normal => m_Normal;
         public Vector3 velocity => m_Velocity;
-        public Component colliderComponent => null;
     }
 
     public enum ParticleSystemStopBehavior { StopEmittingAndClear, StopEmitting }
@@ -682,11 +505,6 @@ namespace UnityEngine
         internal bool m_Emitting = true;
         internal float m_Duration = 5f;
         internal bool m_Loop = true;
-        internal float m_RateOverTime = 10f;
-        internal MinMaxCurve m_StartLifetime = 5f, m_StartSpeed = 5f, m_StartSize = 1f;
-        internal Color m_StartColor = Color.white;
-        internal int m_MaxParticles = 1000;
-        internal float m_SimulationSpeed = 1f;
 
         public ParticleSystem(IntPtr pointer) : base(pointer)
         {
@@ -698,12 +516,7 @@ namespace UnityEngine
 
         public bool isPlaying => m_Playing && !m_Paused;
         public bool isPaused => m_Paused;
-        public bool isStopped => !m_Playing;
-        public bool isEmitting => m_Playing && !m_Paused && m_Emitting;
-        public int particleCount => 0;
         public float time { get; set; }
-        public uint randomSeed { get; set; }
-        public bool useAutoRandomSeed { get; set; } = true;
         public MainModule main => new(this);
         public EmissionModule emission => new(this);
 
@@ -742,23 +555,7 @@ namespace UnityEngine
         {
         }
 
-        public void Simulate(float t, bool withChildren = true, bool restart = true)
-        {
-        }
-
         public bool IsAlive(bool withChildren = true) => Self(withChildren).Any(ps => ps.m_Playing);
-
-        public int GetParticles(Particle[] particles) => 0;
-
-        public void SetParticles(Particle[] particles, int size)
-        {
-        }
-
-        public int GetCollisionEvents(GameObject go, List<ParticleCollisionEvent> collisionEvents)
-        {
-            collisionEvents.Clear();
-            return 0;
-        }
 
         public struct MainModule
         {
@@ -768,12 +565,6 @@ namespace UnityEngine
 
             public float duration { get => ps.m_Duration; set => ps.m_Duration = value; }
             public bool loop { get => ps.m_Loop; set => ps.m_Loop = value; }
-            public MinMaxCurve startLifetime { get => ps.m_StartLifetime; set => ps.m_StartLifetime = value; }
-            public MinMaxCurve startSpeed { get => ps.m_StartSpeed; set => ps.m_StartSpeed = value; }
-            public MinMaxCurve startSize { get => ps.m_StartSize; set => ps.m_StartSize = value; }
-            public MinMaxGradient startColor { get => new(ps.m_StartColor); set => ps.m_StartColor = value.color; }
-            public int maxParticles { get => ps.m_MaxParticles; set => ps.m_MaxParticles = value; }
-            public float simulationSpeed { get => ps.m_SimulationSpeed; set => ps.m_SimulationSpeed = value; }
         }
 
         public struct EmissionModule
@@ -783,8 +574,6 @@ namespace UnityEngine
             internal EmissionModule(ParticleSystem ps) => this.ps = ps;
 
             public bool enabled { get => ps.m_Emitting; set => ps.m_Emitting = value; }
-            public MinMaxCurve rateOverTime { get => ps.m_RateOverTime; set => ps.m_RateOverTime = value.constant; }
-            public float rateOverTimeMultiplier { get => ps.m_RateOverTime; set => ps.m_RateOverTime = value; }
         }
 
         [StructLayout(LayoutKind.Sequential)]
@@ -792,10 +581,6 @@ namespace UnityEngine
         {
             public Vector3 position { get; set; }
             public Vector3 velocity { get; set; }
-            public float remainingLifetime { get; set; }
-            public float startLifetime { get; set; }
-            public float startSize { get; set; }
-            public Color32 startColor { get; set; }
         }
 
         public struct MinMaxCurve

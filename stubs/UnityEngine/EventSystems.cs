@@ -46,7 +46,6 @@ namespace UnityEngine.EventSystems
         /// <summary>The first enabled event system, as in Unity (EngineHost.Reset drops objects without OnDisable).</summary>
         public static EventSystem current => systems.Find(s => s != null);
 
-        public GameObject currentSelectedGameObject => selected;
         public bool alreadySelecting => selecting;
 
         protected override void OnEnable() => systems.Add(this);

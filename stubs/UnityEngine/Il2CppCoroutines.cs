@@ -9,8 +9,6 @@ namespace UnityEngine
     {
         public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) =>
             routine == null ? null : Coroutine.Start(this, new Il2CppRoutine(routine), routine, null);
-
-        public void StopCoroutine(Il2CppSystem.Collections.IEnumerator routine) => Coroutine.Stop(this, c => c.key == routine);
     }
 
     public sealed partial class Coroutine

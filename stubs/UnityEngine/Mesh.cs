@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UnityEngine.Rendering;
 
 namespace UnityEngine
 {
@@ -79,10 +78,6 @@ namespace UnityEngine
         internal delegate IntPtr OptimizeReorderVertexBufferImpl_InjectedDelegate(IntPtr _unity_self);
 
         Vector3[] vertices_ = Array.Empty<Vector3>();
-        Vector3[] normals_ = Array.Empty<Vector3>();
-        Vector4[] tangents_ = Array.Empty<Vector4>();
-        Color[] colors_ = Array.Empty<Color>();
-        readonly Vector2[][] uvs = { Array.Empty<Vector2>(), Array.Empty<Vector2>(), Array.Empty<Vector2>(), Array.Empty<Vector2>() };
         List<int[]> subMeshes = new() { Array.Empty<int>() };
         Bounds bounds_;
 
@@ -92,21 +87,6 @@ namespace UnityEngine
 
         public Mesh()
         {
-        }
-
-        public IndexFormat indexFormat { get; set; }
-        public bool isReadable => true;
-        public int vertexCount => vertices_.Length;
-        public int subMeshCount
-        {
-            get => subMeshes.Count;
-            set
-            {
-                while (subMeshes.Count < value)
-                    subMeshes.Add(Array.Empty<int>());
-                if (value >= 1 && value < subMeshes.Count)
-                    subMeshes.RemoveRange(value, subMeshes.Count - value);
-            }
         }
 
         public Bounds bounds { get => bounds_; set => bounds_ = value; }
@@ -121,23 +101,6 @@ namespace UnityEngine
                 RecalculateBounds();
             }
         }
-
-        public Il2CppStructArray<Vector3> normals { get => (Vector3[])normals_.Clone(); set => normals_ = value == null ? Array.Empty<Vector3>() : (Vector3[])value; }
-        public Il2CppStructArray<Vector4> tangents { get => (Vector4[])tangents_.Clone(); set => tangents_ = value == null ? Array.Empty<Vector4>() : (Vector4[])value; }
-        public Il2CppStructArray<Color> colors { get => (Color[])colors_.Clone(); set => colors_ = value == null ? Array.Empty<Color>() : (Color[])value; }
-        public Il2CppStructArray<Color32> colors32
-        {
-            get => colors_.Select(c => (Color32)c).ToArray();
-            set => colors_ = value == null ? Array.Empty<Color>() : ((Color32[])value).Select(c => (Color)c).ToArray();
-        }
-        public Il2CppStructArray<Vector2> uv { get => GetUV(0); set => SetUV(0, value); }
-        public Il2CppStructArray<Vector2> uv2 { get => GetUV(1); set => SetUV(1, value); }
-        public Il2CppStructArray<Vector2> uv3 { get => GetUV(2); set => SetUV(2, value); }
-        public Il2CppStructArray<Vector2> uv4 { get => GetUV(3); set => SetUV(3, value); }
-
-        Vector2[] GetUV(int channel) => (Vector2[])uvs[channel].Clone();
-
-        void SetUV(int channel, Vector2[] value) => uvs[channel] = value ?? Array.Empty<Vector2>();
 
         /// <summary>Every submesh's triangles, one after another; setting makes one submesh of them.</summary>
         public Il2CppStructArray<int> triangles
@@ -155,41 +118,9 @@ namespace UnityEngine
         public void Clear(bool keepVertexLayout)
         {
             vertices_ = Array.Empty<Vector3>();
-            normals_ = Array.Empty<Vector3>();
-            tangents_ = Array.Empty<Vector4>();
-            colors_ = Array.Empty<Color>();
-            for (var i = 0; i < uvs.Length; i++)
-                uvs[i] = Array.Empty<Vector2>();
             subMeshes = new List<int[]> { Array.Empty<int>() };
             bounds_ = default;
         }
-
-        public void SetVertices(List<Vector3> inVertices) => vertices = inVertices.ToArray();
-        public void SetNormals(List<Vector3> inNormals) => normals = inNormals.ToArray();
-        public void SetColors(List<Color> inColors) => colors = inColors.ToArray();
-        public void SetUVs(int channel, List<Vector2> uvs) => SetUV(channel, uvs.ToArray());
-        public void GetVertices(List<Vector3> result)
-        {
-            result.Clear();
-            result.AddRange(vertices_);
-        }
-
-        public void SetTriangles(int[] triangles, int submesh) => SetTriangles(triangles, submesh, true);
-
-        public void SetTriangles(int[] triangles, int submesh, bool calculateBounds)
-        {
-            if (submesh < 0 || submesh >= subMeshes.Count)
-                throw new IndexOutOfRangeException("Failed setting triangles. Submesh index is out of bounds.");
-            subMeshes[submesh] = triangles ?? Array.Empty<int>();
-            if (calculateBounds)
-                RecalculateBounds();
-        }
-
-        public void SetTriangles(List<int> triangles, int submesh) => SetTriangles(triangles.ToArray(), submesh, true);
-
-        public Il2CppStructArray<int> GetTriangles(int submesh) => (int[])subMeshes[submesh].Clone();
-
-        public Il2CppStructArray<int> GetIndices(int submesh) => GetTriangles(submesh);
 
         public void RecalculateBounds()
         {
@@ -206,33 +137,5 @@ namespace UnityEngine
             }
             bounds_ = new Bounds((min + max) * 0.5f, max - min);
         }
-
-        /// <summary>Each vertex's normal: the sum of its triangles' normals weighted by their area, normalized.</summary>
-        public void RecalculateNormals()
-        {
-            var sums = new Vector3[vertices_.Length];
-            foreach (var tris in subMeshes)
-                for (var i = 0; i + 2 < tris.Length; i += 3)
-                {
-                    var n = Vector3.Cross(vertices_[tris[i + 1]] - vertices_[tris[i]], vertices_[tris[i + 2]] - vertices_[tris[i]]);
-                    sums[tris[i]] += n;
-                    sums[tris[i + 1]] += n;
-                    sums[tris[i + 2]] += n;
-                }
-            normals_ = sums.Select(Vector3.Normalize).ToArray();
-        }
-
-        public void MarkDynamic()
-        {
-        }
-
-        public void UploadMeshData(bool markNoLongerReadable)
-        {
-        }
     }
-}
-
-namespace UnityEngine.Rendering
-{
-    public enum IndexFormat { UInt16, UInt32 }
 }

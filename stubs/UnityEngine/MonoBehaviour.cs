@@ -31,10 +31,6 @@ namespace UnityEngine
         {
         }
 
-        public bool useGUILayout { get; set; } = true;
-
-        public static void print(object message) => Debug.Log(message);
-
         // Coroutines
 
         /// <summary>Runs the routine to its first yield now; the loop resumes it from then on.</summary>
@@ -56,12 +52,6 @@ namespace UnityEngine
             return null;
         }
 
-        public void StopCoroutine(Coroutine routine) => routine?.Finish();
-
-        public void StopCoroutine(IEnumerator routine) => Coroutine.Stop(this, c => c.key == routine);
-
-        public void StopCoroutine(string methodName) => Coroutine.Stop(this, c => c.methodName == methodName);
-
         public void StopAllCoroutines() => Coroutine.StopAll(this);
 
         // Invoke
@@ -77,14 +67,6 @@ namespace UnityEngine
             }
             Invocations.Add(new Invocation { Target = this, Method = methodName, Time = Time.time + time, Repeat = repeatRate });
         }
-
-        public void CancelInvoke() => Invocations.RemoveAll(i => i.Target == this);
-
-        public void CancelInvoke(string methodName) => Invocations.RemoveAll(i => i.Target == this && i.Method == methodName);
-
-        public bool IsInvoking() => Invocations.Exists(i => i.Target == this);
-
-        public bool IsInvoking(string methodName) => Invocations.Exists(i => i.Target == this && i.Method == methodName);
 
         /// <summary>Calls every invocation that is due; a repeating one is due again a period later.</summary>
         internal static void RunInvocations()

@@ -38,21 +38,6 @@ namespace UnityEngine.Networking
 
         public static UnityWebRequest Get(string uri) => new(uri, "GET") { downloadHandler = new DownloadHandler() };
 
-        public void SetRequestHeader(string name, string value)
-        {
-        }
-
-        /// <summary>Ends the request at once with a connection error: no host is reached.</summary>
-        public UnityWebRequestAsyncOperation SendWebRequest()
-        {
-            result = Result.ConnectionError;
-            error = "Cannot connect to destination host";
-            isDone = true;
-            var operation = new UnityWebRequestAsyncOperation { webRequest = this };
-            operation.Complete();
-            return operation;
-        }
-
         public void Dispose()
         {
         }
@@ -67,8 +52,6 @@ namespace UnityEngine.Networking
         public UnityWebRequestAsyncOperation()
         {
         }
-
-        public UnityWebRequest webRequest { get; internal set; }
     }
 
     public class DownloadHandler : Il2CppSystem.Object, IDisposable

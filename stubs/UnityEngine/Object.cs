@@ -8,19 +8,6 @@ using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
-    [Flags]
-    public enum HideFlags
-    {
-        None = 0,
-        HideInHierarchy = 1,
-        HideInInspector = 2,
-        DontSaveInEditor = 4,
-        NotEditable = 8,
-        DontSaveInBuild = 16,
-        DontUnloadUnusedAsset = 32,
-        DontSave = 52,
-        HideAndDontSave = 61
-    }
 
     public enum FindObjectsInactive { Exclude, Include }
 
@@ -59,10 +46,6 @@ namespace UnityEngine
                     m_Name = value;
             }
         }
-
-        public HideFlags hideFlags { get; set; }
-
-        public int GetInstanceID() => m_InstanceID;
 
         public override string ToString() => name + " (" + base.GetType().FullName + ")";
 
@@ -350,23 +333,11 @@ namespace UnityEngine
             return null;
         }
 
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-
         public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
 
         public static GameObject[] FindGameObjectsWithTag(string tag) =>
             SceneGraph.AllRoots().SelectMany(r => r.Descendants(false)).Where(go => go.m_Tag == tag).ToArray();
-
-        public static GameObject CreatePrimitive(PrimitiveType type)
-        {
-            var go = new GameObject(type.ToString());
-            go.AddComponent<MeshFilter>();
-            go.AddComponent<MeshRenderer>();
-            return go;
-        }
     }
-
-    public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public class Component : Object

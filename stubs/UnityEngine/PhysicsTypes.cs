@@ -18,7 +18,6 @@ namespace UnityEngine
         public Collider collider { get; internal set; }
         public GameObject gameObject => collider?.gameObject;
         public Transform transform => collider?.transform;
-        public Vector3 relativeVelocity { get; internal set; }
     }
 
     public struct PhysicsScene

@@ -56,15 +56,6 @@ namespace UnityEngine
 
         public static void ReleaseKey(KeyCode key) => Input.Queue(key, false);
 
-        /// <summary>Holds an axis (e.g. "Horizontal", "Mouse X") at a value until set again; 0 hands it back to the keys.</summary>
-        public static void SetAxis(string axisName, float value) => Input.Axes[axisName] = value;
-
-        public static void SetMousePosition(Vector3 position) => Input.pendingMouse = position;
-
-        public static void ScrollMouse(Vector2 delta) => Input.pendingScroll += delta;
-
-        public static void TypeText(string text) => Input.pendingText += text;
-
         /// <summary>An object by its path from a root ("Canvas/Panel/Button"), active or not.</summary>
         public static GameObject FindByPath(string path)
         {
@@ -138,8 +129,6 @@ namespace UnityEngine
             Objects.Where(go => !go.m_Destroyed && go.transform.m_Parent is null).ToList();
 
         internal static GameObject[] RootsOf(int scene) => AllRoots().Where(go => go.m_Scene == scene).ToArray();
-
-        internal static int RootIndex(GameObject go) => Array.IndexOf(RootsOf(go.m_Scene), go);
 
         internal static void SetScene(GameObject go, int scene)
         {
@@ -222,10 +211,7 @@ namespace UnityEngine
             }
             var scene = new Scene(NewScene(name));
             if (mode == LoadSceneMode.Single)
-            {
                 ActiveHandle = scene.handle;
-                Time.SceneLoaded();
-            }
             SceneManager.RaiseLoaded(scene, mode);
             if (mode == LoadSceneMode.Single)
                 SceneManager.RaiseActiveChanged(previous, scene);

@@ -8,7 +8,6 @@ namespace UnityEngine.Rendering.PostProcessing
 {
     public abstract class ParameterOverride : Il2CppSystem.Object
     {
-        public bool overrideState;
 
         protected ParameterOverride(IntPtr pointer) : base(pointer)
         {
@@ -101,8 +100,6 @@ namespace UnityEngine.Rendering.PostProcessing
 
     public sealed class PostProcessVolume : MonoBehaviour
     {
-        public PostProcessProfile sharedProfile;
-        public bool isGlobal;
         public float weight = 1f;
         public float priority;
 
@@ -117,7 +114,6 @@ namespace UnityEngine.Rendering.PostProcessing
 
     public sealed class PostProcessLayer : MonoBehaviour
     {
-        public LayerMask volumeLayer;
 
         public PostProcessLayer(IntPtr pointer) : base(pointer)
         {

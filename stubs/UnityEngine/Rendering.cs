@@ -164,7 +164,6 @@ namespace UnityEngine
     {
         public int width { get; set; }
         public int height { get; set; }
-        public RefreshRate refreshRateRatio { get; set; }
     }
 }
 

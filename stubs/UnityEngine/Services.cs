@@ -16,8 +16,6 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static bool isDebugBuild => true;
-        public static bool developerConsoleVisible { get; set; }
 
         static void Write(LogType type, object message, Object context = null)
         {
@@ -40,7 +38,6 @@ namespace UnityEngine
         public static void LogErrorFormat(string format, params object[] args) => Write(LogType.Error, string.Format(format, args));
         public static void LogException(Exception exception) => Write(LogType.Exception, exception);
         public static void LogException(Exception exception, Object context) => Write(LogType.Exception, exception, context);
-        public static void LogAssertion(object message) => Write(LogType.Assert, message);
         public static void Assert(bool condition) => Assert(condition, "Assertion failed");
         public static void Assert(bool condition, object message)
         {
@@ -52,10 +49,6 @@ namespace UnityEngine
         {
         }
 
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color = default, float duration = 0f, bool depthTest = true)
-        {
-        }
-
         public static void Break()
         {
         }
@@ -63,27 +56,16 @@ namespace UnityEngine
 
     public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, LinuxPlayer = 13, LinuxEditor = 16 }
 
-    public enum SystemLanguage { English = 10, Unknown = 43 }
-
     public static class Application
     {
         static string Under(string folder) => Path.Combine(Directory.GetCurrentDirectory(), folder).Replace('\\', '/');
 
-        public static string dataPath => Under("Data");
         public static string persistentDataPath => Under("PersistentData");
         public static string streamingAssetsPath => Under("Data/StreamingAssets");
-        public static string temporaryCachePath => Under("Temp");
         public static bool isPlaying => true;
-        public static bool isEditor => false;
         public static bool isFocused => true;
-        public static bool isBatchMode => true;
-        public static bool runInBackground { get; set; } = true;
         public static RuntimePlatform platform => OperatingSystem.IsWindows() ? RuntimePlatform.WindowsPlayer : OperatingSystem.IsMacOS() ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
-        public static SystemLanguage systemLanguage => SystemLanguage.English;
         public static string version => "1.0";
-        public static string unityVersion => "6000.0.0f1";
-        public static string productName => "Game";
-        public static string companyName => "";
         public static string identifier => "";
         public static int targetFrameRate { get; set; } = -1;
 
@@ -157,13 +139,6 @@ namespace UnityEngine
         public static float GetFloat(string key, float defaultValue) => TryGet(key, 'f', out var v) ? float.Parse(v, CultureInfo.InvariantCulture) : defaultValue;
         public static string GetString(string key) => GetString(key, "");
         public static string GetString(string key, string defaultValue) => TryGet(key, 's', out var v) ? v : defaultValue;
-        public static bool HasKey(string key) => Prefs.ContainsKey(key);
-
-        public static void DeleteKey(string key)
-        {
-            if (Prefs.Remove(key))
-                Save();
-        }
 
         public static void DeleteAll()
         {
@@ -257,11 +232,6 @@ namespace UnityEngine
         public static ResourceRequest LoadAsync(string path) => AsyncOperation.NextFrame(new ResourceRequest(), null);
         public static ResourceRequest LoadAsync<T>(string path) where T : Object => LoadAsync(path);
         public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>(true);
-        public static AsyncOperation UnloadUnusedAssets() => AsyncOperation.NextFrame(new AsyncOperation(), null);
-
-        public static void UnloadAsset(Object assetToUnload)
-        {
-        }
     }
 
     [AttributeUsage(AttributeTargets.Field)]
@@ -321,8 +291,6 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single, Additive }
 
-    public enum UnloadSceneOptions { None, UnloadAllEmbeddedSceneObjects }
-
     public struct Scene : IEquatable<Scene>
     {
         int m_Handle;
@@ -335,9 +303,6 @@ namespace UnityEngine.SceneManagement
         public string name => Info?.Name;
         public string path => Info == null ? null : "Assets/Scenes/" + Info.Name + ".unity";
         public int buildIndex => Info?.BuildIndex ?? -1;
-        public bool isLoaded => Info?.Loaded ?? false;
-        public bool isDirty => false;
-        public int rootCount => SceneGraph.RootsOf(m_Handle).Length;
         public bool IsValid() => Info != null;
         public GameObject[] GetRootGameObjects() => SceneGraph.RootsOf(m_Handle);
 
@@ -366,21 +331,8 @@ namespace UnityEngine.SceneManagement
 
         static IEnumerable<Scene> Loaded => SceneGraph.Scenes.Keys.Where(h => h != SceneGraph.DontDestroyOnLoadHandle).Select(h => new Scene(h));
 
-        public static int sceneCount => Loaded.Count();
-        public static int sceneCountInBuildSettings => EngineHost.BuildScenes.Count;
         public static Scene GetActiveScene() => new(SceneGraph.ActiveHandle);
 
-        public static bool SetActiveScene(Scene scene)
-        {
-            if (!scene.IsValid() || scene.handle == SceneGraph.DontDestroyOnLoadHandle)
-                return false;
-            var previous = GetActiveScene();
-            SceneGraph.ActiveHandle = scene.handle;
-            RaiseActiveChanged(previous, scene);
-            return true;
-        }
-
-        public static Scene GetSceneAt(int index) => Loaded.ElementAt(index);
         public static Scene GetSceneByName(string name) => Loaded.FirstOrDefault(s => s.name == name);
         public static Scene GetSceneByBuildIndex(int buildIndex) => Loaded.FirstOrDefault(s => s.buildIndex == buildIndex);
 
@@ -411,8 +363,6 @@ namespace UnityEngine.SceneManagement
             SceneGraph.Scenes.Remove(scene.handle);
             RaiseUnloaded(scene);
         });
-
-        public static void MoveGameObjectToScene(GameObject go, Scene scene) => SceneGraph.SetScene(go.transform.root.gameObject, scene.handle);
     }
 }
 
@@ -445,10 +395,6 @@ namespace UnityEngine.Events
         }
 
         protected void Remove(Delegate call) => listeners.RemoveAll(l => l.Equals(call));
-
-        public void RemoveAllListeners() => listeners.Clear();
-
-        public int GetPersistentEventCount() => 0;
 
         protected void Raise(Action<Delegate> invoke)
         {

@@ -33,16 +33,12 @@ namespace UnityEngine
             }
         }
 
-        public int heightmapWidth => resolution;
-        public int heightmapHeight => resolution;
-
         /// <summary>Width (x), greatest height (y) and length (z) of the terrain, in world units.</summary>
         public Vector3 size { get => size_; set => size_ = value; }
 
         /// <summary>Texels per side of the distant base map.</summary>
         public int baseMapResolution { get; set; } = 1024;
 
-        public Vector3 heightmapScale => new(size_.x / (resolution - 1), size_.y, size_.z / (resolution - 1));
         public Bounds bounds => new(new Vector3(size_.x, size_.y, size_.z) * 0.5f, size_);
 
         /// <summary>Normalized heights (0–1 of size.y), indexed [row (z), column (x)].</summary>
@@ -84,9 +80,6 @@ namespace UnityEngine
             var dz = (GetInterpolatedHeight(x, y + step) - GetInterpolatedHeight(x, y - step)) / (2f * step * size_.z);
             return new Vector3(-dx, 1f, -dz).normalized;
         }
-
-        /// <summary>The slope in degrees at normalized coordinates.</summary>
-        public float GetSteepness(float x, float y) => Vector3.Angle(GetInterpolatedNormal(x, y), Vector3.up);
     }
 
     public sealed class Terrain : Behaviour
@@ -103,15 +96,7 @@ namespace UnityEngine
         public static Terrain[] activeTerrains => FindObjectsOfType<Terrain>().Where(t => t.isActiveAndEnabled).ToArray();
 
         public TerrainData terrainData { get; set; }
-        public Material materialTemplate { get; set; }
-        public bool drawInstanced { get; set; }
-        public bool drawHeightmap { get; set; } = true;
-        public bool drawTreesAndFoliage { get; set; } = true;
-        public float heightmapPixelError { get; set; } = 5f;
-        public float basemapDistance { get; set; } = 1000f;
-        public float detailObjectDistance { get; set; } = 80f;
         public float detailObjectDensity { get; set; } = 1f;
-        public float treeDistance { get; set; } = 5000f;
         public Vector3 GetPosition() => transform.position;
 
         /// <summary>The terrain's height under a world position, relative to the terrain's own position, as Unity's is.</summary>
@@ -157,17 +142,11 @@ namespace UnityEngine
     {
         internal Vector3 m_Point;
         internal Vector3 m_Normal;
-        internal uint m_FaceID;
         internal float m_Distance;
-        internal Vector2 m_UV;
-        internal int m_Collider;
 
         public Vector3 point { get => m_Point; set => m_Point = value; }
         public Vector3 normal { get => m_Normal; set => m_Normal = value; }
         public float distance { get => m_Distance; set => m_Distance = value; }
-        public int triangleIndex => (int)m_FaceID;
-        public Vector2 textureCoord => m_UV;
-        public Vector3 barycentricCoordinate { get; set; }
         public Collider collider => null;
         public Rigidbody rigidbody => null;
         public Transform transform => null;
@@ -177,14 +156,9 @@ namespace UnityEngine
     public static class Physics
     {
         public const int DefaultRaycastLayers = -5;
-        public const int AllLayers = -1;
-        public const int IgnoreRaycastLayer = 4;
 
         public static Vector3 gravity { get; set; } = new(0f, -9.81f, 0f);
         public static bool queriesHitBackfaces { get; set; }
-        public static bool queriesHitTriggers { get; set; } = true;
-        public static bool autoSyncTransforms { get; set; }
-        public static float defaultContactOffset { get; set; } = 0.01f;
 
         public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => false;
 
@@ -202,10 +176,6 @@ namespace UnityEngine
             return false;
         }
 
-        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => Array.Empty<RaycastHit>();
-        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => Array.Empty<RaycastHit>();
-        public static int RaycastNonAlloc(Ray ray, RaycastHit[] results, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => 0;
-        public static int RaycastNonAlloc(Vector3 origin, Vector3 direction, RaycastHit[] results, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => 0;
         public static bool Linecast(Vector3 start, Vector3 end, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => false;
 
         public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default)
@@ -214,50 +184,6 @@ namespace UnityEngine
             return false;
         }
 
-        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default)
-        {
-            hitInfo = default;
-            return false;
-        }
-
-        public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default)
-        {
-            hitInfo = default;
-            return false;
-        }
-
-        public static RaycastHit[] SphereCastAll(Vector3 origin, float radius, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => Array.Empty<RaycastHit>();
-
-        public static bool CapsuleCast(Vector3 point1, Vector3 point2, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default)
-        {
-            hitInfo = default;
-            return false;
-        }
-
-        public static bool BoxCast(Vector3 center, Vector3 halfExtents, Vector3 direction, out RaycastHit hitInfo, Quaternion orientation = default, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default)
-        {
-            hitInfo = default;
-            return false;
-        }
-
-        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = default) => Array.Empty<Collider>();
-        public static int OverlapSphereNonAlloc(Vector3 position, float radius, Collider[] results, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = default) => 0;
-        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation = default, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = default) => Array.Empty<Collider>();
-        public static Collider[] OverlapCapsule(Vector3 point0, Vector3 point1, float radius, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = default) => Array.Empty<Collider>();
-        public static bool CheckSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => false;
         public static bool CheckBox(Vector3 center, Vector3 halfExtents, Quaternion orientation = default, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => false;
-        public static bool CheckCapsule(Vector3 start, Vector3 end, float radius, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => false;
-
-        public static void IgnoreCollision(Collider collider1, Collider collider2, bool ignore = true)
-        {
-        }
-
-        public static void IgnoreLayerCollision(int layer1, int layer2, bool ignoreLayerCollision = true)
-        {
-        }
-
-        public static void SyncTransforms()
-        {
-        }
     }
 }

@@ -66,18 +66,6 @@ namespace UnityEngine
             this.rotation = rotation;
         }
 
-        public void SetLocalPositionAndRotation(Vector3 localPosition, Quaternion localRotation)
-        {
-            m_LocalPosition = localPosition;
-            this.localRotation = localRotation;
-        }
-
-        public void GetPositionAndRotation(out Vector3 position, out Quaternion rotation)
-        {
-            position = this.position;
-            rotation = this.rotation;
-        }
-
         public Vector3 TransformPoint(Vector3 position) => localToWorldMatrix.MultiplyPoint3x4(position);
         public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
         public Vector3 InverseTransformPoint(Vector3 position) => worldToLocalMatrix.MultiplyPoint3x4(position);
@@ -86,8 +74,6 @@ namespace UnityEngine
         public Vector3 TransformDirection(float x, float y, float z) => TransformDirection(new Vector3(x, y, z));
         public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Inverse(rotation) * direction;
         public Vector3 InverseTransformDirection(float x, float y, float z) => InverseTransformDirection(new Vector3(x, y, z));
-        public Vector3 TransformVector(Vector3 vector) => localToWorldMatrix.MultiplyVector(vector);
-        public Vector3 InverseTransformVector(Vector3 vector) => worldToLocalMatrix.MultiplyVector(vector);
 
         public void Translate(Vector3 translation) => Translate(translation, Space.Self);
         public void Translate(Vector3 translation, Space relativeTo) => position += relativeTo == Space.World ? translation : TransformDirection(translation);
@@ -108,13 +94,6 @@ namespace UnityEngine
                 localRotation = m_LocalRotation * q;
             else
                 rotation = q * rotation;
-        }
-
-        public void RotateAround(Vector3 point, Vector3 axis, float angle)
-        {
-            var q = Quaternion.AngleAxis(angle, axis);
-            position = point + q * (position - point);
-            rotation = q * rotation;
         }
 
         public void LookAt(Transform target) => LookAt(target.position, Vector3.up);
@@ -143,8 +122,6 @@ namespace UnityEngine
         }
 
         public int childCount => m_Children.Count;
-
-        public bool hasChanged { get; set; }
 
         public void SetParent(Transform parent) => SetParent(parent, true);
 
@@ -211,8 +188,6 @@ namespace UnityEngine
             return t;
         }
 
-        public Transform FindChild(string n) => Find(n);
-
         public bool IsChildOf(Transform parent)
         {
             for (var t = this; t is not null; t = t.m_Parent)
@@ -220,14 +195,6 @@ namespace UnityEngine
                     return true;
             return false;
         }
-
-        public void DetachChildren()
-        {
-            foreach (var child in m_Children.ToArray())
-                child.SetParent(null, true);
-        }
-
-        public int GetSiblingIndex() => m_Parent is null ? SceneGraph.RootIndex(gameObject) : m_Parent.m_Children.IndexOf(this);
 
         public void SetSiblingIndex(int index)
         {
@@ -237,8 +204,6 @@ namespace UnityEngine
             siblings.Remove(this);
             siblings.Insert(Mathf.Clamp(index, 0, siblings.Count), this);
         }
-
-        public void SetAsFirstSibling() => SetSiblingIndex(0);
 
         public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
 
@@ -262,14 +227,6 @@ namespace UnityEngine
         {
         }
 
-        public Vector2 anchorMin { get => m_AnchorMin; set => m_AnchorMin = value; }
-        public Vector2 anchorMax { get => m_AnchorMax; set => m_AnchorMax = value; }
-        public Vector2 anchoredPosition { get => m_AnchoredPosition; set => m_AnchoredPosition = value; }
-        public Vector3 anchoredPosition3D
-        {
-            get => new(m_AnchoredPosition.x, m_AnchoredPosition.y, localPosition.z);
-            set { m_AnchoredPosition = value; localPosition = new Vector3(localPosition.x, localPosition.y, value.z); }
-        }
         public Vector2 sizeDelta { get => m_SizeDelta; set => m_SizeDelta = value; }
         public Vector2 pivot { get => m_Pivot; set => m_Pivot = value; }
 
@@ -306,56 +263,6 @@ namespace UnityEngine
                 return new Rect(-Vector2.Scale(size, m_Pivot), size);
             }
         }
-
-        public void SetSizeWithCurrentAnchors(Axis axis, float size)
-        {
-            var parentSize = ParentRect.size;
-            var i = (int)axis;
-            var sd = m_SizeDelta;
-            sd[i] = size - parentSize[i] * (m_AnchorMax[i] - m_AnchorMin[i]);
-            m_SizeDelta = sd;
-        }
-
-        public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size)
-        {
-            var axis = edge is Edge.Top or Edge.Bottom ? 1 : 0;
-            var end = edge is Edge.Top or Edge.Right;
-            var anchor = end ? 1f : 0f;
-            var min = m_AnchorMin;
-            var max = m_AnchorMax;
-            min[axis] = anchor;
-            max[axis] = anchor;
-            m_AnchorMin = min;
-            m_AnchorMax = max;
-            var sd = m_SizeDelta;
-            sd[axis] = size;
-            m_SizeDelta = sd;
-            var ap = m_AnchoredPosition;
-            ap[axis] = end ? -inset - size * (1f - m_Pivot[axis]) : inset + size * m_Pivot[axis];
-            m_AnchoredPosition = ap;
-        }
-
-        public void GetLocalCorners(Vector3[] fourCornersArray)
-        {
-            var r = rect;
-            fourCornersArray[0] = new Vector3(r.x, r.y, 0f);
-            fourCornersArray[1] = new Vector3(r.x, r.yMax, 0f);
-            fourCornersArray[2] = new Vector3(r.xMax, r.yMax, 0f);
-            fourCornersArray[3] = new Vector3(r.xMax, r.y, 0f);
-        }
-
-        public void GetWorldCorners(Vector3[] fourCornersArray)
-        {
-            GetLocalCorners(fourCornersArray);
-            for (var i = 0; i < 4; i++)
-                fourCornersArray[i] = TransformPoint(fourCornersArray[i]);
-        }
-
-        public void ForceUpdateRectTransforms()
-        {
-        }
-
-        public enum Edge { Left, Right, Top, Bottom }
 
         public enum Axis { Horizontal, Vertical }
     }

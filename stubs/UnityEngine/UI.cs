@@ -38,7 +38,6 @@ namespace UnityEngine
 
         public float alpha { get; set; } = 1f;
         public bool interactable { get; set; } = true;
-        public bool blocksRaycasts { get; set; } = true;
         public bool ignoreParentGroups { get; set; }
     }
 }
@@ -413,9 +412,6 @@ namespace UnityEngine.UI
         }
 
         public RectTransform content { get; set; }
-
-        /// <summary>No layout here, so the position is kept as set.</summary>
-        public Vector2 normalizedPosition { get; set; }
     }
 
     /// <summary>What Dropdown and TMP_Dropdown share; Unity writes it out in each, the stand-in once.</summary>
@@ -473,8 +469,6 @@ namespace UnityEngine.UI
 
         public int value { get => m_Value; set => Set(value); }
 
-        public void SetValueWithoutNotify(int input) => Set(input, false);
-
         /// <summary>Clamped to the options; nothing happens when unchanged or when there are no options.</summary>
         void Set(int value, bool sendCallback = true)
         {
@@ -504,13 +498,6 @@ namespace UnityEngine.UI
         public void AddOptions(List<Sprite> options) => AddOptions(options.ConvertAll(s => new OptionData(s)));
 
         protected abstract void ShowCaption(string text);
-
-        public void ClearOptions()
-        {
-            options.Clear();
-            m_Value = 0;
-            RefreshShownValue();
-        }
     }
 
     public class Dropdown : DropdownBase
@@ -634,7 +621,6 @@ namespace UnityEngine.UI
     {
         public Vector3 position;
         public Color32 color;
-        public Vector4 uv0;
     }
 
     public class CanvasScaler : UIBehaviour

@@ -21,8 +21,6 @@ namespace Il2CppSystem
 
         public new Type GetType() => Type.Of(base.GetType());
 
-        public Type GetIl2CppType() => Type.Of(base.GetType());
-
         public static implicit operator Object(string value) => value == null ? null : new String(value);
     }
 
