@@ -76,14 +76,6 @@ namespace UnityEngine
         public void SetColor(int nameID, Color value) => m_Properties[nameID] = (Vector4)value;
         public Color GetColor(string name) => GetColor(Shader.PropertyToID(name));
         public Color GetColor(int nameID) => Get(nameID, (Vector4)Color.white);
-        public void SetVector(string name, Vector4 value) => SetVector(Shader.PropertyToID(name), value);
-        public void SetVector(int nameID, Vector4 value) => m_Properties[nameID] = value;
-        public Vector4 GetVector(string name) => GetVector(Shader.PropertyToID(name));
-        public Vector4 GetVector(int nameID) => Get(nameID, Vector4.zero);
-        public void SetTexture(string name, Texture value) => SetTexture(Shader.PropertyToID(name), value);
-        public void SetTexture(int nameID, Texture value) => m_Properties[nameID] = value;
-        public Texture GetTexture(string name) => GetTexture(Shader.PropertyToID(name));
-        public Texture GetTexture(int nameID) => Get<Texture>(nameID, null);
 
         public void CopyPropertiesFromMaterial(Material mat)
         {

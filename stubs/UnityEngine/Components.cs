@@ -97,7 +97,6 @@ namespace UnityEngine
 
     public class SkinnedMeshRenderer : Renderer
     {
-
         public SkinnedMeshRenderer(IntPtr pointer) : base(pointer)
         {
         }
@@ -271,8 +270,6 @@ namespace UnityEngine
 
     public enum ForceMode { Force = 0, Acceleration = 5, Impulse = 1, VelocityChange = 2 }
 
-    public enum RigidbodyInterpolation { None, Interpolate, Extrapolate }
-
     /// <summary>Holds its state; forces change its velocity by Unity's rules for each mode, but nothing integrates it.</summary>
     public class Rigidbody : Component
     {
@@ -291,7 +288,6 @@ namespace UnityEngine
         public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
         public Vector3 centerOfMass { get; set; }
-        public RigidbodyInterpolation interpolation { get; set; }
         public Vector3 position { get => transform.position; set => transform.position = value; }
         public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
         public Vector3 worldCenterOfMass => transform.TransformPoint(centerOfMass);

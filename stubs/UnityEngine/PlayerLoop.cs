@@ -197,24 +197,18 @@ namespace UnityEngine
         /// <summary>Single mode drops every object of the loaded scenes (DontDestroyOnLoad ones stay); the new scene starts empty.</summary>
         internal static Scene LoadScene(string name, LoadSceneMode mode)
         {
-            var previous = new Scene(ActiveHandle);
             if (mode == LoadSceneMode.Single)
             {
                 foreach (var root in AllRoots())
                     if (root.m_Scene != DontDestroyOnLoadHandle && !root.m_Destroyed)
                         DestroyNow(root);
                 foreach (var handle in Scenes.Keys.Where(h => h != DontDestroyOnLoadHandle).ToList())
-                {
                     Scenes.Remove(handle);
-                    SceneManager.RaiseUnloaded(new Scene(handle));
-                }
             }
             var scene = new Scene(NewScene(name));
             if (mode == LoadSceneMode.Single)
                 ActiveHandle = scene.handle;
             SceneManager.RaiseLoaded(scene, mode);
-            if (mode == LoadSceneMode.Single)
-                SceneManager.RaiseActiveChanged(previous, scene);
             return scene;
         }
     }

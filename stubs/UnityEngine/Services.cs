@@ -16,7 +16,6 @@ namespace UnityEngine
 
     public static class Debug
     {
-
         static void Write(LogType type, object message, Object context = null)
         {
             var text = message is null ? "Null" : message.ToString();
@@ -207,30 +206,12 @@ namespace UnityEngine
         }
     }
 
-    public class ResourceRequest : AsyncOperation
-    {
-        public ResourceRequest(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public ResourceRequest()
-        {
-        }
-
-        public Object asset => null;
-    }
-
     /// <summary>No assets are packed with the player: loading finds nothing.</summary>
     public static class Resources
     {
         public static Object Load(string path) => null;
         public static Object Load(string path, Type systemTypeInstance) => null;
         public static T Load<T>(string path) where T : Object => null;
-        public static T[] LoadAll<T>(string path) where T : Object => Array.Empty<T>();
-        public static Object[] LoadAll(string path) => Array.Empty<Object>();
-        public static Object[] LoadAll(string path, Type systemTypeInstance) => Array.Empty<Object>();
-        public static ResourceRequest LoadAsync(string path) => AsyncOperation.NextFrame(new ResourceRequest(), null);
-        public static ResourceRequest LoadAsync<T>(string path) where T : Object => LoadAsync(path);
         public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>(true);
     }
 
@@ -322,19 +303,12 @@ namespace UnityEngine.SceneManagement
     public static class SceneManager
     {
         public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
-        public static event UnityAction<Scene> sceneUnloaded;
-        public static event UnityAction<Scene, Scene> activeSceneChanged;
 
         internal static void RaiseLoaded(Scene scene, LoadSceneMode mode) => sceneLoaded?.Invoke(scene, mode);
-        internal static void RaiseUnloaded(Scene scene) => sceneUnloaded?.Invoke(scene);
-        internal static void RaiseActiveChanged(Scene previous, Scene next) => activeSceneChanged?.Invoke(previous, next);
 
         static IEnumerable<Scene> Loaded => SceneGraph.Scenes.Keys.Where(h => h != SceneGraph.DontDestroyOnLoadHandle).Select(h => new Scene(h));
 
         public static Scene GetActiveScene() => new(SceneGraph.ActiveHandle);
-
-        public static Scene GetSceneByName(string name) => Loaded.FirstOrDefault(s => s.name == name);
-        public static Scene GetSceneByBuildIndex(int buildIndex) => Loaded.FirstOrDefault(s => s.buildIndex == buildIndex);
 
         static string NameOf(int sceneBuildIndex) =>
             sceneBuildIndex >= 0 && sceneBuildIndex < EngineHost.BuildScenes.Count ? EngineHost.BuildScenes[sceneBuildIndex] : "Scene" + sceneBuildIndex;
@@ -343,26 +317,6 @@ namespace UnityEngine.SceneManagement
         public static void LoadScene(string sceneName, LoadSceneMode mode) => SceneGraph.LoadScene(sceneName, mode);
         public static void LoadScene(int sceneBuildIndex) => LoadScene(NameOf(sceneBuildIndex), LoadSceneMode.Single);
         public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) => LoadScene(NameOf(sceneBuildIndex), mode);
-
-        public static AsyncOperation LoadSceneAsync(string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
-        public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode) =>
-            AsyncOperation.NextFrame(new AsyncOperation(), () => SceneGraph.LoadScene(sceneName, mode));
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) => LoadSceneAsync(NameOf(sceneBuildIndex), LoadSceneMode.Single);
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode) => LoadSceneAsync(NameOf(sceneBuildIndex), mode);
-
-        public static AsyncOperation UnloadSceneAsync(string sceneName) => UnloadSceneAsync(GetSceneByName(sceneName));
-        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) => UnloadSceneAsync(GetSceneByBuildIndex(sceneBuildIndex));
-
-        /// <summary>Drops the scene's objects and the scene at the start of the next frame.</summary>
-        public static AsyncOperation UnloadSceneAsync(Scene scene) => AsyncOperation.NextFrame(new AsyncOperation(), () =>
-        {
-            if (!scene.IsValid())
-                return;
-            foreach (var root in scene.GetRootGameObjects())
-                SceneGraph.DestroyNow(root);
-            SceneGraph.Scenes.Remove(scene.handle);
-            RaiseUnloaded(scene);
-        });
     }
 }
 

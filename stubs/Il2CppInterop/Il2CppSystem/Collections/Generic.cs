@@ -187,8 +187,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public int Count => items.Count;
 
-        public void AddLast(T item) => items.AddLast(item);
-
         public SCG.LinkedList<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
         SCG.IEnumerator<T> SCG.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
