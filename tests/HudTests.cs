@@ -82,8 +82,7 @@ namespace Game.Tests
                     return slot;
                 }
                 (helper.UpSlot, helper.DownSlot, helper.LeftSlot, helper.RightSlot) = (Slot("Up"), Slot("Down"), Slot("Left"), Slot("Right"));
-                helper.CurrentSelectedImage = new GameObject("Current").AddComponent<Image>();
-                helper.CurrentAltSelectedImage = new GameObject("CurrentAlt").AddComponent<Image>();
+                helper.Init();
                 var tex = new Texture2D(4, 4);
                 helper.AttackSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
                 helper.BlockSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);

@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine's services: Debug (to the console), Application (paths under the working
-// folder), PlayerPrefs (kept in PlayerPrefs.txt in the working folder), Resources (no assets: finds
-// nothing), AsyncOperation, SceneManagement (scenes are not written: a loaded scene starts empty),
+// folder), PlayerPrefs (kept in PlayerPrefs.txt in the working folder), Resources (the PNGs under
+// Resources/ beside the player, as blank textures), AsyncOperation, SceneManagement (scenes are not written: a loaded scene starts empty),
 // Events (UnityEvent and UnityAction, invoking their listeners) and the inspector attributes.
 using System;
 using System.Collections.Generic;
@@ -206,12 +206,23 @@ namespace UnityEngine
         }
     }
 
-    /// <summary>No assets are packed with the player: loading finds nothing.</summary>
+    /// <summary>
+    /// The assets packed with the player: the files under Resources/ beside it, found by their path
+    /// without the extension. A PNG loads as a Texture2D of its size; nothing draws here, so its
+    /// pixels stay clear. Anything else finds nothing.
+    /// </summary>
     public static class Resources
     {
-        public static Object Load(string path) => null;
-        public static Object Load(string path, Type systemTypeInstance) => null;
-        public static T Load<T>(string path) where T : Object => null;
+        public static Object Load(string path)
+        {
+            var file = Path.Combine(AppContext.BaseDirectory, "Resources", path + ".png");
+            if (!File.Exists(file))
+                return null;
+            // The PNG header's IHDR chunk holds the width and height, big-endian, at bytes 16 and 20.
+            var header = File.ReadAllBytes(file);
+            return new Texture2D(System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(16)), System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(20))) { name = path };
+        }
+
         public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>(true);
     }
 
