@@ -24,6 +24,7 @@ namespace Player
             ("BCOFEngine", new[] { "BcofEngine" }), // GameObject.Find("BCOFEngine") (DisableLights), BcofEngine.bcofEngine
             ("BcofGameManager", new[] { "BcofGameManager" }), // BcofGameManager.bcofGameManager
             ("BCOFSteam", new[] { "BCOFSteam" }), // BCOFSteam.steam
+            ("SteamLobby", new[] { "SteamLobby" }), // SteamLobby.instance
             ("LoadingSceneScript", new[] { "LoadingSceneScript" }), // LoadingSceneScript.loadingSceneScript
             ("FinishedLoading", new[] { "FinishedLoading" }), // FinishedLoading.finishedLoading
             ("ItemLists", new[] { "ItemLists" }), // the itemLists fields of other components
@@ -146,7 +147,7 @@ namespace Player
                     if (type == null)
                         return "no component type " + typeName + " in the build";
                     go.AddComponent(type);
-                    return "added " + type.Name + " to " + path;
+                    return "added " + type.FullName + " to " + path;
                 }
                 case "scene":
                     SceneManager.LoadScene(rest);
@@ -158,7 +159,11 @@ namespace Player
 
         static readonly string[] Events = { "onValueChanged", "onEndEdit", "onSubmit" };
 
-        /// <summary>A component type by name or full name, from the game's assemblies beside the Player (the engine's last).</summary>
+        /// <summary>
+        /// A component type by full name, else by name, from the game's assemblies beside the Player:
+        /// the game's own (008's) first, the engine's last. A class outside any namespace is named by
+        /// its full name, so it comes before the namespaced classes of its name.
+        /// </summary>
         static Type ComponentType(string name)
         {
             if (componentTypes == null)
@@ -174,12 +179,13 @@ namespace Player
                 var engine = typeof(Component).Assembly;
                 componentTypes = AppDomain.CurrentDomain.GetAssemblies()
                     .Where(a => a.GetReferencedAssemblies().Any(r => r.Name == engine.GetName().Name))
+                    .OrderBy(a => a != typeof(global::BcofEngine).Assembly)
                     .Append(engine)
                     .SelectMany(a => a.GetTypes())
                     .Where(t => typeof(Component).IsAssignableFrom(t) && !t.IsAbstract)
                     .ToArray();
             }
-            return componentTypes.FirstOrDefault(t => t.Name == name || t.FullName == name);
+            return componentTypes.FirstOrDefault(t => t.FullName == name) ?? componentTypes.FirstOrDefault(t => t.Name == name);
         }
 
         static object Member(object target, string name)
