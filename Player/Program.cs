@@ -43,8 +43,9 @@ namespace Player
         public static void Run(TextReader input, TextWriter output)
         {
             EngineHost.Reset();
-            // The mod loader's part: the classes marked [RegisterTypeInIl2Cpp] join the runtime as their assembly loads.
+            // The mod loader's part: the classes marked [RegisterTypeInIl2Cpp] join the runtime as their assembly loads, and its mods start.
             MelonLoader.RegisterTypeInIl2Cpp.RegisterAssembly(typeof(global::BcofEngine).Assembly);
+            MelonLoader.MelonMod.StartMods(typeof(global::BcofEngine).Assembly);
             LoadFirstScene(output);
             output.WriteLine("ready: frames N | key NAME | click PATH | text PATH VALUE | add PATH TYPE | scene NAME | quit");
             string line;

@@ -66,34 +66,25 @@ namespace Game.Tests
             try
             {
                 new GameObject("Options").AddComponent<OptionsMenu>();
-                // Children 0-2 are the main, alt and third groups; each slot shows its side in its child image.
-                var helper = new GameObject("MeleeHelper").AddComponent<MeleeDirectionHelperUI>();
-                helper.transform.SetParent(player.transform);
-                var main = new GameObject("Main").transform;
-                main.SetParent(helper.transform);
-                new GameObject("Alt").transform.SetParent(helper.transform);
-                new GameObject("Third").transform.SetParent(helper.transform);
-                Image Slot(string name)
-                {
-                    var slot = new GameObject(name).AddComponent<Image>();
-                    slot.transform.SetParent(main);
-                    var mark = new GameObject("Mark").AddComponent<Image>();
-                    mark.transform.SetParent(slot.transform);
-                    return slot;
-                }
-                (helper.UpSlot, helper.DownSlot, helper.LeftSlot, helper.RightSlot) = (Slot("Up"), Slot("Down"), Slot("Left"), Slot("Right"));
-                helper.Init();
-                var tex = new Texture2D(4, 4);
-                helper.AttackSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
-                helper.BlockSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
-
-                // A sword without a directional attack, help number 3, in the right hand.
+                // The HUD sits under the local player; a sword without a directional attack, help number 3, in the right hand.
+                var hub = new GameObject("UIHub").AddComponent<UIHub>();
+                hub.transform.SetParent(player.transform);
                 var sword = new GameObject("Sword").AddComponent<MeleeWeapon>();
                 sword.weaponType = WeaponType.Melee;
                 sword.firearmdata.weaponHelpNumber = 3;
                 player.holder.currentEquippedGunScript = sword;
                 player.holder.rhandequippedScript = sword;
+
+                // The mod loader starts the helper mod as the Player does; in its first frame the helper comes onto the HUD.
+                MelonLoader.MelonMod.StartMods(typeof(MeleeDirectionHelperUI).Assembly);
+                EngineHost.Frame();
+                var helper = MeleeDirectionHelperUI.MeleeDirectionHelper;
+                Assert.Same(helper, hub.meleeDirHelp);
+                var tex = new Texture2D(4, 4);
+                helper.AttackSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
+                helper.BlockSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
                 EngineHost.RunFrames(2);
+                var main = helper.transform.GetChild(0);
                 Image Mark(Image slot) => slot.transform.GetChild(0).GetComponent<Image>();
                 Assert.True(main.gameObject.activeSelf);
                 Assert.Same(helper.AttackSprite, Mark(helper.RightSlot).sprite);
@@ -107,6 +98,17 @@ namespace Game.Tests
                 EngineHost.Frame();
                 Assert.Equal(0.95f, Mark(helper.UpSlot).color.a);
                 Assert.InRange(main.localEulerAngles.z, 314.9f, 315.1f);
+
+                // Keypad 9 cycles the shared helper's display mode.
+                var modes = new System.Collections.Generic.List<int>();
+                for (var i = 0; i < 3; i++)
+                {
+                    EngineHost.PressKey(KeyCode.Keypad9);
+                    EngineHost.Frame();
+                    EngineHost.ReleaseKey(KeyCode.Keypad9);
+                    modes.Add(helper.ShowMeleeHelpUI);
+                }
+                Assert.Equal(new[] { 1, 2, 0 }, modes);
             }
             finally
             {
