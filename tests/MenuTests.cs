@@ -38,6 +38,20 @@ namespace Game.Tests
             EngineHost.RunFrames(2);
 
             Assert.Equal(3, menu.GetMySelectedFaction());
+
+            // The spawn button closes the spawn view, then opens it again for the team manager's faction.
+            new GameObject("TeamManager").AddComponent<TeamManager>().selectedFaction = 2;
+            menu.SpawnMenu = new GameObject("Spawn");
+            menu.RespawnText = new GameObject("Respawn").AddComponent<Text>();
+            menu.FightText = new GameObject("Fight").AddComponent<Text>();
+            var spawnButton = new GameObject("ViewSpawn").AddComponent<Button>();
+            spawnButton.onClick.AddListener(menu.ChangeSpawnUI);
+            spawnButton.onClick.Invoke();
+            Assert.Equal(("View Spawn", "Fight"), (menu.RespawnText.text, menu.FightText.text));
+            spawnButton.onClick.Invoke();
+            Assert.Equal(("Close Spawn", "Spawn"), (menu.RespawnText.text, menu.FightText.text));
+            menu.Inserver();
+
             menu.DestroyOldMesh();
             Assert.False(gun.activeSelf);
             Assert.False(grenade.activeSelf);

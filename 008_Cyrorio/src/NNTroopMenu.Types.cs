@@ -1,14 +1,19 @@
 using System;
 using UnityEngine;
 
-// The game's classes that NNTroopMenu.2.cs names and no file holds: only what it calls on them.
+// The game's classes that the troop menu (NNTroopMenu.2.cs) names: only what it calls on them.
 public class PlayerControl : MonoBehaviour
 {
 	public static PlayerControl myInstance;
 
-	public PersistentPlayerInfo persistentPlayerInfo;
+	public PersistentPlayerInfo persistentPlayerInfo = new PersistentPlayerInfo();
 
 	public PlayerControl(IntPtr pointer) : base(pointer) { }
+
+	private void Awake()
+	{
+		PlayerControl.myInstance = this;
+	}
 }
 
 // What the local player keeps across scenes: the faction chosen on the server.
@@ -24,6 +29,11 @@ public class TeamManager : MonoBehaviour
 	public int selectedFaction;
 
 	public TeamManager(IntPtr pointer) : base(pointer) { }
+
+	private void Awake()
+	{
+		TeamManager.instance = this;
+	}
 
 	public int GetSelectedFaction()
 	{
