@@ -180,6 +180,10 @@ namespace Game.Tests
             menu.SpawnSelectedItem();
             Assert.Equal(7, mover.playerInventory.bp);
             Assert.Equal(-1, menu.SelectedIndex);
+            // Paid once: the item is no longer marked, so another Spawn click finds nothing to pay for.
+            Assert.False(pick.isSelected);
+            menu.SpawnSelectedItem();
+            Assert.Equal(7, mover.playerInventory.bp);
         }
 
         [Fact]

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-// What SapperMenuSetUp.cs (the build menu's cannon panel) calls and no file holds: the player's
-// build points, the pooled items' slot numbers and selection, the stat rows and the cannon's stats.
+// What SapperMenuSetUp.cs (the build menu's cannon panel) calls: the player's build points, the
+// pooled items' slot numbers and selection, the stat rows and the cannon's stats.
 
 /// <summary>
 /// The player's movement script on the camera; it carries the player's inventory.
@@ -135,11 +135,12 @@ public partial class TroopWeaponUIScript
 	}
 
 	/// <summary>
-	/// Pays the item's cost from the player's build points.
+	/// Pays the item's cost from the player's build points; the item paid for is no longer selected.
 	/// </summary>
 	public void SpendPoints()
 	{
 		Camera.main.GetComponentInChildren<PlayerMove>().playerInventory.bp -= cost;
+		DeSelect();
 	}
 }
 
