@@ -41,6 +41,8 @@ namespace Game.Tests
                 // A grenade given is carried; a second one turns the first into the dummy; removing clears it.
                 p.hostVitalsSc = new BcofPlayer.Vitals { aimOrigin = new GameObject("Aim").transform };
                 var g1 = new GameObject("G1").AddComponent<GrenadeScript>();
+                g1.transform.localPosition = new Vector3(0.2f, 1.1f, 0.4f);
+                g1.transform.localRotation = Quaternion.Euler(0, 90, 0);
                 p.GiveNewGrenade(g1);
                 Assert.True(p.hasGrenade);
                 Assert.Same(me, g1.holder);
@@ -53,6 +55,10 @@ namespace Game.Tests
                 Assert.Same(g1.gameObject, p.GrenadeDummyItem);
                 Assert.Same(g2, p.GrenadeSc);
                 Assert.False(stats.needOwner);
+                // The first grenade's pose in the hand is kept, and every later grenade takes it.
+                Assert.Equal(new Vector3(0.2f, 1.1f, 0.4f), g1.transform.localPosition);
+                Assert.Equal(new Vector3(0.2f, 1.1f, 0.4f), g2.transform.localPosition);
+                Assert.Equal(90f, g2.transform.localEulerAngles.y, 3);
                 p.RemoveOldGrenadeItems();
                 Assert.False(p.hasGrenade);
                 Assert.Null(p.GrenadeSc);

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// The members that BcofPlayer.4.cs (squads, grenades, weapon choice, animator reset) uses and no
-// piece of BcofPlayer declared, as plain fields and methods beside the managed copy.
+// The player's squads, grenades, weapon choice and animator reset, as BcofPlayer.4.cs uses them.
 public partial class BcofPlayer
 {
 	/// <summary>
@@ -42,6 +41,23 @@ public partial class BcofPlayer
 		}
 	}
 
+	/// <summary>
+	/// A value kept once: null until one is given, then that value.
+	/// </summary>
+	public sealed class Kept<T> where T : struct
+	{
+		private readonly T value;
+
+		private Kept(T value)
+		{
+			this.value = value;
+		}
+
+		public static implicit operator Kept<T>(T value) => new Kept<T>(value);
+
+		public static implicit operator T(Kept<T> kept) => kept.value;
+	}
+
 	// Squads: -1 is no squad, no invite and no request.
 	public SquadScript squadScript;
 	public int squadNumber = -1;
@@ -61,8 +77,9 @@ public partial class BcofPlayer
 	public bool GrenadeSet;
 	public bool hasGrenade;
 	public bool needOwner;
-	public Vector3 origGrenadePosition;
-	public Quaternion origGrenadeRotation;
+	// The first grenade's local pose, which every later grenade takes.
+	public Kept<Vector3> origGrenadePosition;
+	public Kept<Quaternion> origGrenadeRotation;
 	public Vitals hostVitalsSc;
 
 	// Weapon choice
