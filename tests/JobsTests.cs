@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -53,6 +54,13 @@ namespace Game.Tests
             Assert.Equal("ReviveProp(Clone)", revive.name);
             Assert.False(revive.activeSelf);
             Assert.NotSame(pooling.FindExploDecals(), pooling.FindTerExploDecals());
+
+            // A ragdoll's pool keeps the five copies its maker lays down, tagged and asleep.
+            var ragdolls = pooling.ragdollPools[0] = new ObjectPooling.Pool<GameObject>();
+            pooling.ragdolls.Add(new GameObject("Ragdoll").AddComponent<InitRagdoll>());
+            pooling.InitRagdolls();
+            Assert.Equal(5, ragdolls.Distinct().Count());
+            Assert.All(ragdolls, copy => Assert.Equal(("Ragdoll(Clone)", "PoolRagdoll", false), (copy.name, copy.tag, copy.activeSelf)));
         }
 
         [Fact]

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-// The types that ThunderPooling's managed piece (ThunderPooling.2.cs) pools and reads.
+// The types that ThunderPooling (ThunderPooling.2.cs) pools and reads.
 
 /// <summary>Pools of inactive copies made ahead of use, and spawning a prefab copy.</summary>
 public static class ObjectPooling
@@ -12,20 +12,40 @@ public static class ObjectPooling
         /// <summary>Where the pool's makers put their copies.</summary>
         protected Vector3 position;
 
-        /// <summary>Runs the maker count times at the pool's place; each call makes one inactive copy.</summary>
+        /// <summary>Runs the maker count times at the pool's place; each call makes one inactive copy, which the pool keeps.</summary>
         public void PoolAddRange<TArg>(int count, Action<TArg> make)
         {
             TArg at = this.position is TArg p ? p : default(TArg);
             for (int i = 0; i < count; i++)
             {
-                make(at);
+                this.Keep(() => make(at));
             }
         }
 
         public void PoolAdd(Action<Vector3> make)
         {
-            make(this.position);
+            this.Keep(() => make(this.position));
         }
+
+        /// <summary>Runs the maker and keeps the copy it made: the new object at the scene's root.</summary>
+        private void Keep(Action make)
+        {
+            HashSet<GameObject> before = new HashSet<GameObject>(UnityEngine.Object.FindObjectsOfType<GameObject>(true));
+            make();
+            foreach (GameObject copy in UnityEngine.Object.FindObjectsOfType<GameObject>(true))
+            {
+                if (copy.transform.parent == null && !before.Contains(copy))
+                {
+                    this.Add(ObjectPooling.Entry<T>(copy));
+                }
+            }
+        }
+    }
+
+    /// <summary>A pool's entry for a copy: the copy itself, or its component of type T.</summary>
+    private static T Entry<T>(GameObject copy)
+    {
+        return typeof(T) == typeof(GameObject) ? (T)(object)copy : (T)(object)copy.GetComponent(typeof(T));
     }
 
     /// <summary>A pool at one place; its copies are made by the maker given to PoolAddRange.</summary>
@@ -48,7 +68,7 @@ public static class ObjectPooling
             UnityEngine.Object original = prefab();
             GameObject copy = UnityEngine.Object.Instantiate<GameObject>(original is Component component ? component.gameObject : (GameObject)original, parent);
             copy.SetActive(false);
-            pool.Add(typeof(T) == typeof(GameObject) ? (T)(object)copy : (T)(object)copy.GetComponent(typeof(T)));
+            pool.Add(ObjectPooling.Entry<T>(copy));
         }
     }
 
