@@ -89,5 +89,18 @@ namespace Game.Tests
             EngineHost.Frame(); notUpdate.Invoke(proxy, null);
             Assert.Equal(new Vector3(50, 0, 50), proxy.currentPosition);
         }
+        [Fact]
+        public void MortarKeepsItsPathToTheLocalPlayersTorso()
+        {
+            EngineHost.Reset();
+            new GameObject("Torso").AddComponent<MyPlayerAvatar>().transform.position = new Vector3(40, 0, 10);
+            var mortar = new GameObject("Mortar").AddComponent<Cannon>();
+            EngineHost.Frame();
+
+            // A mortar keeps the path as found and waits a second before the next one.
+            mortar.UpdatePath();
+            Assert.NotNull(mortar.MyNavPath);
+            Assert.Equal(1f, mortar.DelayBotGetNewPath);
+        }
     }
 }

@@ -86,11 +86,20 @@ namespace Game.Tests
             sapper.CurrBurnLevel = 2.7f;
             sapper.go_Children = new GameObject("Parts").transform;
             new GameObject("SapReferenceDontDelete").transform.SetParent(sapper.go_Children);
-            DynOtherPatches.sappers.Add(sapper);
+            var rock = new GameObject("Rock").AddComponent<DynOtherPatches.Destructible>();
+            rock.transform.position = new Vector3(4f, 5f, 6f);
+            rock.rockID = 9;
 
+            // The props on the map are recorded as they stand; a destroyed one is gone from the record.
             var saved = Assert.Single(PreserveAfterMapChange.ExportGameObjects());
-            DynOtherPatches.sappers.Clear();
             Assert.Equal((3, 1f, 3f, 2, true), (saved.ID, saved.PX, saved.PZ, saved.CB, saved.SB));
+            var destroyed = Assert.Single(PreserveAfterMapChange.ExportDestroyed());
+            Assert.Equal((9, 5f), (destroyed.RID, destroyed.EY));
+            UnityEngine.Object.Destroy(sapper.gameObject);
+            UnityEngine.Object.Destroy(rock.gameObject);
+            EngineHost.Frame();
+            Assert.Null(PreserveAfterMapChange.ExportGameObjects());
+            Assert.Null(PreserveAfterMapChange.ExportDestroyed());
         }
     }
 }

@@ -180,5 +180,26 @@ namespace Game.Tests
             EngineHost.RunFrames(200);
             Assert.False(validator.gameObject.activeSelf);
         }
+        [Fact]
+        public void SplatterSinksIntoTheGroundAndGoesBackToItsPool()
+        {
+            EngineHost.Reset();
+            var splatter = new GameObject("Gore").AddComponent<MoveSlowlyIntoGround>();
+            splatter.UniqueID = 41;
+            splatter.poolType = PoolType.GoreSplatter;
+            splatter.TimeToSink = 0.1f;
+            splatter.SinkDepth = 1f;
+            EngineHost.Frame();
+            Assert.True(SpawnableManager.IDToSpawnable.ContainsKey(41));
+            Assert.Contains(41, MoveSlowlyIntoGround.Resources.RunningResources);
+
+            EngineHost.RunFrames(20);
+            Assert.False(splatter.gameObject.activeSelf);
+            Assert.Equal(-1f, splatter.transform.position.y, 3);
+            Assert.Contains(splatter.gameObject, SpawnableManager.Pools[PoolType.GoreSplatter]);
+            Assert.False(SpawnableManager.IDToSpawnable.ContainsKey(41));
+            Assert.False(SpawnableManager.GoreSplatters.ContainsKey(41));
+            Assert.DoesNotContain(41, MoveSlowlyIntoGround.Resources.RunningResources);
+        }
     }
 }

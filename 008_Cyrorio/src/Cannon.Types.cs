@@ -2,16 +2,26 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-// The game's classes that Cannon.cs and Cannon.27.cs name and no file holds, with only what Cannon
-// calls; the ones Cannon only keeps in fields are a declaration and the native-pointer constructor.
+// The game's classes that Cannon.cs and Cannon.27.cs name, with only what Cannon calls; the ones
+// Cannon only keeps in fields are a declaration and the native-pointer constructor.
 public static class PlayerManager
 {
 	/// <summary>The players in the scene.</summary>
 	public static List<BcofPlayer> PlayerList() => new List<BcofPlayer>(UnityEngine.Object.FindObjectsOfType<BcofPlayer>());
 }
-public static class MyPlayerAvatar
+/// <summary>
+/// The local player's avatar, on its torso mesh: the object bots drive their paths to.
+/// </summary>
+public class MyPlayerAvatar : MonoBehaviour
 {
 	public static GameObject TorsoMesh;
+
+	public MyPlayerAvatar(IntPtr pointer) : base(pointer) { }
+
+	private void Awake()
+	{
+		MyPlayerAvatar.TorsoMesh = base.gameObject;
+	}
 }
 public static class ReInput
 {

@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// The map's sapper props and destructibles as they stand, which PreserveAfterMapChange records so
-/// that they outlive a map change.
+/// that they outlive a map change. Each joins its list as it wakes and leaves it when destroyed.
 /// </summary>
 public static class DynOtherPatches
 {
@@ -17,6 +17,16 @@ public static class DynOtherPatches
 
         /// <summary>The parent of the prop's parts.</summary>
         public Transform go_Children;
+
+        private void Awake()
+        {
+            DynOtherPatches.sappers.Add(this);
+        }
+
+        private void OnDestroy()
+        {
+            DynOtherPatches.sappers.Remove(this);
+        }
     }
 
     public class Destructible : MonoBehaviour
@@ -34,6 +44,16 @@ public static class DynOtherPatches
         public int rockID;
 
         public int hitTimes;
+
+        private void Awake()
+        {
+            DynOtherPatches.destructibles.Add(this);
+        }
+
+        private void OnDestroy()
+        {
+            DynOtherPatches.destructibles.Remove(this);
+        }
     }
 
     public static List<DynOtherPatches.Sapper> sappers = new List<DynOtherPatches.Sapper>();

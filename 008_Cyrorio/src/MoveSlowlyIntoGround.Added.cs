@@ -2,9 +2,14 @@ using System.Collections.Generic;
 
 public partial class MoveSlowlyIntoGround
 {
+    /// <summary>Once made, the object joins the map's spawnables under its UniqueID.</summary>
+    private void Start()
+    {
+        SpawnableManager.Add(this);
+    }
+
     /// <summary>
     /// The net IDs of the resources still running, that FinishSink takes a sunk spawnable's out of.
-    /// Nested here: a top-level Resources would hide UnityEngine.Resources from every other file.
     /// </summary>
     public static class Resources
     {

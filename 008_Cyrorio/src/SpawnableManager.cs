@@ -22,6 +22,29 @@ public static class SpawnableManager
 
     public static Dictionary<PoolType, List<GameObject>> Pools = new Dictionary<PoolType, List<GameObject>>();
 
+    /// <summary>
+    /// A spawned object joins the map under its unique ID, which is also its net ID among the running
+    /// resources; a zombie or splatter joins its type's list too. MoveSlowlyIntoGround's FinishSink
+    /// takes it out of each again.
+    /// </summary>
+    public static void Add(MoveSlowlyIntoGround spawned)
+    {
+        SpawnableManager.IDToSpawnable[spawned.UniqueID] = new Spawnable { NetID = spawned.UniqueID };
+        MoveSlowlyIntoGround.Resources.RunningResources.Add(spawned.UniqueID);
+        switch (spawned.poolType)
+        {
+            case PoolType.Zombies:
+                SpawnableManager.Zombies[spawned.UniqueID] = spawned.gameObject;
+                break;
+            case PoolType.GoreSplatter:
+                SpawnableManager.GoreSplatters[spawned.UniqueID] = spawned.gameObject;
+                break;
+            case PoolType.BloodSplatter:
+                SpawnableManager.BloodSplatters[spawned.UniqueID] = spawned.gameObject;
+                break;
+        }
+    }
+
     public static void RemoveZombie(int id)
     {
         SpawnableManager.Zombies.Remove(id);
