@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -53,6 +54,13 @@ namespace Game.Tests
             Assert.Equal("ReviveProp(Clone)", revive.name);
             Assert.False(revive.activeSelf);
             Assert.NotSame(pooling.FindExploDecals(), pooling.FindTerExploDecals());
+
+            // A ragdoll's pool keeps the five copies its maker lays down, tagged and asleep.
+            var ragdolls = pooling.ragdollPools[0] = new ObjectPooling.Pool<GameObject>();
+            pooling.ragdolls.Add(new GameObject("Ragdoll").AddComponent<InitRagdoll>());
+            pooling.InitRagdolls();
+            Assert.Equal(5, ragdolls.Distinct().Count());
+            Assert.All(ragdolls, copy => Assert.Equal(("Ragdoll(Clone)", "PoolRagdoll", false), (copy.name, copy.tag, copy.activeSelf)));
         }
 
         [Fact]
@@ -78,11 +86,20 @@ namespace Game.Tests
             sapper.CurrBurnLevel = 2.7f;
             sapper.go_Children = new GameObject("Parts").transform;
             new GameObject("SapReferenceDontDelete").transform.SetParent(sapper.go_Children);
-            DynOtherPatches.sappers.Add(sapper);
+            var rock = new GameObject("Rock").AddComponent<DynOtherPatches.Destructible>();
+            rock.transform.position = new Vector3(4f, 5f, 6f);
+            rock.rockID = 9;
 
+            // The props on the map are recorded as they stand; a destroyed one is gone from the record.
             var saved = Assert.Single(PreserveAfterMapChange.ExportGameObjects());
-            DynOtherPatches.sappers.Clear();
             Assert.Equal((3, 1f, 3f, 2, true), (saved.ID, saved.PX, saved.PZ, saved.CB, saved.SB));
+            var destroyed = Assert.Single(PreserveAfterMapChange.ExportDestroyed());
+            Assert.Equal((9, 5f), (destroyed.RID, destroyed.EY));
+            UnityEngine.Object.Destroy(sapper.gameObject);
+            UnityEngine.Object.Destroy(rock.gameObject);
+            EngineHost.Frame();
+            Assert.Null(PreserveAfterMapChange.ExportGameObjects());
+            Assert.Null(PreserveAfterMapChange.ExportDestroyed());
         }
     }
 }
