@@ -118,12 +118,17 @@ namespace Game.Tests
         public void RandomMapSpawnCapManagerTakesTheMapsRotationLaysTheDummyColliderAndSendsTheScene()
         {
             EngineHost.Reset();
+            var engine = new GameObject("BCOFEngine").AddComponent<BcofEngine>();
             var map = new GameObject("RandomMap").AddComponent<RandomMapManager>();
             map.DoRandomRot = true;
             map.SavedNonRamRot = 45f;
             map.CurrentGameType = RandomGameType.Supply;
+            map.mapNumbers = new RandomMapNumbers { Seed = 1234, MapSize = 3 };
+            map.GridMulti = 50f;
             RandomMapManager.mapManager = map;
+            new GameObject("Supply").AddComponent<RandomSupplyManager>();
             var caps = new GameObject("SpawnCaps").AddComponent<RandomMapSpawnCapManager>();
+            caps.SavedVec = new Vector2(2f, 5f);
 
             caps.Init(map);
             Assert.True(caps.DoRandomRot);
@@ -134,6 +139,68 @@ namespace Game.Tests
             EngineHost.RunFrames(5);
             Assert.True(caps.Part5);
             Assert.True(caps.DoneGenning);
+            // The scene-generate send hands the engine the map's numbers for its clients.
+            Assert.Equal(1234, System.BitConverter.ToInt32(engine.StoredSceneBytes, 68));
+            Assert.Equal(3, System.BitConverter.ToInt32(engine.StoredSceneBytes, 76));
+            // The supply game's crate spot is the player spawn's grid cell.
+            Assert.Equal(new Vector3(100f, 0f, 250f), map.SupplySpot);
+        }
+
+        [Fact]
+        public void RandomCtfTeleportMovesTheAttackersToTheNextCapAndStartsTheGame()
+        {
+            EngineHost.Reset();
+            var map = new GameObject("RandomMap").AddComponent<RandomMapManager>();
+            RandomMapManager.mapManager = map;
+            map.ctfManager = new GameObject("CTF").AddComponent<RandomCTF>();
+            map.ctfManager.AttackingTeam = RandomCTF.CTFTeam.BluFor;
+            map.ctfManager.BluForTeam = new GameObject("BluFor").transform;
+            map.ctfManager.OpForTeam = new GameObject("OpFor").transform;
+            map.ctfManager.BluForTeam.gameObject.SetActive(false);
+            map.ctfManager.OpForTeam.gameObject.SetActive(false);
+            var caps = new GameObject("SpawnCaps").AddComponent<RandomMapSpawnCapManager>();
+            caps.CapsPos.Add(new Vector3(300f, 4f, -20f));
+            caps.DoneInit = true;
+
+            caps.Tele = true;
+            EngineHost.Frame();
+            Assert.Equal(new Vector3(300f, 4f, -20f), map.ctfManager.BluForTeam.position);
+            Assert.Equal(Vector3.zero, map.ctfManager.OpForTeam.position);
+            Assert.True(map.ctfManager.BluForTeam.gameObject.activeSelf && map.ctfManager.OpForTeam.gameObject.activeSelf);
+            Assert.False(caps.Tele);
+        }
+
+        [Fact]
+        public void RandomMapsLastStepPlacesItsRigsAndStartsItsPropsWind()
+        {
+            EngineHost.Reset();
+            var map = new GameObject("RandomMap").AddComponent<RandomMapManager>();
+            RandomMapManager.mapManager = map;
+            map.AttackSpawn = new Vector3(10f, 0f, 0f);
+            map.DefendSpawn = new Vector3(-10f, 0f, 0f);
+            map.NormalCapSpots = new[] { new Vector3(0f, 0f, 30f), new Vector3(0f, 0f, 60f) };
+            var caps = new GameObject("SpawnCaps").AddComponent<RandomMapSpawnCapManager>();
+            caps.SavedNonRamRot = 90f;
+            caps.HomeSpawnPrefab = new GameObject("HomeSpawn");
+            caps.NormalCapPrefab = new GameObject("Cap");
+            var prop = new GameObject("Tree").AddComponent<SceneProp>();
+            var leaves = new GameObject("Leaves").AddComponent<ChangeParticleswithWind>();
+            leaves.myParticleSystem = leaves.gameObject.AddComponent<ParticleSystem>();
+            leaves.hasParticleSystem = true;
+            prop.WindParts = new[] { leaves };
+            caps.ListOfAllGos.Add(prop);
+            var props = new GameObject("Props").AddComponent<ScenePropManager>();
+
+            props.SpawnRigsAndStuff();
+            var spawns = Object.FindObjectsOfType<Transform>().Where(t => t.name == "HomeSpawn(Clone)").ToArray();
+            Assert.Equal(new[] { -10f, 10f }, spawns.Select(t => t.position.x).OrderBy(x => x));
+            Assert.All(spawns, t => Assert.InRange(t.eulerAngles.y, 89.9f, 90.1f));
+            Assert.Equal(2, Object.FindObjectsOfType<Transform>().Count(t => t.name == "Cap(Clone)"));
+
+            props.DoWordFans();
+            Assert.True(leaves.WantsToPlayEffect);
+            props.DoSpeedEfect();
+            Assert.True(leaves.myParticleSystem.isPlaying);
         }
 
         [Fact]

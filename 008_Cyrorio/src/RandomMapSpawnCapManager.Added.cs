@@ -1,7 +1,9 @@
+using System;
 using System.Collections;
+using System.Runtime.InteropServices;
 using UnityEngine;
 
-// The steps of the generation that Init, GetOlafsStuff and Update call and no file holds.
+// The steps of the generation that Init, GetOlafsStuff and Update call.
 public partial class RandomMapSpawnCapManager
 {
     /// <summary>
@@ -30,10 +32,15 @@ public partial class RandomMapSpawnCapManager
     }
 
     /// <summary>
-    /// Tells the clients that the master's scene is generated. Single player has none to tell, and
-    /// this build holds no packet for it.
+    /// Tells the clients that the master's scene is generated: the map's numbers, from which each
+    /// client generates the same map, become the engine's stored scene bytes and are queued for
+    /// every client.
     /// </summary>
     private void SendSceneGenerateToAll()
     {
+        RandomMapNumbers numbers = RandomMapManager.THEmMapManager.mapNumbers;
+        BcofEngine engine = UnityEngine.Object.FindObjectOfType<BcofEngine>();
+        engine.StoredSceneBytes = MemoryMarshal.AsBytes(new Span<RandomMapNumbers>(ref numbers)).ToArray();
+        engine.QRandomTheSceneBytes(engine.StoredSceneBytes);
     }
 }

@@ -153,6 +153,7 @@ public partial class RandomMapSpawnCapManager : MonoBehaviour
 
     private void Awake()
     {
+        RandomMapSpawnCapManager.spawnCapManager = this;
         Physics.queriesHitBackfaces = true;
         this.Part1 = true;
     }
