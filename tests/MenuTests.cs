@@ -44,8 +44,8 @@ namespace Game.Tests
             Assert.True(hat.activeSelf);
         }
 
-        [Fact]
-        public void SpawnMenuListsItsSpawnsWhenItOpens()
+        /// <summary>A spawn menu, not yet open, with the panels, texts and templates it opens with; each spawn button has a label.</summary>
+        static NoNamePlus.NNSpawnMenu ClosedSpawnMenu()
         {
             var go = new GameObject("SpawnMenu");
             go.SetActive(false);
@@ -53,6 +53,7 @@ namespace Game.Tests
             RectTransform Rect(string name) => new GameObject(name).AddComponent<RectTransform>();
             menu.spawnIcon = Rect("SpawnIcon");
             menu.spawnIcon.gameObject.AddComponent<NoNamePlus.SpawnButton>();
+            new GameObject("Label").AddComponent<Text>().transform.SetParent(menu.spawnIcon);
             menu.spawnButtonHolder = Rect("Spawns");
             menu.offIcon = Rect("OffIcon");
             menu.offButtonHolder = Rect("Offs");
@@ -64,10 +65,18 @@ namespace Game.Tests
             menu.deathSprite = new GameObject("Death").AddComponent<Image>();
             menu.spawnDescriptionTextPanel = new GameObject("DescriptionPanel");
             menu.selectionImageHolder = new GameObject("Selection");
-            menu.spawnInfoHolder = new GameObject("Info");
+            menu.spawnInfoHolder = Rect("Info").gameObject;
             menu.MapDetailsPanel = new GameObject("MapDetails");
             menu.spawnControllerList = new List<RectTransform>();
             menu.offControllerList = new List<RectTransform>();
+            return menu;
+        }
+
+        [Fact]
+        public void SpawnMenuListsItsSpawnsWhenItOpens()
+        {
+            var menu = ClosedSpawnMenu();
+            var go = menu.gameObject;
 
             SpawnArea Spawn(int order, int category, string marker)
             {
@@ -94,6 +103,75 @@ namespace Game.Tests
             Assert.Equal(new[] { -50f, -100f }, buttons.Select(b => b.transform.localPosition.y));
             Assert.Equal("<color=#d83a3a>Invalid spawn!</color>", menu.spawnDescriptionText.text);
             Assert.Equal("Select a spawn to continue.", NoNamePlus.TooltipController.text);
+            Assert.Equal(new[] { "1", "2" }, buttons.Select(b => b.GetComponentInChildren<Text>().text));
+        }
+
+        [Fact]
+        public void SpawnMenuMapShowsThePlayerWhereTheMapCameraSeesItUntilThePingCloses()
+        {
+            NoNamePlus.BcofManager.mainSpawns = new List<SpawnArea>();
+            NoNamePlus.BcofManager.sqIconList.Clear();
+            NoNamePlus.NNSpawnMenu.squadIconPool.Clear();
+            var menu = ClosedSpawnMenu();
+            menu.GoBackText = new GameObject("GoBack").AddComponent<TextMeshProUGUI>();
+            menu.selectedImage = new GameObject("Selected").AddComponent<Image>();
+            menu.map = new GameObject("Map").AddComponent<NoNamePlus.CometMap>();
+            // A top-down map camera 100 units across half its height, drawn on a panel 400 high.
+            menu.map.mapCamera = new GameObject("MapCamera").AddComponent<Camera>();
+            menu.map.mapCamera.orthographicSize = 100f;
+            menu.map.mapCamera.transform.SetPositionAndRotation(new Vector3(0f, 500f, 0f), Quaternion.Euler(90f, 0f, 0f));
+            var panel = new GameObject("MapPanel").AddComponent<RectTransform>();
+            panel.sizeDelta = new Vector2(400f, 400f);
+            menu.MapPanel = panel.gameObject;
+            menu.SquadIconTemplate = new GameObject("SquadIcon");
+            menu.gameObject.SetActive(true);
+            var player = new GameObject("Player").AddComponent<BcofPlayer>();
+            player.transform.position = new Vector3(50f, 0f, 25f);
+
+            menu.MakePlayerMapIcon(player);
+            EngineHost.Frame();
+            var icon = Assert.Single(NoNamePlus.BcofManager.sqIconList);
+            Assert.True(icon.activeSelf);
+            Assert.Same(panel, icon.transform.parent);
+            Assert.InRange(Vector3.Distance(new Vector3(100f, 50f, 0f), icon.transform.localPosition), 0f, 0.01f);
+
+            menu.ClosePing();
+            EngineHost.Frame();
+            Assert.False(icon.activeSelf);
+            Assert.False(menu.MapDetailsPanel.activeSelf);
+        }
+
+        [Fact]
+        public void SpawnMenuSelectionNamesTheSpawnInItsTeamsColourAndHandsItsInfoToTheControllers()
+        {
+            NoNamePlus.BcofManager.mainSpawns = new List<SpawnArea>();
+            var menu = ClosedSpawnMenu();
+            menu.commitText = new GameObject("Commit").AddComponent<TextMeshProUGUI>();
+            menu.selectedImage = new GameObject("Selected").AddComponent<Image>();
+            menu.backPanel = new GameObject("Back").AddComponent<Image>();
+            menu.spawnInfoEasyText = new GameObject("EasyText").AddComponent<TextMeshProUGUI>();
+            menu.spawnInfoMediumText = new GameObject("MediumText").AddComponent<TextMeshProUGUI>();
+            menu.spawnInfoHardText = new GameObject("HardText").AddComponent<TextMeshProUGUI>();
+            var controller = new GameObject("Controller").AddComponent<RectTransform>();
+            controller.gameObject.AddComponent<NoNamePlus.SpawnButtonController>();
+            var bars = new[] { "Easy", "Medium", "Hard" }.Select(n => new GameObject(n + "Bar").AddComponent<Image>()).ToArray();
+            foreach (var bar in bars)
+                bar.transform.SetParent(controller);
+            menu.spawnControllerList.Add(controller);
+            menu.gameObject.SetActive(true);
+            var spawn = new GameObject("Farm").AddComponent<SpawnArea>();
+            spawn.spawnName = "Farm";
+            spawn.TeamOwner = Spawnowner.Defender;
+            spawn.spawnInfoList = Enumerable.Range(0, 3).Select(_ => new Material((Shader)null)).ToList();
+            spawn.spawnInfoWordList = new[] { new[] { "Open" }, new[] { "Near" }, new[] { "Calm" } };
+            controller.GetComponent<NoNamePlus.SpawnButtonController>().AssignSpawn(spawn);
+
+            menu.SendSpawnSelection(spawn);
+            Assert.Equal("<color=#3380e6>Farm</color>", menu.commitText.text);
+            Assert.Equal(spawn.spawnInfoList, bars.Select(b => b.material));
+            spawn.TeamOwner = Spawnowner.Attacker;
+            menu.SendSpawnSelection(spawn);
+            Assert.Equal("<color=#d83a3a>Farm</color>", menu.commitText.text);
         }
 
         [Fact]

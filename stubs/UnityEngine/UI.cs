@@ -58,6 +58,8 @@ namespace UnityEngine.UI
 
         public virtual Color color { get => m_Color; set => m_Color = value; }
 
+        public virtual Material material { get; set; }
+
         /// <summary>A UI object has a RectTransform, as Unity's Graphic requires.</summary>
         public RectTransform rectTransform => transform as RectTransform ?? gameObject.AddComponent<RectTransform>();
     }

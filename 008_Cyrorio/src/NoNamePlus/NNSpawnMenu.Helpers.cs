@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace NoNamePlus;
 
@@ -86,9 +87,12 @@ public static class BcofManager
 
     public static SpawnArea currentSpawn;
 
+    // The spawn's name in the colour of the team holding it: the menu's red for the attackers, its
+    // blue for the defenders, white for a neutral or unowned spawn.
     public static string GetCapColoredSpawnName(SpawnArea spawn)
     {
-        return spawn.spawnName;
+        string color = spawn.TeamOwner == Spawnowner.Attacker ? "#d83a3a" : spawn.TeamOwner == Spawnowner.Defender ? "#3380e6" : "#ffffff";
+        return "<color=" + color + ">" + spawn.spawnName + "</color>";
     }
 }
 
@@ -195,9 +199,19 @@ public class SpawnButtonController : MonoBehaviour
         this.spawn = spawn;
     }
 
-    // The controller's look follows its spawn's materials, which the engine stand-in does not draw.
+    // The controller's images take its spawn's info materials, in order; with no spawn they keep
+    // theirs.
     public void UpdateMaterialProps()
     {
+        if (this.spawn == null)
+        {
+            return;
+        }
+        Image[] images = base.GetComponentsInChildren<Image>();
+        for (int i = 0; i < images.Length && i < this.spawn.spawnInfoList.Count; i++)
+        {
+            images[i].material = this.spawn.spawnInfoList[i];
+        }
     }
 }
 
