@@ -114,5 +114,29 @@ namespace Game.Tests
                 BcofPlayer.localPlayer = null;
             }
         }
+
+        [Fact]
+        public void MeleeHelperFadesItsOpaqueHighlightOverItsFadeTime()
+        {
+            var helper = new GameObject("MeleeHelper").AddComponent<MeleeDirectionHelperUI>();
+            helper.Init();
+            MeleeDirectionHelperUI.MeleeDirectionHelper = helper;
+            try
+            {
+                helper.ChangeTransparofImages(0.3f);
+                EngineHost.Frame();
+                Assert.InRange(helper.CurrentSelectedImage.color.a, 0.31f, 0.99f);
+                EngineHost.RunFrames(3);
+                Assert.Equal(0.3f, helper.CurrentSelectedImage.color.a);
+                // A highlight already faded keeps its alpha.
+                helper.ChangeTransparofImages(0.8f);
+                EngineHost.RunFrames(4);
+                Assert.Equal(0.3f, helper.CurrentSelectedImage.color.a);
+            }
+            finally
+            {
+                MeleeDirectionHelperUI.MeleeDirectionHelper = null;
+            }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -19,10 +20,33 @@ public static class Helpers
 	}
 
 	/// <summary>
-	/// Sets the image colour's alpha at once, so the next read of color.a sees it; fadeTime is how
-	/// long the shown image takes to reach it, which no caller waits for.
+	/// Fades the image colour's alpha to the given value over fadeTime seconds, on the image's own
+	/// coroutine; a new change stops a fade still running. With no time, or on an image that is not
+	/// shown, the alpha is set at once.
 	/// </summary>
 	public static void ChangeTransparofImage(Image image, float alpha, float fadeTime = 0f)
+	{
+		image.StopAllCoroutines();
+		if (fadeTime <= 0f || !image.isActiveAndEnabled)
+		{
+			SetAlpha(image, alpha);
+			return;
+		}
+		image.StartCoroutine(FadeAlpha(image, alpha, fadeTime));
+	}
+
+	private static IEnumerator FadeAlpha(Image image, float alpha, float fadeTime)
+	{
+		float from = image.color.a;
+		for (float t = 0f; t < fadeTime; t += Time.deltaTime)
+		{
+			SetAlpha(image, Mathf.Lerp(from, alpha, t / fadeTime));
+			yield return null;
+		}
+		SetAlpha(image, alpha);
+	}
+
+	private static void SetAlpha(Image image, float alpha)
 	{
 		Color color = image.color;
 		color.a = alpha;
