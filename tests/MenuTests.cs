@@ -263,6 +263,7 @@ namespace Game.Tests
             item.TheImage = item.gameObject.AddComponent<Image>();
             item.SelectButtonText = new GameObject("Label").AddComponent<Text>();
             item.SelectButtonText.gameObject.AddComponent<TextResizeOnStart>();
+            item.SelectButtonText.rectTransform.sizeDelta = new Vector2(160f, 30f);
             item.FuckUnity = new GameObject("Button");
             EngineHost.Frame();
 
@@ -271,12 +272,14 @@ namespace Game.Tests
 
             item.SelectButtonText.text = "Selected";
             item.FuckUnity.transform.localScale = new Vector3(2, 2, 2);
+            item.SelectButtonText.rectTransform.sizeDelta = new Vector2(240f, 30f);
             item.ToggleOff(true);
             Assert.Equal("Selected", item.SelectButtonText.text);
             item.ToggleOff(false);
             Assert.Equal(0f, item.TheImage.color.a);
             Assert.Equal("Select Task", item.SelectButtonText.text);
             Assert.Equal(Vector3.one, item.FuckUnity.transform.localScale);
+            Assert.Equal(new Vector2(160f, 30f), item.SelectButtonText.rectTransform.sizeDelta);
         }
     }
 }

@@ -1,11 +1,17 @@
 using UnityEngine;
 
-/// <summary>Fits a label's box to its text.</summary>
+/// <summary>Keeps a label's box at the size it starts with: Resize puts it back after it changed.</summary>
 public class TextResizeOnStart : MonoBehaviour
 {
-    // Fitting needs the text's laid-out size; the engine stand-in lays out no text, so there is
-    // nothing to measure and the box keeps its size.
+    private Vector2 startSize;
+
+    private void Start()
+    {
+        this.startSize = base.GetComponent<RectTransform>().sizeDelta;
+    }
+
     public void Resize()
     {
+        base.GetComponent<RectTransform>().sizeDelta = this.startSize;
     }
 }
