@@ -47,6 +47,14 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void StringVariantCastsToTheNumberItHolds()
+        {
+            Variant variant = new ProxyString("12") { value = "12" };
+            int number = variant;
+            Assert.Equal(12, number);
+        }
+
+        [Fact]
         public void BlockingRingBufferKeepsOrderAcrossItsCapacity()
         {
             var ring = new BlockingUnmanagedRingBuffer<int>(3);

@@ -57,6 +57,15 @@ namespace TinyJSON
         }
 
         /// <summary>
+        /// Every conversion that Variant hands on ends here: the text the value holds is converted,
+        /// so a ProxyString of "12" reads as the number 12.
+        /// </summary>
+        public override object ToType(Type conversionType, IFormatProvider provider)
+        {
+            return Convert.ChangeType(value, conversionType, provider);
+        }
+
+        /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
         public ProxyString(IntPtr pointer)
