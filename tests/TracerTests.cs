@@ -26,16 +26,23 @@ namespace Game.Tests
             (IEnumerator)typeof(TracerObject).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(tracer, args);
 
         [Fact]
-        public void LineGrowsToItsEndThenStops()
+        public void LineGrowsToItsEndThenFlashesItsLightThere()
         {
             var tracer = NewTracer();
+            var light = new GameObject("Light").AddComponent<Light>();
+            light.transform.SetParent(tracer.transform);
+            light.enabled = false;
             var to = new Vector3(0, 0, 10);
             tracer.StartCoroutine(Job(tracer, "AnimateLineAsync", Vector3.zero, to, 20f, 0f));
-            EngineHost.RunFrames(40);
+            for (int frame = 0; frame < 40 && !light.enabled; frame++)
+                EngineHost.Frame();
+            Assert.True(light.enabled);
             Assert.True(Vector3.Distance(to, tracer.lineRenderer.GetPosition(1)) <= 20f * EngineHost.FrameTime);
+            Assert.Equal(tracer.lineRenderer.GetPosition(1), light.transform.position);
             var strobe = tracer.renderMaterial.GetFloat("_StrobeLine");
             Assert.True(strobe < 0f);
             EngineHost.RunFrames(5);
+            Assert.False(light.enabled);
             Assert.Equal(strobe, tracer.renderMaterial.GetFloat("_StrobeLine"));
         }
 
@@ -54,24 +61,27 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TrackFollowsItsTargetThenHoldsTheTrailAtTimeoutLength()
+        public void TrackMeasuresFromItsOriginThenHoldsTheTrailAtTimeoutLength()
         {
             var tracer = NewTracer();
             var target = new GameObject("Arrow").transform;
             tracer.arrow = target.gameObject;
+            var origin = new Vector3(0, 0, 5);
+            tracer.SetOrigin(origin);
+            target.position = new Vector3(0, 0, 6);
             tracer.StartCoroutine(tracer.AnimateTrackAsync(() => target.position, 2f));
-            target.position = new Vector3(0, 0, 1);
             EngineHost.Frame();
-            Assert.Equal(new Vector3(0, 0, 1), tracer.lineRenderer.GetPosition(1));
+            Assert.Equal(new Vector3(0, 0, 6), tracer.lineRenderer.GetPosition(1));
+            Assert.Equal(origin, tracer.lineRenderer.GetPosition(0));
 
-            target.position = new Vector3(0, 0, 3);
+            target.position = new Vector3(0, 0, 8);
             EngineHost.Frame();
-            Assert.Equal(new Vector3(0, 0, 3), tracer.lineRenderer.GetPosition(1));
-            Assert.Equal(new Vector3(0, 0, 2), tracer.lineRenderer.GetPosition(0));
+            Assert.Equal(new Vector3(0, 0, 8), tracer.lineRenderer.GetPosition(1));
+            Assert.Equal(new Vector3(0, 0, 7), tracer.lineRenderer.GetPosition(0));
 
-            target.position = new Vector3(3, 0, 3);
+            target.position = new Vector3(3, 0, 8);
             EngineHost.RunFrames(3);
-            Assert.True(Vector3.Distance(new Vector3(3, 0, 3).normalized * 2f, tracer.lineRenderer.GetPosition(0)) < 1e-4f);
+            Assert.True(Vector3.Distance(origin + new Vector3(3, 0, 3).normalized * 2f, tracer.lineRenderer.GetPosition(0)) < 1e-4f);
         }
     }
 }

@@ -63,7 +63,7 @@ namespace Cydelor.ProTracer
 				yield return null;
 			}
 
-			LightAsync();
+			yield return LightAsync();
 		}
 	}
 }

@@ -1,6 +1,6 @@
-// Members of TracerObject that the other files use and none declares: wrappers over the native
-// methods whose handles TracerObject.cs looks up, and plain members that hold what the managed
-// partials (TracerObject.3.Members.cs, TracerObject.4.cs) read and write.
+// TracerObject's line and its light: wrappers over the native Awake, Rebuild and Color setter, the
+// two ends of the line with the origins a track measures from, and the light shown where a drawn
+// line ends.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -40,7 +40,7 @@ public partial class TracerObject : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The Color property's native setter, which the Color wrapper in TracerObject.cs leaves out.
+	/// The Color property's native setter.
 	/// </summary>
 	public unsafe void SetColor(Color value) {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -53,18 +53,32 @@ public partial class TracerObject : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The line runs from its first point (the origin) to its second (the destination).
+	/// The line runs from its first point (the origin) to its second (the destination). currOrigin
+	/// is the origin the line has now; each time the head is drawn, prevOrigin takes the origin it
+	/// is drawn from, so a track whose tail has moved off still measures from where it began.
 	/// </summary>
-	public void SetOrigin(Vector3 position) => lineRenderer.SetPosition(0, position);
+	public void SetOrigin(Vector3 position) {
+		currOrigin = position;
+		lineRenderer.SetPosition(0, position);
+	}
 
-	public void SetDestination(Vector3 position) => lineRenderer.SetPosition(1, position);
+	public void SetDestination(Vector3 position) {
+		prevOrigin = currOrigin;
+		lineRenderer.SetPosition(1, position);
+	}
 
 	/// <summary>
-	/// The native class has no such method; AnimateLineAsync calls it without running the routine
-	/// it returns, so it lights nothing.
+	/// Once the line is drawn, the tracer's light flashes where it ends: it moves to the
+	/// destination, shines for one frame, then goes out. A tracer without a light shows none.
 	/// </summary>
 	System.Collections.IEnumerator LightAsync() {
-		yield break;
+		Light light = GetComponentInChildren<Light>();
+		if (light == null)
+			yield break;
+		light.transform.position = lineRenderer.GetPosition(1);
+		light.enabled = true;
+		yield return null;
+		light.enabled = false;
 	}
 
 	public sealed partial class _AnimateTrackAsync_d__5 {
@@ -84,7 +98,7 @@ public partial class TracerObject : MonoBehaviour
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(classPtr, "<>4__this");
 			NativeFieldInfoPtr_readPosition = IL2CPP.GetIl2CppField(classPtr, "readPosition");
 			NativeFieldInfoPtr_timeoutDistance = IL2CPP.GetIl2CppField(classPtr, "timeoutDistance");
-			// Looked up by name: no file gives this method's metadata token.
+			// Looked up by its name and return type.
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
 		}
 	}
