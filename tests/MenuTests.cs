@@ -200,5 +200,26 @@ namespace Game.Tests
             Assert.Equal("Select Task", item.SelectButtonText.text);
             Assert.Equal(Vector3.one, item.FuckUnity.transform.localScale);
         }
+
+        [Fact]
+        public void ComboBoxChoiceReachesTheTestsHandler()
+        {
+            var box = new GameObject("ComboBox").AddComponent<Talmevia.uGUI.ComboBox>();
+            box.gameObject.AddComponent<Talmevia.uGUI.TestComboBox>().comboBox = box;
+            var output = new System.IO.StringWriter();
+            var console = System.Console.Out;
+            System.Console.SetOut(output);
+            try
+            {
+                EngineHost.Frame();
+                box.transform.Find("Item1").GetComponent<Button>().onClick.Invoke();
+            }
+            finally
+            {
+                System.Console.SetOut(console);
+            }
+            Assert.Equal(3, box.transform.childCount);
+            Assert.Contains("on_ChangeValue=>1", output.ToString());
+        }
     }
 }
