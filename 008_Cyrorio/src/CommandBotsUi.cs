@@ -495,6 +495,19 @@ public class CommandBotsUi : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	/// <summary>
+	/// Sends the order of the menu item with this ID.
+	/// </summary>
+	public unsafe void SendSelection(int id)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&id);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendSelection_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 186597, XrefRangeEnd = 186602, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CommandBotsUi()

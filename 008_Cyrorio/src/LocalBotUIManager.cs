@@ -1,18 +1,15 @@
-using System.Collections.Generic;
 using System.Text;
 using UnityEngine;
 
 /// <summary>The local player's bot command menu.</summary>
 public class LocalBotUIManager : MonoBehaviour
 {
-    /// <summary>The command selections waiting to go out, by item ID, in the order chosen.</summary>
+    /// <summary>Sends the command selections the menu's items make, through the bot command menu.</summary>
     public class PacketBank
     {
-        public Queue<int> Pending = new Queue<int>();
-
         public void SendPacket(CommandbUiItem item)
         {
-            this.Pending.Enqueue(item.MyID);
+            CommandBotsUi.commandBotsUi.SendSelection(item.MyID);
         }
     }
 

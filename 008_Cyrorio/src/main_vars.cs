@@ -1,14 +1,15 @@
+using UnityEngine;
+
 /// <summary>The game's shared menus.</summary>
 public static class main_vars
 {
     /// <summary>The developer menu, redrawn when one of its entries changes.</summary>
     public class DevMenu
     {
-        public int RenderRequests;
-
+        /// <summary>Brings every canvas up to date at once, so an entry's change shows this frame.</summary>
         public void UI_RenderUpdate()
         {
-            this.RenderRequests++;
+            Canvas.ForceUpdateCanvases();
         }
     }
 

@@ -24,6 +24,11 @@ namespace UnityEngine
         public Canvas()
         {
         }
+
+        /// <summary>No layout or drawing is done here, so there is nothing to bring up to date.</summary>
+        public static void ForceUpdateCanvases()
+        {
+        }
     }
 
     public sealed class CanvasGroup : Behaviour
