@@ -16,6 +16,7 @@ namespace Game.Tests
         {
             EngineHost.Reset();
             var saver = new GameObject("MapSaver").AddComponent<MapSaverScript>();
+            saver.blurPanel = new GameObject("Blur");
             var terrain = new GameObject("Terrain").AddComponent<Terrain>();
             var ui = new GameObject("MapEditorUI").AddComponent<EditorUI>();
             ui.DistancePropboxX = new GameObject("Box").AddComponent<TMP_InputField>();
@@ -44,6 +45,27 @@ namespace Game.Tests
             EngineHost.RunFrames(30);
             Assert.Equal(0f, terrain.detailObjectDensity);
             Assert.False(saver.Blurred);
+        }
+
+        [Fact]
+        public void RandomDistanceLimitScalesTheCloudAndHidesTheGraph()
+        {
+            EngineHost.Reset();
+            var ui = new GameObject("MapEditorUI").AddComponent<EditorUI>();
+            ui.DistancePropRanboxX = new GameObject("RanBox").AddComponent<TMP_InputField>();
+            ui.caseTextDistancePlaneRan = new GameObject("RanDistance").AddComponent<TMP_InputField>();
+            ui.myGroundShader = new GameObject("Ground").AddComponent<GroundShader>();
+            ui.myGroundShader.graph = new GameObject("Graph");
+            var cloud = new GameObject("Cloud");
+
+            ui.DistancePropRanboxX.text = string.Empty;
+            ui.caseTextDistancePlaneRan.text = "300";
+            ui.ChangeLineDistanceRan();
+
+            Assert.Equal("X", ui.DistancePropRanboxX.text);
+            Assert.Equal(300, LevelEditorPlacableObject.CurrentMaxRanDistance);
+            Assert.Equal(new Vector3(300, 0.1f, 300), cloud.transform.localScale);
+            Assert.False(ui.myGroundShader.graph.activeSelf);
         }
     }
 }

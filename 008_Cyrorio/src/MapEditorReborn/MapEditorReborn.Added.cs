@@ -3,7 +3,8 @@ using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.UI;
 
-// The map editor's own types that its MapEditorUI uses and no file held, with the members it calls.
+// The map editor's placed props and their limits, the ground's special props and graph, the saver's
+// screen blur, and the editor's settings.
 namespace MapEditorReborn
 {
     public static class SelectableExtensions
@@ -34,7 +35,7 @@ namespace MapEditorReborn.HexMapEditorScripts.MapEditorScripts
         public bool IsTooFarFromMiddle;
     }
 
-    /// <summary>The ground plane's shader script: what it holds of the placed special props.</summary>
+    /// <summary>The ground plane's shader script: what it holds of the placed special props, and the graph drawn on the ground.</summary>
     public class GroundShader : MonoBehaviour
     {
         public Vector3 pressedSpot;
@@ -42,18 +43,25 @@ namespace MapEditorReborn.HexMapEditorScripts.MapEditorScripts
         public GameObject myFallSpawn;
         public GameObject VIP_SpawnObject;
         public List<GameObject> myCapturePointList = new List<GameObject>();
-        public bool graphShown;
+        public GameObject graph;
 
-        public void DisableGraph() => graphShown = false;
+        public void DisableGraph() => graph.SetActive(false);
     }
 }
 
 namespace MapEditorReborn.MapEditorScripts
 {
+    /// <summary>The map saver; its blur panel covers the screen while Blurred.</summary>
     public class MapSaverScript : MonoBehaviour
     {
         public static MapSaverScript InstanceOfMapSaverScript;
-        public bool Blurred;
+        public GameObject blurPanel;
+
+        public bool Blurred
+        {
+            get => blurPanel.activeSelf;
+            set => blurPanel.SetActive(value);
+        }
 
         private void Awake() => InstanceOfMapSaverScript = this;
 
