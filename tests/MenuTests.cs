@@ -299,5 +299,26 @@ namespace Game.Tests
             Assert.Equal(Vector3.one, item.FuckUnity.transform.localScale);
             Assert.Equal(new Vector2(160f, 30f), item.SelectButtonText.rectTransform.sizeDelta);
         }
+
+        [Fact]
+        public void ComboBoxChoiceReachesTheTestsHandler()
+        {
+            var box = new GameObject("ComboBox").AddComponent<Talmevia.uGUI.ComboBox>();
+            box.gameObject.AddComponent<Talmevia.uGUI.TestComboBox>().comboBox = box;
+            var output = new System.IO.StringWriter();
+            var console = System.Console.Out;
+            System.Console.SetOut(output);
+            try
+            {
+                EngineHost.Frame();
+                box.transform.Find("Item1").GetComponent<Button>().onClick.Invoke();
+            }
+            finally
+            {
+                System.Console.SetOut(console);
+            }
+            Assert.Equal(3, box.transform.childCount);
+            Assert.Contains("on_ChangeValue=>1", output.ToString());
+        }
     }
 }
