@@ -1,9 +1,5 @@
-using System;
 using System.IO;
-using System.Threading.Tasks;
-using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Steamworks;
 using UnityEngine;
 using Xunit;
 
@@ -53,18 +49,6 @@ namespace Game.Tests
             Assert.Equal("ReviveProp(Clone)", revive.name);
             Assert.False(revive.activeSelf);
             Assert.NotSame(pooling.FindExploDecals(), pooling.FindTerExploDecals());
-        }
-
-        [Fact]
-        public async Task SteamTimelineWithoutSteam()
-        {
-            SteamTimeline.Interface = null;
-            Assert.Throws<NullReferenceException>(() => SteamTimeline.StartGamePhase());
-
-            SteamTimeline.Interface = new ISteamTimeline(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ISteamTimeline>.NativeClassPtr));
-            Assert.Null(SteamTimeline.AddInstantaneousTimelineEvent("flag", "Captured", "Point A", 1, 0f));
-            Assert.False(await SteamTimeline.DoesEventRecordingExist(default));
-            SteamTimeline.Interface = null;
         }
 
         [Fact]

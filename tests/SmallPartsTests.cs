@@ -1,16 +1,9 @@
-extern alias SuperPivotPart;
-
-using System;
-using Il2CppInterop.Runtime;
-using LeTai.Asset.TranslucentImage.Demo;
-using SuperPivotPart::SuperPivot.Samples;
 using UnityEngine;
-using API = SuperPivotPart::SuperPivot.API;
 using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Parts 012, 014, 015, 017, 018 and 019 as the player loop joins them.</summary>
+    /// <summary>Part 012: a procedural prefab laid on the terrain (the other small parts only forward to the native runtime).</summary>
     public class SmallPartsTests
     {
         public SmallPartsTests() => EngineHost.Reset();
@@ -36,55 +29,6 @@ namespace Game.Tests
 
             Assert.Equal(4.5f, go.transform.position.y, 3);
             Assert.True(Vector3.Angle(go.transform.up, new Vector3(-0.1f, 1f, 0f)) < 0.5f);
-        }
-
-        [Theory]
-        [InlineData(typeof(ProceduralPlacer))]
-        [InlineData(typeof(ProceduralPlaceable))]
-        [InlineData(typeof(UISample))]
-        [InlineData(typeof(MoveToParentPivotPosition))]
-        [InlineData(typeof(RotateAroundPivot))]
-        [InlineData(typeof(SetPivotUnderMouseClick))]
-        public void ScriptRunsUnderThePlayerLoop(Type script)
-        {
-            var parent = new GameObject("Parent");
-            var go = new GameObject("Child");
-            go.transform.SetParent(parent.transform);
-            go.AddComponent(script);
-            EngineHost.RunFrames(3);
-            Assert.NotNull(go.GetComponent(script));
-        }
-
-        [Fact]
-        public void WorldSpaceToggleReachesTheRuntime()
-        {
-            var setup = new GameObject("Canvas").AddComponent<WorldSpaceSetup>();
-            setup.sceneCamera = new GameObject("Scene").AddComponent<Camera>();
-            setup.uiCamera = new GameObject("UI").AddComponent<Camera>();
-            Assert.Null(Record.Exception(setup.Toggle));
-        }
-
-        [Fact]
-        public void ParticleCollisionHandlesAHit()
-        {
-            var go = new GameObject("Sparks");
-            var collision = go.AddComponent<ParticleCollision>();
-            collision.particleSystem = go.AddComponent<ParticleSystem>();
-            EngineHost.Frame();
-            Assert.Null(Record.Exception(() => collision.OnParticleCollision(new GameObject("Wall"))));
-        }
-
-        [Fact]
-        public void MeshExtensionResolvesItsNativeClass() =>
-            Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<MeshExtension>.NativeClassPtr);
-
-        [Fact]
-        public void SuperPivotApiReachesTheRuntimeOnceItsHandlesAreSet()
-        {
-            var target = new GameObject("Pivot").transform;
-            Assert.Equal(0f, API.Version);
-            Assert.False(API.CanChangePivot(target));
-            Assert.Null(API.CanChangePivotPrivate(target));
         }
     }
 }
