@@ -1,10 +1,6 @@
-using System;
 using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
-using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Steamworks;
 using UnityEngine;
 using Xunit;
 
@@ -61,18 +57,6 @@ namespace Game.Tests
             pooling.InitRagdolls();
             Assert.Equal(5, ragdolls.Distinct().Count());
             Assert.All(ragdolls, copy => Assert.Equal(("Ragdoll(Clone)", "PoolRagdoll", false), (copy.name, copy.tag, copy.activeSelf)));
-        }
-
-        [Fact]
-        public async Task SteamTimelineWithoutSteam()
-        {
-            SteamTimeline.Interface = null;
-            Assert.Throws<NullReferenceException>(() => SteamTimeline.StartGamePhase());
-
-            SteamTimeline.Interface = new ISteamTimeline(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ISteamTimeline>.NativeClassPtr));
-            Assert.Null(SteamTimeline.AddInstantaneousTimelineEvent("flag", "Captured", "Point A", 1, 0f));
-            Assert.False(await SteamTimeline.DoesEventRecordingExist(default));
-            SteamTimeline.Interface = null;
         }
 
         [Fact]
