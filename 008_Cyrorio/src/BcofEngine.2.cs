@@ -1,5 +1,10 @@
+using Dissonance;
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
 using UnityEngine;
 
 public partial class BcofEngine : MonoBehaviour
@@ -60,6 +65,7 @@ public partial class BcofEngine : MonoBehaviour
     public bool DisableSwayIK;
 
     public Communication Communication;
+
     public bool BcofStatsTracking;
 
     public int ServerDBID;
@@ -125,6 +131,7 @@ public partial class BcofEngine : MonoBehaviour
     public int tcpRetries;
 
     public bool FinishedLoading;
+
     public List<PlayerBandwidthTracking> ByteCountList;
 
     public int mapNumbers;

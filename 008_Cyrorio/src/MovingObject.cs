@@ -3,7 +3,6 @@ using UnityEngine.Rendering;
 using UnityEngine.AI;
 using UnityEngine.UI;
 using System;
-using ClockStone;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 /// <summary>

@@ -1,8 +1,14 @@
 using System;
 using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+using TMPro;
+ 
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 public partial class NNTroopMenu : MonoBehaviour
 {

@@ -99,11 +99,11 @@ public class CustomDecalExclusionMaskRenderer : MonoBehaviour
         NativeFieldInfoPtr_attachedRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, "attachedRenderer");
         // Methods are found by metadata token, not by name, so these numbers must match the loaded
         // assembly exactly.
-        NativeMethodInfoPtr_get_AttachedRenderer_Public_get_Renderer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681447);
-        NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681448);
-        NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681449);
-        NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681450);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681451);
+        NativeMethodInfoPtr_get_AttachedRenderer_Public_get_Renderer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681447u);
+        NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681448u);
+        NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681449u);
+        NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681450u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomDecalExclusionMaskRenderer>.NativeClassPtr, 100681451u);
     }
 
     /// <summary>

@@ -124,10 +124,10 @@ public class SplittableSkinned : SplittableBase
 		NativeFieldInfoPtr__meshSplitterSkinned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SplittableSkinned>.NativeClassPtr, "_meshSplitterSkinned");
 		// Methods are bound by metadata token, not by name. If the game assembly is rebuilt with
 		// other tokens, these handles stop matching.
-		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SplittableSkinned>.NativeClassPtr, 100689089);
-		NativeMethodInfoPtr_Split_Public_Virtual_SplitResult_PointPlane_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SplittableSkinned>.NativeClassPtr, 100689090);
-		NativeMethodInfoPtr_SplitAsync_Public_Virtual_Void_PointPlane_Action_1_SplitResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SplittableSkinned>.NativeClassPtr, 100689091);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SplittableSkinned>.NativeClassPtr, 100689092);
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SplittableSkinned>.NativeClassPtr, 100689089u);
+		NativeMethodInfoPtr_Split_Public_Virtual_SplitResult_PointPlane_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SplittableSkinned>.NativeClassPtr, 100689090u);
+		NativeMethodInfoPtr_SplitAsync_Public_Virtual_Void_PointPlane_Action_1_SplitResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SplittableSkinned>.NativeClassPtr, 100689091u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SplittableSkinned>.NativeClassPtr, 100689092u);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 468875,
@@ -237,9 +237,9 @@ public class SplittableSkinned : SplittableBase
 			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "callback");
 			// The field name keeps its native spelling, which is the only key that resolves it.
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "<>4__this");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, 100689093);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, 100689093u);
 			NativeMethodInfoPtr_Method_Internal_Void_MeshSplitData_PDM_0 =
-				IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, 100689094);
+				IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, 100689094u);
 		}
 
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L, RefRangeEnd = 23, RefRangeStart = 0, XrefRangeEnd = 23, XrefRangeStart = 0)]

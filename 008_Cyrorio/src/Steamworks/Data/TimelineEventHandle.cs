@@ -47,14 +47,14 @@ public struct TimelineEventHandle
 		NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, "Value");
 		// Methods are resolved by metadata token, not by name, so these numbers must match the
 		// loaded Assembly-CSharp.dll.
-		NativeMethodInfoPtr_op_Implicit_Public_Static_TimelineEventHandle_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688696);
-		NativeMethodInfoPtr_op_Implicit_Public_Static_UInt64_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688697);
-		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688698);
-		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688699);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688700);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688701);
-		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_TimelineEventHandle_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688702);
-		NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_TimelineEventHandle_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688703);
-		NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688704);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_TimelineEventHandle_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688696u);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_UInt64_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688697u);
+		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688698u);
+		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688699u);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688700u);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688701u);
+		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_TimelineEventHandle_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688702u);
+		NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_TimelineEventHandle_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688703u);
+		NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_TimelineEventHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimelineEventHandle>.NativeClassPtr, 100688704u);
 	}
 }

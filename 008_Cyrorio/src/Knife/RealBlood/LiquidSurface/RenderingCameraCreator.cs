@@ -98,12 +98,12 @@ public class RenderingCameraCreator : Il2CppSystem.Object
         NativeFieldInfoPtr__Camera_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, "<Camera>k__BackingField");
         // Methods are resolved by metadata token, so these numbers must match the loaded
         // Assembly-CSharp metadata.
-        NativeMethodInfoPtr_get_Camera_Public_get_Camera_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681341);
-        NativeMethodInfoPtr_set_Camera_Private_set_Void_Camera_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681342);
-        NativeMethodInfoPtr_get_Size_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681343);
-        NativeMethodInfoPtr_set_Size_Private_set_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681344);
-        NativeMethodInfoPtr_Create_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681345);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681346);
+        NativeMethodInfoPtr_get_Camera_Public_get_Camera_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681341u);
+        NativeMethodInfoPtr_set_Camera_Private_set_Void_Camera_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681342u);
+        NativeMethodInfoPtr_get_Size_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681343u);
+        NativeMethodInfoPtr_set_Size_Private_set_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681344u);
+        NativeMethodInfoPtr_Create_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681345u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RenderingCameraCreator>.NativeClassPtr, 100681346u);
     }
 
     /// <summary>
