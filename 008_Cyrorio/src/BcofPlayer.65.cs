@@ -14,10 +14,6 @@ public partial class BcofPlayer : MonoBehaviour
 
     public Material tempmat;
 
-    /// <summary>
-    /// The class implements ICharacterController, the callback interface through which the
-    /// Kinematic Character Controller motor asks for velocity and rotation on each physics step.
-    /// </summary>
     public KinematicCharacterMotor Motor { get;  set; }
     public bool FreezeMotor { get; set; } = false;
     public bool TotalFreezeMotor { get; set; } = false;

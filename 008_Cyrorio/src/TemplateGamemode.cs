@@ -57,8 +57,6 @@ public class TemplateGamemode : ThunderGameModes {
 
     public void CallEndMap()
     {
-        // EndMap runs as a coroutine, so the map ends over later frames, not before this call
-        // returns.
         EndMap();
     }
 

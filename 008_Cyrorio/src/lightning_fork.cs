@@ -337,7 +337,7 @@ public class lightning_fork : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Raw field access. Assigning it skips set_target_obj and whatever that method does.
+	/// Raw field access. Assigning it skips set_target_object and whatever that method does.
 	/// </summary>
 	public unsafe GameObject target_obj
 	{

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-// A piece of the global MpCampaignUi (it reads that class's handles), not a class of namespace Il2Cpp.
 
 public partial class MpCampaignUi : MonoBehaviour
 {

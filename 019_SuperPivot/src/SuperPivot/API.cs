@@ -90,8 +90,8 @@ namespace SuperPivot
         private static readonly IntPtr NativeMethodInfoPtr_SetPivot_Public_Static_Void_Transform_Vector3_Space_0;
 
         /// <summary>
-        /// A static class cannot be a type argument, so its class pointer is kept in a local; no file
-        /// gives these methods' tokens, so they are found by name and signature.
+        /// A static class cannot be a type argument, so its class pointer is kept in a local; the
+        /// methods are found by name and signature.
         /// </summary>
         static API()
         {
