@@ -1,5 +1,5 @@
-// What TrackedPositionCalculator needs of the calculators and no file declares: BasePositionCalculator
-// as a wrapper with the (IntPtr) constructor it chains to, and its ReadPosition over the native method.
+// BasePositionCalculator as a wrapper: the (IntPtr) constructor TrackedPositionCalculator chains to,
+// and ReadPosition over the native method.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;

@@ -1,6 +1,3 @@
-// The members of TracerObject.3.cs that repeat another file's, moved here as they stood there and
-// left out of the build: AnimateRayAsync repeats the fuller one in TracerObject.4.cs, and
-// StateMachine's PresentState, Arrived and Completed repeat the wrappers in TracerObject.2.cs.
 using System.Collections;
 using UnityEngine;
 

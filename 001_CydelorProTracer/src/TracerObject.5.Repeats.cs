@@ -1,5 +1,3 @@
-// ShrinkAsync of TracerObject.5.cs, moved here as it stood there and left out of the build: it
-// repeats the wrapper in TracerObject.cs.
 using Il2CppInterop.Runtime;
 using System;
 using System.Collections;

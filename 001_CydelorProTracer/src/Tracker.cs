@@ -1,5 +1,5 @@
-// The type of TracerObject.Tracker, which no file declares: a wrapper over the native class of that
-// name, with the constructor the object pool calls.
+// The type of TracerObject.Tracker: a wrapper over the native class of that name, with the
+// constructor the object pool calls.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of AdminMenu use or look up and no piece declared.</summary>
+/// <summary>The native field and method handles of AdminMenu.</summary>
 public partial class AdminMenu
 {
     private static readonly IntPtr NativeFieldInfoPtr_AdminAbilities;

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of AnimatorTimesPositions that its built pieces read or look up and no piece declared.
+// The native field and method handles of AnimatorTimesPositions.
 public partial class AnimatorTimesPositions
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AimCooldownTime;

@@ -5,8 +5,7 @@ using UnityEngine;
 public partial class BCOFSteam : MonoBehaviour
 {
     /// <summary>
-    /// The closure that __c__DisplayClass65_1 links to (no file held it); its wrappers only pass
-    /// its pointer on.
+    /// The closure that __c__DisplayClass65_1 links to; its wrappers only pass its pointer on.
     /// </summary>
     public sealed class __c__DisplayClass65_0 : Il2CppSystem.Object
     {

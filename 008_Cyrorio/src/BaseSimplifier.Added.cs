@@ -3,8 +3,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-// GetMesh and SetMesh, which MeshFilterSimplifier and SkinnedMeshSimplifier override and no piece
-// wraps; their handles are looked up in BaseSimplifier.cs.
+// GetMesh and SetMesh, which MeshFilterSimplifier and SkinnedMeshSimplifier override; their handles
+// are looked up in BaseSimplifier.cs.
 public partial class BaseSimplifier<T>
 {
 	public virtual unsafe Mesh GetMesh(T component)

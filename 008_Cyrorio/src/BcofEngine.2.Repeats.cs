@@ -1,5 +1,3 @@
-// Moved here unchanged from BcofEngine.2.cs and left out of the build: these fields repeat those
-// of the other pieces of BcofEngine, typed as no caller uses them.
 using Dissonance;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using UnityEngine;
 
-// The local player's position that DisableLights measures its lights' distance from; no piece of
-// BcofEngine held it.
+// The local player's position that DisableLights measures its lights' distance from.
 public partial class BcofEngine
 {
 	public Vector3 localPlayerPos;

@@ -1,8 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// BcofPlayer's one static constructor: it looks up every handle that its pieces read, as the other
-// wrapper classes of the game do.
+// BcofPlayer's static constructor: it looks up the native field and method handles of the class.
 public partial class BcofPlayer
 {
 	static BcofPlayer()
@@ -996,7 +995,7 @@ public partial class BcofPlayer
 		NativeFieldInfoPtr_wasaimingik2 = IL2CPP.GetIl2CppField(klass, "wasaimingik2");
 		NativeFieldInfoPtr_weapons = IL2CPP.GetIl2CppField(klass, "weapons");
 		NativeFieldInfoPtr_weathermanager = IL2CPP.GetIl2CppField(klass, "weathermanager");
-		// No piece gives these methods' tokens, so they are found by name and signature.
+		// These methods are found by name and signature.
 		NativeMethodInfoPtr_AddedNewBot_Public_Void_BcofPlayer_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddedNewBot", "System.Void", "BcofPlayer");
 		NativeMethodInfoPtr_AdminHorse_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "AdminHorse", "System.Void");
 		NativeMethodInfoPtr_AutoUseAimCan_Private_Void_InteractableObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "AutoUseAimCan", "System.Void", "InteractableObject");

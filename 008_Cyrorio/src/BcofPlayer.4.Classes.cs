@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-// Game components that BcofPlayer.4.cs (squads, grenades) reads and no file holds, with the members
-// it uses.
+// Game components that BcofPlayer.4.cs (squads, grenades) reads.
 
 /// <summary>
 /// Keeps a player's or item's stats; needOwner asks for an owner to be assigned.

@@ -1,8 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of BcofPlayer that its pieces read but no piece declared. BcofPlayer..cctor.cs looks
-// them up, with those the pieces declare.
+// Native field and method handles of BcofPlayer; BcofPlayer..cctor.cs looks them up.
 public partial class BcofPlayer
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AccuracyBuffMulti;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The members that MeleeDirectionHelperUI uses and no piece of BcofPlayer declares: the weapons in
+// What MeleeDirectionHelperUI reads of the player: the weapons in
 // hand (the current one is the player's equippedWeapon), whether the player is dead (IsDead) and
 // whether it is the local one (localPlayer).
 public partial class BcofPlayer

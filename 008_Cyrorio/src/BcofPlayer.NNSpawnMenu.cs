@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
-// The members that NoNamePlus/NNSpawnMenu.cs uses and no piece of BcofPlayer declares: its team is
-// Team, its faction Myteam, its squad and leader those of MySquad.
+// What the spawn menu (NoNamePlus/NNSpawnMenu.cs) reads of the player: its team is Team, its
+// faction Myteam, its squad and leader those of MySquad.
 public partial class BcofPlayer
 {
 	/// <summary>

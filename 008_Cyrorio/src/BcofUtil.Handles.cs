@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of BcofUtil use, resolved once by name.</summary>
+/// <summary>The native field and method handles of BcofUtil, resolved once by name.</summary>
 public static partial class BcofUtil
 {
     static BcofUtil()
@@ -296,7 +296,7 @@ public static partial class BcofUtil
         NativeFieldInfoPtr_upVector = IL2CPP.GetIl2CppField(klass, "upVector");
         NativeFieldInfoPtr_zeroQuaternion = IL2CPP.GetIl2CppField(klass, "zeroQuaternion");
         NativeFieldInfoPtr_zeroVector = IL2CPP.GetIl2CppField(klass, "zeroVector");
-        // No piece gives these methods' tokens, so they are found by name and signature.
+        // These methods are found by name and signature.
         NativeMethodInfoPtr_CreateRoundLookupFloat_Private_Static_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "CreateRoundLookupFloat", "System.Single[]");
         NativeMethodInfoPtr_CreateRoundLookup_Private_Static_Il2CppStructArray_1_Double_0 = IL2CPP.GetIl2CppMethod(klass, false, "CreateRoundLookup", "System.Double[]");
         NativeMethodInfoPtr_FindDescendentTransform_Public_Static_Transform_Transform_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "FindDescendentTransform", "UnityEngine.Transform", "UnityEngine.Transform", "System.String");

@@ -1,4 +1,3 @@
-// Moved here unchanged from Cannon.2.cs and left out of the build: its CheckOkToSpawn repeats the managed body in Cannon.cs.
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

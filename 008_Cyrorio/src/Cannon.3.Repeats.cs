@@ -1,5 +1,3 @@
-// Moved here unchanged from Cannon.3.cs and left out of the build: NotUpdate, NotLateUpdate, CurrentRenderTarget,
-// EstimatedTick and EstimatedRateHz repeat the managed members in Cannon.cs.
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

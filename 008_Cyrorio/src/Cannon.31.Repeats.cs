@@ -1,4 +1,3 @@
-// Moved here unchanged from Cannon.31.cs and left out of the build: its ten fields repeat Cannon.cs's.
 public partial class Cannon : UnityEngine.MonoBehaviour
 {
     public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.Transform> TankGroundRays { get; set; }

@@ -1,5 +1,3 @@
-// Moved here unchanged from Cannon.4.cs and left out of the build: its nine fields repeat Cannon.cs's and
-// Cannon() repeats Cannon..ctor.cs's.
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of Cannon use, resolved once by name.</summary>
+/// <summary>The native field and method handles of Cannon, resolved once by name.</summary>
 public partial class Cannon
 {
     private static readonly IntPtr NativeMethodInfoPtr_ActualLateUpdateForCam_Public_Void_0;

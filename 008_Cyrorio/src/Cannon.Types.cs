@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-// The game's classes that Cannon.cs and Cannon.27.cs name and no file holds, with only what Cannon
-// calls; the ones Cannon only keeps in fields are a declaration and the native-pointer constructor.
+// The game's classes that Cannon.cs and Cannon.27.cs name, with what Cannon calls of them.
 public static class PlayerManager
 {
 	/// <summary>The players in the scene.</summary>

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-// The classes and members that CannonCapSwapper.cs (a MelonLoader mod's code carried over from
-// another program) takes from that program and that name the game's own ScenePropVars or
-// CapturePoint; its other classes stand in stubs/UnityAssets/OtherPrograms/CannonMod.cs.
+// The cannon mod's classes and members that CannonCapSwapper.cs (a MelonLoader mod) uses with the
+// game's own ScenePropVars and CapturePoint.
 public class CannonControls : MonoBehaviour
 {
 	public CannonControls(IntPtr pointer) : base(pointer) { }
@@ -53,7 +52,7 @@ public class SceneAnchor : MonoBehaviour
 	public void AttachActiveSceneLink(GameObject linked, ScenePropVars vars) => (linkedObject, linkedVars) = (linked, vars);
 }
 
-// That program's settings of a scene prop, which CannonCapSwapper fills and places; the native
+// The mod's settings of a scene prop, which CannonCapSwapper fills and places; the native
 // struct holds none of them, so they are plain fields of the wrapper.
 public sealed partial class ScenePropVars
 {
@@ -90,7 +89,7 @@ public sealed partial class ScenePropVars
 	}
 }
 
-// That program's helper that CannonItemInfo calls.
+// The mod's helper that CannonItemInfo calls.
 public partial class Util
 {
 	public static void DestroyWithChecks(UnityEngine.Object obj)

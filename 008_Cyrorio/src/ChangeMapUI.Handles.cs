@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of ChangeMapUI use, resolved once by name.</summary>
+/// <summary>The native field and method handles of ChangeMapUI, resolved once by name.</summary>
 public partial class ChangeMapUI
 {
     static ChangeMapUI()

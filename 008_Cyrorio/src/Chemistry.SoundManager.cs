@@ -5,8 +5,7 @@ using UnityEngine;
 namespace Chemistry
 {
 	// The game's sound manager, whose networked play ClockScript calls on the hour; a wrapper over
-	// the native class, as the game's other classes are. What the two flags and the number select
-	// lives in the native body.
+	// the native class. What the two flags and the number select lives in the native body.
 	public class SoundManager : MonoBehaviour
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_ServerPlayNetworkedSound_Public_Static_Void_String_Vector3_Boolean_Boolean_Int32_GameObject_0;

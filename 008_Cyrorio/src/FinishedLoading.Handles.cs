@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of FinishedLoading use, resolved once by name.</summary>
+/// <summary>The native field and method handles of FinishedLoading, resolved once by name.</summary>
 public partial class FinishedLoading
 {
     private static readonly IntPtr NativeFieldInfoPtr_A7vCamSpot;

@@ -1,8 +1,7 @@
 using System;
 using UnityEngine;
 
-// Game components that other files hold, pass or keep in fields: wrappers over the native objects,
-// with the members their managed users call.
+// Game components: wrappers over the native objects.
 public class GrenadeScript : MonoBehaviour
 {
 	public bool set;

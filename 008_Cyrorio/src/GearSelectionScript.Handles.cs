@@ -1,8 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of GearSelectionScript that its built pieces read and no piece declared, and the one static
-// constructor that looks up every handle, as the other wrapper classes of the game do.
+// The native field and method handles of GearSelectionScript, and the static
+// constructor that looks them up.
 public partial class GearSelectionScript
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AlreadySendingRequest;
@@ -186,7 +186,7 @@ public partial class GearSelectionScript
 		GearSelectionScript.NativeFieldInfoPtr_utfEncoding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GearSelectionScript>.NativeClassPtr, "utfEncoding");
 		GearSelectionScript.NativeFieldInfoPtr_waitabit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GearSelectionScript>.NativeClassPtr, "waitabit");
 		GearSelectionScript.NativeFieldInfoPtr_waitabitbool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GearSelectionScript>.NativeClassPtr, "waitabitbool");
-		// No piece gives these methods' tokens, so they are found by name and signature.
+		// These methods are found by name and signature.
 		GearSelectionScript.NativeMethodInfoPtr_ActualTroopMenuToGear_Public_Void_TroopItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GearSelectionScript>.NativeClassPtr, false, "ActualTroopMenuToGear", "System.Void", "TroopItem");
 		GearSelectionScript.NativeMethodInfoPtr_DestroyOldMesh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GearSelectionScript>.NativeClassPtr, false, "DestroyOldMesh", "System.Void");
 		GearSelectionScript.NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GearSelectionScript>.NativeClassPtr, false, "LateUpdate", "System.Void");

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The order-selection members OrdersUIItem calls and no file holds (no handle either).
+// Order selection, as OrdersUIItem calls it.
 public partial class GiveOrdersScript : MonoBehaviour
 {
     public FollowTaskMenu FollowTaskMenu;

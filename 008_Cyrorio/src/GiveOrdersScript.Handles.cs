@@ -1,8 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of GiveOrdersScript that its built pieces read and no piece declared, and the one static
-// constructor that looks up every handle, as the other wrapper classes of the game do.
+// The native field and method handles of GiveOrdersScript, and the static
+// constructor that looks them up.
 public partial class GiveOrdersScript
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Accent;
@@ -162,7 +162,7 @@ public partial class GiveOrdersScript
 		GiveOrdersScript.NativeFieldInfoPtr_timerrrrrr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GiveOrdersScript>.NativeClassPtr, "timerrrrrr");
 		GiveOrdersScript.NativeFieldInfoPtr_unitype = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GiveOrdersScript>.NativeClassPtr, "unitype");
 		GiveOrdersScript.NativeFieldInfoPtr_voiceStrings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GiveOrdersScript>.NativeClassPtr, "voiceStrings");
-		// No piece gives these methods' tokens, so they are found by name and signature.
+		// These methods are found by name and signature.
 		GiveOrdersScript.NativeMethodInfoPtr_CancleOrder_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GiveOrdersScript>.NativeClassPtr, false, "CancleOrder", "System.Void");
 		GiveOrdersScript.NativeMethodInfoPtr_ChangeUnitType_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GiveOrdersScript>.NativeClassPtr, false, "ChangeUnitType", "System.Void");
 		GiveOrdersScript.NativeMethodInfoPtr_CheckInGive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GiveOrdersScript>.NativeClassPtr, false, "CheckInGive", "System.Boolean");

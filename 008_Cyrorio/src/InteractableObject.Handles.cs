@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of InteractableObject use, resolved once by name.</summary>
+/// <summary>The native field and method handles of InteractableObject, resolved once by name.</summary>
 public partial class InteractableObject
 {
     private static readonly IntPtr NativeFieldInfoPtr_AlredyMoved;

@@ -1,4 +1,4 @@
-// The names some files give to classes that other files hold under another name, joined here once.
+// Other names the game's classes go by.
 global using UiHub = UIHub;
 global using BCOFEngine = BcofEngine;
 global using PritazaEngine = BcofEngine;

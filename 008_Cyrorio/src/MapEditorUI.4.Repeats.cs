@@ -1,4 +1,3 @@
-// Moved here unchanged from MapEditorUI.4.cs and left out of the build: its field helpers repeat MapEditorUI.23.cs's.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

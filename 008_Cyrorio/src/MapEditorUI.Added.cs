@@ -5,8 +5,7 @@ using UnityEngine;
 public partial class MapEditorUI : MonoBehaviour
 {
 	/// <summary>
-	/// The call MeFileItem.SendSelItem makes, which no piece wrapped; it forwards to the native
-	/// method as the other wrappers here do.
+	/// The call MeFileItem.SendSelItem makes; it forwards to the native method.
 	/// </summary>
 	public unsafe void SelectItem(MeFileItem item)
 	{

@@ -1,8 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of NNSpawnMenu that its built pieces read and no piece declared, and the one static
-// constructor that looks up every handle, as the other wrapper classes of the game do.
+// The native field and method handles of NNSpawnMenu, and the static
+// constructor that looks them up.
 public partial class NNSpawnMenu
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AddedTimeforVehSpawns;
@@ -243,7 +243,7 @@ public partial class NNSpawnMenu
 		NNSpawnMenu.NativeFieldInfoPtr_selectedspawn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NNSpawnMenu>.NativeClassPtr, "selectedspawn");
 		NNSpawnMenu.NativeFieldInfoPtr_spawnMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NNSpawnMenu>.NativeClassPtr, "spawnMenu");
 		NNSpawnMenu.NativeFieldInfoPtr_uIhub = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NNSpawnMenu>.NativeClassPtr, "uIhub");
-		// No piece gives these methods' tokens, so they are found by name and signature.
+		// These methods are found by name and signature.
 		NNSpawnMenu.NativeMethodInfoPtr_CancleSpawn_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NNSpawnMenu>.NativeClassPtr, false, "CancleSpawn", "System.Void");
 		NNSpawnMenu.NativeMethodInfoPtr_ChangeSqName_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NNSpawnMenu>.NativeClassPtr, false, "ChangeSqName", "System.Void");
 		NNSpawnMenu.NativeMethodInfoPtr_ChangeTroopsMenu_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NNSpawnMenu>.NativeClassPtr, false, "ChangeTroopsMenu", "System.Void");

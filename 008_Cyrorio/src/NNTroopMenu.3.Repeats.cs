@@ -1,5 +1,3 @@
-// Moved here unchanged from NNTroopMenu.3.cs and left out of the build: wrapper properties over the fields that
-// NNTroopMenu.2.cs (the managed copy, whose bodies use them as it types them) holds.
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -2,8 +2,7 @@ using System;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 
-// The native methods that NNTroopMenu.2.cs calls and whose handles NNTroopMenu.cs declares, as
-// wrapper methods like NNTroopMenu.3.cs's.
+// The native methods that NNTroopMenu.2.cs calls, whose handles NNTroopMenu.cs declares.
 public partial class NNTroopMenu : MonoBehaviour
 {
     public unsafe void Init()

@@ -1,8 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The one static constructor of NNTroopMenu: it looks up the handles that NNTroopMenu.cs declares,
-// as the other wrapper classes of the game do.
+// NNTroopMenu's static constructor: it looks up the native field and method handles that
+// NNTroopMenu.cs declares.
 public partial class NNTroopMenu
 {
 	static NNTroopMenu()
@@ -241,7 +241,7 @@ public partial class NNTroopMenu
 		NNTroopMenu.NativeFieldInfoPtr_trropcount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NNTroopMenu>.NativeClassPtr, "trropcount");
 		NNTroopMenu.NativeFieldInfoPtr_uIHub = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NNTroopMenu>.NativeClassPtr, "uIHub");
 		NNTroopMenu.NativeFieldInfoPtr_unlockTar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NNTroopMenu>.NativeClassPtr, "unlockTar");
-		// No piece gives these methods' tokens, so they are found by name and signature.
+		// These methods are found by name and signature.
 		NNTroopMenu.NativeMethodInfoPtr_AcceptedBuyItem_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NNTroopMenu>.NativeClassPtr, false, "AcceptedBuyItem", "System.Void");
 		NNTroopMenu.NativeMethodInfoPtr_AltInit_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NNTroopMenu>.NativeClassPtr, false, "AltInit", "System.Void");
 		NNTroopMenu.NativeMethodInfoPtr_ChangeHatPage_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NNTroopMenu>.NativeClassPtr, false, "ChangeHatPage", "System.Void", "System.Int32");

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of NearByPlayers that its built pieces read or look up and no piece declared.
+// The native field and method handles of NearByPlayers.
 public partial class NearByPlayers
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AdminButton;

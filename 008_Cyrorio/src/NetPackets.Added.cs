@@ -1,7 +1,7 @@
 using System;
 
-// The network packets' base classes and the packet classes that other files hold, pass or keep in
-// fields: wrappers over the game's native packets, whose fields the base BcofPacket carries.
+// The network packets' base classes and packet classes: wrappers over the game's native packets,
+// whose fields the base BcofPacket carries.
 public class BcofServerEventPacket : BcofPacket { public BcofServerEventPacket(IntPtr pointer) : base(pointer) { } }
 public class BcofClientEventPacket : BcofPacket { public BcofClientEventPacket(IntPtr pointer) : base(pointer) { } }
 public class BcofServerUnreliablePacket : BcofPacket { public BcofServerUnreliablePacket(IntPtr pointer) : base(pointer) { } }

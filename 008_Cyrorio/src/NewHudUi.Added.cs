@@ -1,7 +1,7 @@
 using TMPro;
 using UnityEngine;
 
-// What NewHudUi.cs (the HUD's health, stamina and melee/ammo slot) calls and no file holds: the
+// What NewHudUi.cs (the HUD's health, stamina and melee/ammo slot) calls: the
 // slot's toggle, the HUD settings, the shared sprites, the player's held item and indoor state, and
 // the UIHub and tooltip members it reads.
 public partial class NewHudUi

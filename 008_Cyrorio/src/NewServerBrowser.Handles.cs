@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of NewServerBrowser use or look up and no piece declared.</summary>
+/// <summary>The native field and method handles of NewServerBrowser.</summary>
 public partial class NewServerBrowser
 {
     private static readonly IntPtr NativeFieldInfoPtr_AllowWorsePingMs;

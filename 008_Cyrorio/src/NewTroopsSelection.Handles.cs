@@ -1,8 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of NewTroopsSelection that its built pieces read and no piece declared, and the one static
-// constructor that looks up every handle, as the other wrapper classes of the game do.
+// The native field and method handles of NewTroopsSelection, and the static
+// constructor that looks them up.
 public partial class NewTroopsSelection
 {
 	private static readonly IntPtr NativeFieldInfoPtr_ArtyCaption;
@@ -172,7 +172,7 @@ public partial class NewTroopsSelection
 		NewTroopsSelection.NativeFieldInfoPtr_rightmulti = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NewTroopsSelection>.NativeClassPtr, "rightmulti");
 		NewTroopsSelection.NativeFieldInfoPtr_upmulti = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NewTroopsSelection>.NativeClassPtr, "upmulti");
 		NewTroopsSelection.NativeFieldInfoPtr_wantedteam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NewTroopsSelection>.NativeClassPtr, "wantedteam");
-		// No piece gives these methods' tokens, so they are found by name and signature.
+		// These methods are found by name and signature.
 		NewTroopsSelection.NativeMethodInfoPtr_ChangeSpawnUI_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NewTroopsSelection>.NativeClassPtr, false, "ChangeSpawnUI", "System.Void");
 		NewTroopsSelection.NativeMethodInfoPtr_Close2_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NewTroopsSelection>.NativeClassPtr, false, "Close2", "System.Void");
 		NewTroopsSelection.NativeMethodInfoPtr_Close_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NewTroopsSelection>.NativeClassPtr, false, "Close", "System.Void");

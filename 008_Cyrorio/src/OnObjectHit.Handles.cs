@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of OnObjectHit that its built pieces read or look up and no piece declared.
+// The native field and method handles of OnObjectHit.
 public partial class OnObjectHit
 {
 	private static readonly IntPtr NativeFieldInfoPtr_ActualParticleToSpawnOnDestroy;

@@ -1,7 +1,6 @@
 using UnityEngine;
 
-// The settings screen's instance and open state that MeleeDirectionHelperUI reads; no piece of the
-// class holds them under another name.
+// The settings screen's instance and open state that MeleeDirectionHelperUI reads.
 public partial class OptionsMenu : MonoBehaviour
 {
 	public static OptionsMenu instance;

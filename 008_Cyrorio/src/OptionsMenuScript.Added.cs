@@ -1,7 +1,6 @@
 using UnityEngine;
 
-// The light settings that DisableLights reads from the options menu; no piece of the class holds
-// them under another name.
+// The light settings that DisableLights reads from the options menu.
 public partial class OptionsMenuScript : MonoBehaviour
 {
 	public bool enableFlickering;

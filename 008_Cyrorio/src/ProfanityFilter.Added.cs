@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-// The pieces of ProfanityFilter that its own methods call: the approximate search (Sellers),
+// The parts of ProfanityFilter that its own methods call: the approximate search (Sellers),
 // the boundary check, the character maps, the automaton's step, and Span's constructor and order.
 public sealed partial class ProfanityFilter
 {

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of SceneProp use or look up and none declares.</summary>
+/// <summary>The native field and method handles of SceneProp.</summary>
 public partial class SceneProp
 {
     private static readonly IntPtr NativeFieldInfoPtr_AirPlaneScript;

@@ -1,8 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of ShooterGameCamera that its built pieces read and no piece declared, and the one static
-// constructor that looks up every handle, as the other wrapper classes of the game do.
+// The native field and method handles of ShooterGameCamera, and the static
+// constructor that looks them up.
 public partial class ShooterGameCamera
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AdsCamScript;
@@ -119,7 +119,7 @@ public partial class ShooterGameCamera
 	private static readonly IntPtr NativeFieldInfoPtr_wantedFOV;
 	private static readonly IntPtr NativeFieldInfoPtr_wasFirstPerson;
 
-	// No piece of the class holds the constructor that wraps a native object; the object pool calls it.
+	// Wraps a native object; the object pool calls it.
 	public ShooterGameCamera(IntPtr pointer) : base(pointer) { }
 
 	static ShooterGameCamera()

@@ -1,7 +1,7 @@
 using System.IO;
 using UnityEngine;
 
-// The members ShootingRange.cs calls and no file holds, from their names and callers.
+// The range's objects, UI and saves, as ShootingRange.cs uses them.
 public partial class ShootingRange : MonoBehaviour
 {
 	// The range's objects; the saves switch its children on and off.

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// The members that NoNamePlus/NNSpawnMenu.cs uses and SpawnArea's wrapper lacks; its name is the
-// spawn point's name.
+// What the spawn menu (NoNamePlus/NNSpawnMenu.cs) reads of a spawn area; its name is the spawn
+// point's name.
 public partial class SpawnArea : UnityEngine.MonoBehaviour
 {
 	public int orderID;

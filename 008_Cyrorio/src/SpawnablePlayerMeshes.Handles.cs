@@ -1,8 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of SpawnablePlayerMeshes that its built pieces read and no piece declared, and the one static
-// constructor that looks up every handle, as the other wrapper classes of the game do.
+// The native field and method handles of SpawnablePlayerMeshes, and the static
+// constructor that looks them up.
 public partial class SpawnablePlayerMeshes
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AllUnionComps;
@@ -150,7 +150,7 @@ public partial class SpawnablePlayerMeshes
 		SpawnablePlayerMeshes.NativeFieldInfoPtr_playerMeshes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpawnablePlayerMeshes>.NativeClassPtr, "playerMeshes");
 		SpawnablePlayerMeshes.NativeFieldInfoPtr_trropcount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpawnablePlayerMeshes>.NativeClassPtr, "trropcount");
 		SpawnablePlayerMeshes.NativeFieldInfoPtr_trropcount2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpawnablePlayerMeshes>.NativeClassPtr, "trropcount2");
-		// No piece gives these methods' tokens, so they are found by name and signature.
+		// These methods are found by name and signature.
 		SpawnablePlayerMeshes.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpawnablePlayerMeshes>.NativeClassPtr, false, "Awake", "System.Void");
 		SpawnablePlayerMeshes.NativeMethodInfoPtr_CheckBoolsForClassLimits_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpawnablePlayerMeshes>.NativeClassPtr, false, "CheckBoolsForClassLimits", "System.Boolean");
 		SpawnablePlayerMeshes.NativeMethodInfoPtr_CheckSpawnPlayers_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpawnablePlayerMeshes>.NativeClassPtr, false, "CheckSpawnPlayers", "System.Void");

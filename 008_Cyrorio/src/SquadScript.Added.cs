@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// The squad's own members that BcofPlayer.4.cs (joining, leaving and clearing a squad) uses and the
-// wrapper lacks: its number, its members and the list objects shown for it.
+// The squad's own members that BcofPlayer.4.cs (joining, leaving and clearing a squad) uses: its
+// number, its members and the list objects shown for it.
 public partial class SquadScript
 {
 	public int squadNumberX;

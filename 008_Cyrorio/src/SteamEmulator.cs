@@ -1,5 +1,5 @@
 /// <summary>
-/// Steam emulation stays closed: as with no Steam, it gives no keys.
+/// Steam emulation is off: it gives no keys.
 /// </summary>
 public static class SteamEmulator
 {

@@ -1,7 +1,3 @@
-// GameModeInfo and BatlleGameModeInfo, moved here unchanged from ThunderGameModes.3.cs and left out
-// of the build: they fill packet fields and read state (StartingTimes, currMap, AdminGamemodePause,
-// ThunderNetObject) that neither the native class nor any file holds (currMap's type is named by no
-// file), and nothing calls them.
 using TMPro;
 using UnityEngine;
 using UnityEngine.Networking;

@@ -1,7 +1,7 @@
 using Il2CppInterop.Runtime;
 
-// The virtual methods of ThunderGameModes that the game modes override and no piece wraps; their
-// handles are looked up in ThunderGameModes.2.cs.
+// The virtual methods of ThunderGameModes that the game modes override; their handles are looked up
+// in ThunderGameModes.2.cs.
 public partial class ThunderGameModes
 {
 	public virtual unsafe void StartUp()

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of ThunderGameModes that its built pieces read or look up and no piece declared.
+// The native field and method handles of ThunderGameModes.
 public partial class ThunderGameModes
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AdjustedAttackerRespawnTime;

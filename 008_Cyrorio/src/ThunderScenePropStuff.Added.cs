@@ -1,4 +1,4 @@
-// Whether a player stands in the prop's trigger, as ThunderPlayerStuff sets it; no other piece holds it.
+// Whether a player stands in the prop's trigger, as ThunderPlayerStuff sets it.
 public partial class ThunderScenePropStuff
 {
 	public bool playerin { get; set; }

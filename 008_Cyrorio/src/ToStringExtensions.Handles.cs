@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of ToStringExtensions use, resolved once by name.</summary>
+/// <summary>The native field and method handles of ToStringExtensions, resolved once by name.</summary>
 public static partial class ToStringExtensions
 {
     static ToStringExtensions()

@@ -1,5 +1,4 @@
-// The member of TroopItem that BcofPlayer.4.cs reads and no piece declares: the troop's level
-// (0 to 3), which picks the weapon spawn list of a bot of this troop.
+// The troop's level (0 to 3), which picks the weapon spawn list of a bot of this troop.
 public partial class TroopItem
 {
 	public int troopLevel;

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of TroopItem that its built pieces read or look up and no piece declared.
+// The native field and method handles of TroopItem.
 public partial class TroopItem
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AddToListForCB;

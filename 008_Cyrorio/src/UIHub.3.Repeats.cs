@@ -1,4 +1,3 @@
-// Moved here unchanged from UIHub.3.cs and left out of the build: its IsInitialized repeats UIHub.22.cs's.
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

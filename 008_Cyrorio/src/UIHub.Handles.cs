@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of UIHub use, resolved once by name.</summary>
+/// <summary>The native field and method handles of UIHub, resolved once by name.</summary>
 public partial class UIHub
 {
     private static readonly IntPtr NativeFieldInfoPtr_AdminMenuscript;

@@ -1,5 +1,3 @@
-// Moved here unchanged from UIHub.cs and left out of the build: these fields repeat those of
-// UIHub.6.cs-UIHub.24.cs, typed as no caller uses them.
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

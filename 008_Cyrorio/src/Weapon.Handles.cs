@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-/// <summary>The handles that the built pieces of Weapon use, resolved once by name.</summary>
+/// <summary>The native field and method handles of Weapon, resolved once by name.</summary>
 public partial class Weapon
 {
     private static readonly IntPtr NativeFieldInfoPtr_AddIkNoiseinAds;

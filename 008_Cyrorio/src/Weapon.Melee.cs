@@ -1,7 +1,7 @@
 using UnityEngine;
 
-// The members that MeleeDirectionHelperUI reads on the weapons in hand and no piece of Weapon
-// declares: the item's id, its alt form and its firearm data.
+// What MeleeDirectionHelperUI reads of the weapons in hand: the item's id, its alt form and its
+// firearm data.
 public partial class Weapon : MonoBehaviour
 {
 	/// <summary>

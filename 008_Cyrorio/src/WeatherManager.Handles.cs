@@ -1,8 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
-// The handles of WeatherManager that its built pieces read and no piece declared, and the one static
-// constructor that looks up every handle, as the other wrapper classes of the game do.
+// The native field and method handles of WeatherManager, and the static
+// constructor that looks them up.
 public partial class WeatherManager
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AlphaMaps;
@@ -396,7 +396,7 @@ public partial class WeatherManager
 		WeatherManager.NativeFieldInfoPtr_wantedScattering = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeatherManager>.NativeClassPtr, "wantedScattering");
 		WeatherManager.NativeFieldInfoPtr_weatherManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeatherManager>.NativeClassPtr, "weatherManager");
 		WeatherManager.NativeFieldInfoPtr_weatherarray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeatherManager>.NativeClassPtr, "weatherarray");
-		// No piece gives these methods' tokens, so they are found by name and signature.
+		// These methods are found by name and signature.
 		WeatherManager.NativeMethodInfoPtr_BotSightDistance2_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeatherManager>.NativeClassPtr, false, "BotSightDistance2", "System.Void");
 		WeatherManager.NativeMethodInfoPtr_BotSightDistance_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeatherManager>.NativeClassPtr, false, "BotSightDistance", "System.Single");
 		WeatherManager.NativeMethodInfoPtr_ChangeRainParticles_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeatherManager>.NativeClassPtr, false, "ChangeRainParticles", "System.Void");

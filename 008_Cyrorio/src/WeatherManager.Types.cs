@@ -1,5 +1,5 @@
 using System;
 using UnityEngine;
 
-// The game's lightning component that WeatherManager.7.cs keeps in a field; no file declared it.
+// The game's lightning component that WeatherManager.7.cs keeps in a field.
 public class LightningController : MonoBehaviour { public LightningController(IntPtr pointer) : base(pointer) { } }

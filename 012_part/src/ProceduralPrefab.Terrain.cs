@@ -1,6 +1,5 @@
-// The two steps of ProceduralPrefab.Place that no file of the part declares, written from their
-// names and their caller: turn a mesh to the terrain's normal under its bounds, and set its height
-// to the terrain's.
+// Two steps of ProceduralPrefab.Place: turn a mesh to the terrain's normal under its bounds, and
+// set its height to the terrain's.
 using UnityEngine;
 
 public partial class ProceduralPrefab

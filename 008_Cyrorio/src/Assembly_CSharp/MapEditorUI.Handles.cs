@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Assembly_CSharp;
 
-/// <summary>The handles that the built pieces of MapEditorUI use, resolved once by name.</summary>
+/// <summary>The native field and method handles of MapEditorUI, resolved once by name.</summary>
 public partial class MapEditorUI
 {
     private static readonly IntPtr NativeFieldInfoPtr_BushInput;

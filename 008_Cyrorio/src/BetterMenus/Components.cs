@@ -1,4 +1,4 @@
-// The mod's components namespace, which its menus import; they use none of its types.
+// The mod's components namespace, which its menus import.
 namespace BetterMenus.Components
 {
 }

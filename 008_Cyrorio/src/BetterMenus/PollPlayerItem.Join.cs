@@ -1,2 +1,2 @@
-// The name other files give this class, joined to it (apart, so it waits only for its class).
+// BetterMenus.PollPlayerItem by its plain name.
 global using PollPlayerItem = BetterMenus.PollPlayerItem;

@@ -1,2 +1,2 @@
-// The game's enums live in namespace Cyrorio, and the top-level files use them without importing it.
+// The game's enums of namespace Cyrorio, by their plain names.
 global using Cyrorio;

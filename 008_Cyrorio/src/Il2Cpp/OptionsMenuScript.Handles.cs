@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2Cpp;
 
-/// <summary>The handles that the built pieces of OptionsMenuScript use, resolved once by name.</summary>
+/// <summary>The native field and method handles of OptionsMenuScript, resolved once by name.</summary>
 public partial class OptionsMenuScript
 {
     private static readonly IntPtr NativeFieldInfoPtr_AutoFirstInMelee;

@@ -1,2 +1,1 @@
-// The name other files give this class, joined to it (apart, so it waits only for its class).
 global using SitDownIntObj = Il2CppDummyDll.SitDownIntObj;

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppGoatGame;
 
-/// <summary>The handles that this class of its own uses (it reads none of the global BCOFSteam's), resolved once by name.</summary>
+/// <summary>The native field and method handles of this BCOFSteam, resolved once by name.</summary>
 public partial class BCOFSteam
 {
     private static readonly IntPtr NativeMethodInfoPtr_AddFavServer_Private_Void_0;

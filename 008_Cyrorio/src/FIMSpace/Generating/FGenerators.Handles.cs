@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace FIMSpace.Generating;
 
-/// <summary>The handles that the built pieces of FGenerators use, resolved once by name.</summary>
+/// <summary>The native field and method handles of FGenerators, resolved once by name.</summary>
 public static partial class FGenerators
 {
     static FGenerators()
@@ -16,7 +16,7 @@ public static partial class FGenerators
         NativeFieldInfoPtr__editorUiScaling = IL2CPP.GetIl2CppField(klass, "_editorUiScaling");
         NativeFieldInfoPtr_lastPath = IL2CPP.GetIl2CppField(klass, "lastPath");
         NativeFieldInfoPtr_random = IL2CPP.GetIl2CppField(klass, "random");
-        // No piece gives these methods' tokens, so they are found by name and signature.
+        // These methods are found by name and signature.
         NativeMethodInfoPtr_AssetContainsAsset_Public_Static_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "AssetContainsAsset", "System.Boolean", "UnityEngine.Object", "UnityEngine.Object");
         NativeMethodInfoPtr_CheckIfExist_NOTNULL_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "CheckIfExist_NOTNULL", "System.Boolean", "System.Object");
         NativeMethodInfoPtr_CheckIfIsNull_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "CheckIfIsNull", "System.Boolean", "System.Object");
@@ -65,7 +65,7 @@ public static partial class FGenerators
             IL2CPP.il2cpp_runtime_class_init(klass);
             NativeFieldInfoPtr__Seed_k__BackingField = IL2CPP.GetIl2CppField(klass, "<Seed>k__BackingField");
             NativeFieldInfoPtr_random = IL2CPP.GetIl2CppField(klass, "random");
-            // No piece gives these methods' tokens, so they are found by name and signature.
+            // These methods are found by name and signature.
             NativeMethodInfoPtr_GetRandomFlip_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetRandomFlip", "System.Boolean");
             NativeMethodInfoPtr_GetRandom_Public_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetRandom", "System.Single");
             NativeMethodInfoPtr_get_Seed_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Seed", "System.Int32");

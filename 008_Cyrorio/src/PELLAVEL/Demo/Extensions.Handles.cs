@@ -4,14 +4,14 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace PELLAVEL.Demo
 {
-    /// <summary>The handles that the built pieces of Extensions use, resolved once by name.</summary>
+    /// <summary>The native field and method handles of Extensions, resolved once by name.</summary>
     public static partial class Extensions
     {
         static Extensions()
         {
             IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PELLAVEL.Demo", "Extensions");
             IL2CPP.il2cpp_runtime_class_init(klass);
-            // No piece gives the method's token, so it is found by name and signature.
+            // The method is found by name and signature.
             NativeMethodInfoPtr_GetComponentInParentRecursive_Public_Static_T_Component_0 = IL2CPP.GetIl2CppMethod(klass, true, "GetComponentInParentRecursive", "T", "UnityEngine.Component");
         }
 

@@ -26,8 +26,8 @@ public class PropIcon
 }
 
 /// <summary>
-/// The fields and helpers that MapEditorUI.cs uses and no file held, assigned in the Inspector as
-/// the editor's other scripts are.
+/// The fields and helpers that MapEditorUI.cs uses, assigned in the Inspector as the editor's other
+/// scripts are.
 /// </summary>
 public partial class MapEditorUI : MonoBehaviour
 {
