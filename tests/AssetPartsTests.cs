@@ -23,7 +23,7 @@ namespace Game.Tests
             grass.DetailDensity = 0.5f;
             grass.CellsPerFrame = 4;
             grass.useBurst = true;
-            grass.MinSize = new[] { 0.8f, 1.2f };
+            grass.MinSize = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(new[] { 0.8f, 1.2f });
             grass.ter = terrain;
             other.CellsPerFrame = 9;
 

@@ -27,13 +27,13 @@ namespace Game.Tests
             hud.MeleeArea = new GameObject("Melee");
             hud.MeleeIcon = hud.MeleeArea.AddComponent<Image>();
             GameSettings.HudShown = true;
-            GameSettings.HudColor2 = Color.green;
+            GameSettings.HudColor2 = new Color(0f, 1f, 0f);
             var tex = new Texture2D(4, 4);
             MeleeSprites.FistSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
             HoverSprites.DeconstructHammerSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
             EngineHost.RunFrames(2);
             hud.Init();
-            Assert.Equal(Color.green, hud.HealthFillImage.color);
+            Assert.Equal(new Color(0f, 1f, 0f), hud.HealthFillImage.color);
 
             // Fists in hand: the slot shows the fist.
             PlayerState.Instance.PlayerItemInt = 44;

@@ -31,7 +31,7 @@ namespace Game.Tests
         public void NavmeshGetNodesReachesTheRuntime()
         {
             var navmesh = new INavmesh(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<INavmesh>.NativeClassPtr));
-            navmesh.GetNodes((Action<GraphNode>)(_ => { }));
+            navmesh.GetNodes(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<GraphNode>>((Action<GraphNode>)(_ => { })));
 
             Assert.Throws<NullReferenceException>(() => new INavmesh(IntPtr.Zero).GetNodes(null));
         }

@@ -35,7 +35,7 @@ namespace Game.Tests
             prefab.Place(terrain);
 
             Assert.Equal(4.5f, go.transform.position.y, 3);
-            Assert.True(Vector3.Angle(go.transform.up, new Vector3(-0.1f, 1f, 0f)) < 0.5f);
+            Assert.True(Vector3.Distance(go.transform.up, new Vector3(-0.1f, 1f, 0f).normalized) < 0.0087f);
         }
 
         [Theory]

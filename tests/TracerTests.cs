@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Reflection;
 using Cydelor.ProTracer;
+using Il2CppInterop.Runtime;
 using TracerBullet = Cydelor.ProTracer.Bullet;
 using UnityEngine;
 using Xunit;
@@ -17,7 +18,7 @@ namespace Game.Tests
             var go = new GameObject("Tracer");
             var tracer = go.AddComponent<TracerBullet>();
             tracer.lineRenderer = go.AddComponent<LineRenderer>();
-            tracer.renderMaterial = new Material(Shader.Find("Tracer"));
+            tracer.renderMaterial = new Material(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Material>.NativeClassPtr));
             return tracer;
         }
 

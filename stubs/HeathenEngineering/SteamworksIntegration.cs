@@ -2,9 +2,6 @@
 // calls nothing in them, so each holds only a type that names it.
 namespace HeathenEngineering.SteamworksIntegration
 {
-    public struct UserData
-    {
-    }
 }
 
 namespace HeathenEngineering.SteamworksIntegration.UI

@@ -127,8 +127,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
                 ((T*)Elements)[index] = value;
             }
         }
-
-        public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
     }
 
     public sealed unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
@@ -193,7 +191,5 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
                 ((IntPtr*)Elements)[index] = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
-
-        public static implicit operator Il2CppStringArray(string[] arr) => arr == null ? null : new Il2CppStringArray(arr);
     }
 }

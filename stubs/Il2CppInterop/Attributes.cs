@@ -34,16 +34,10 @@ namespace Il2CppInterop.Common.Attributes
 // assemblies only through a type in it.
 namespace Il2CppInterop.Common.XrefScans
 {
-    internal static class NamespaceMarker
-    {
-    }
 }
 
 namespace Il2CppInterop.Runtime.InteropTypes.Fields
 {
-    internal static class NamespaceMarker
-    {
-    }
 }
 
 namespace Il2CppInterop.Runtime.Attributes

@@ -35,7 +35,6 @@ namespace Il2CppInterop.Runtime
 
         sealed class FieldSlot
         {
-            public string Name;
             public int Offset;
             public int Size;
             public bool IsStatic;
@@ -155,7 +154,7 @@ namespace Il2CppInterop.Runtime
             {
                 if (info.Fields.TryGetValue(fieldName, out var known))
                     return known;
-                var slot = new FieldSlot { Name = fieldName, Size = UnknownFieldSize };
+                var slot = new FieldSlot { Size = UnknownFieldSize };
                 var member = FindWrapperMember(info.Managed, fieldName);
                 if (member != null)
                 {

@@ -62,12 +62,6 @@ namespace Il2CppInterop.Runtime.Runtime
                     Objects[obj.Pointer] = obj;
         }
 
-        public static void Remove(IntPtr ptr)
-        {
-            lock (Gate)
-                Objects.Remove(ptr);
-        }
-
         public static T Get<T>(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)

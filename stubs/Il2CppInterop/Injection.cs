@@ -8,11 +8,7 @@ namespace Il2CppInterop.Runtime.Injection
 {
     public static class ClassInjector
     {
-        public static void RegisterTypeInIl2Cpp<T>() where T : class => RegisterTypeInIl2Cpp(typeof(T));
-
         public static void RegisterTypeInIl2Cpp(Type type) => IL2CPP.RegisterManagedClass(type);
-
-        public static bool IsTypeRegisteredInIl2Cpp<T>() where T : class => IL2CPP.ClassFor(typeof(T)) != IntPtr.Zero;
 
         public static IntPtr DerivedConstructorPointer<T>() => IL2CPP.il2cpp_object_new(IL2CPP.ClassFor(typeof(T)));
 

@@ -17,22 +17,12 @@ namespace Steamworks
     {
         public ulong Value;
 
-        public static implicit operator SteamId(ulong value) => new SteamId { Value = value };
-
-        public static implicit operator ulong(SteamId value) => value.Value;
-
         public override string ToString() => Value.ToString();
     }
 
     public struct AppId
     {
         public uint Value;
-
-        public static implicit operator AppId(uint value) => new AppId { Value = value };
-
-        public static implicit operator AppId(int value) => new AppId { Value = (uint)value };
-
-        public static implicit operator uint(AppId value) => value.Value;
 
         public override string ToString() => Value.ToString();
     }

@@ -8,10 +8,6 @@ namespace Steamworks.Data
     {
         public ulong Value;
 
-        public static implicit operator PublishedFileId(ulong value) => new PublishedFileId { Value = value };
-
-        public static implicit operator ulong(PublishedFileId value) => value.Value;
-
         public override string ToString() => Value.ToString();
     }
 
@@ -23,10 +19,6 @@ namespace Steamworks.Data
     public struct InventoryDefId
     {
         public int Value;
-
-        public static implicit operator InventoryDefId(int value) => new InventoryDefId { Value = value };
-
-        public static implicit operator int(InventoryDefId value) => value.Value;
     }
 
     public struct InventoryPurchaseResult

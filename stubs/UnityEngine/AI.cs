@@ -14,11 +14,6 @@ namespace UnityEngine.AI
 
     public struct NavMeshHit
     {
-        public Vector3 position { get; set; }
-        public Vector3 normal { get; set; }
-        public float distance { get; set; }
-        public int mask { get; set; }
-        public bool hit { get; set; }
     }
 
     public sealed class NavMeshPath : Il2CppSystem.Object
@@ -33,12 +28,6 @@ namespace UnityEngine.AI
 
         public Vector3[] corners { get; set; } = Array.Empty<Vector3>();
         public NavMeshPathStatus status { get; internal set; } = NavMeshPathStatus.PathInvalid;
-
-        public void ClearCorners()
-        {
-            corners = Array.Empty<Vector3>();
-            status = NavMeshPathStatus.PathInvalid;
-        }
     }
 
     public static class NavMesh
@@ -47,7 +36,8 @@ namespace UnityEngine.AI
 
         public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int areaMask, NavMeshPath path)
         {
-            path.ClearCorners();
+            path.corners = Array.Empty<Vector3>();
+            path.status = NavMeshPathStatus.PathInvalid;
             return false;
         }
     }

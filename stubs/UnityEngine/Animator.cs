@@ -101,7 +101,6 @@ namespace UnityEngine
         internal delegate IntPtr get_writeDefaultValuesOnDisable_InjectedDelegate(IntPtr _unity_self);
         internal delegate IntPtr set_writeDefaultValuesOnDisable_InjectedDelegate(IntPtr _unity_self);
 
-        readonly Dictionary<int, float> floats = new();
         readonly Dictionary<int, int> ints = new();
         readonly Dictionary<int, bool> bools = new();
 
@@ -116,8 +115,6 @@ namespace UnityEngine
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public Avatar avatar { get; set; }
         public bool applyRootMotion { get; set; }
-        public float speed { get; set; } = 1f;
-        public bool isInitialized => runtimeAnimatorController is not null;
 
         /// <summary>CRC-32 of the name, as Unity hashes animator names.</summary>
         public static int StringToHash(string name)
@@ -131,65 +128,13 @@ namespace UnityEngine
             }
             return (int)~crc;
         }
-
-        public float GetFloat(string name) => GetFloat(StringToHash(name));
-        public float GetFloat(int id) => floats.TryGetValue(id, out var v) ? v : 0f;
-        public void SetFloat(string name, float value) => SetFloat(StringToHash(name), value);
-        public void SetFloat(int id, float value) => floats[id] = value;
-        public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(StringToHash(name), value, dampTime, deltaTime);
-
-        /// <summary>Moves the value toward the target as Unity's damping does (a critically damped step).</summary>
-        public void SetFloat(int id, float value, float dampTime, float deltaTime)
-        {
-            var velocity = 0f;
-            floats[id] = dampTime <= 0f ? value : Mathf.SmoothDamp(GetFloat(id), value, ref velocity, dampTime, Mathf.Infinity, deltaTime);
-        }
-
-        public int GetInteger(string name) => GetInteger(StringToHash(name));
-        public int GetInteger(int id) => ints.TryGetValue(id, out var v) ? v : 0;
         public void SetInteger(string name, int value) => SetInteger(StringToHash(name), value);
         public void SetInteger(int id, int value) => ints[id] = value;
-        public bool GetBool(string name) => GetBool(StringToHash(name));
-        public bool GetBool(int id) => bools.TryGetValue(id, out var v) && v;
         public void SetBool(string name, bool value) => SetBool(StringToHash(name), value);
         public void SetBool(int id, bool value) => bools[id] = value;
 
-        /// <summary>A trigger stays set until reset (no transition here consumes it).</summary>
-        public void SetTrigger(string name) => SetBool(name, true);
-        public void SetTrigger(int id) => SetBool(id, true);
         public void ResetTrigger(string name) => SetBool(name, false);
-        public void ResetTrigger(int id) => SetBool(id, false);
-
-        public void Play(string stateName) => Play(StringToHash(stateName), -1, 0f);
-        public void Play(string stateName, int layer) => Play(StringToHash(stateName), layer, 0f);
-        public void Play(string stateName, int layer, float normalizedTime) => Play(StringToHash(stateName), layer, normalizedTime);
-        public void Play(int stateNameHash, int layer) => Play(stateNameHash, layer, 0f);
-        /// <summary>There are no clips or state machines here: nothing plays.</summary>
-        public void Play(int stateNameHash, int layer, float normalizedTime)
-        {
-        }
-        public void CrossFade(string stateName, float normalizedTransitionDuration, int layer = -1, float normalizedTimeOffset = 0f) => Play(stateName, layer, normalizedTimeOffset);
-        public void CrossFade(int stateHashName, float normalizedTransitionDuration, int layer = -1, float normalizedTimeOffset = 0f) => Play(stateHashName, layer, normalizedTimeOffset);
-        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => Play(stateName, layer, 0f);
-        public void CrossFadeInFixedTime(int stateHashName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => Play(stateHashName, layer, 0f);
-
-        public void Rebind()
-        {
-            floats.Clear();
-            ints.Clear();
-            bools.Clear();
-        }
-
-        public void Update(float deltaTime)
-        {
-        }
     }
-
-    public struct AnimatorStateInfo
-    {
-    }
-
-    public enum HumanBodyBones { Hips, LeftUpperLeg, RightUpperLeg, LeftLowerLeg, RightLowerLeg, LeftFoot, RightFoot, Spine, Chest, Neck, Head, LeftShoulder, RightShoulder, LeftUpperArm, RightUpperArm, LeftLowerArm, RightLowerArm, LeftHand, RightHand }
 
     public class RuntimeAnimatorController : Object
     {

@@ -137,17 +137,6 @@ namespace Unity.Cinemachine
         }
     }
 
-    public class CinemachineInputController : UnityEngine.MonoBehaviour
-    {
-        public CinemachineInputController(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public CinemachineInputController()
-        {
-        }
-    }
-
     public abstract class SignalSourceAsset : UnityEngine.ScriptableObject
     {
         protected SignalSourceAsset(IntPtr pointer) : base(pointer)
@@ -168,13 +157,5 @@ namespace Unity.Cinemachine
         public NoiseSettings()
         {
         }
-    }
-
-    [Serializable]
-    public struct AxisState
-    {
-        public float Value;
-        public float m_MinValue;
-        public float m_MaxValue;
     }
 }

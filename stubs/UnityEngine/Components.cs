@@ -1,12 +1,11 @@
 // Stand-in for the engine's built-in components that simulate nothing here (no rendering, physics
 // solver, audio or particles): renderers, mesh filter, colliders, rigidbody, character controller,
-// camera (with its projection math), light, audio source and listener, particle system. Each keeps
-// its settings; where a member follows from them (bounds, screen points, a move) it is computed.
+// camera, light, audio source and listener, particle system. Each keeps its settings; where a
+// member follows from them (bounds) it is computed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using UnityEngine.Rendering;
 
 namespace UnityEngine
 {
@@ -25,7 +24,6 @@ namespace UnityEngine
         }
 
         public bool enabled { get => m_Enabled; set => m_Enabled = value; }
-        public uint renderingLayerMask { get; set; } = 1;
 
         public Material sharedMaterial
         {
@@ -106,8 +104,6 @@ namespace UnityEngine
         }
 
         public Mesh sharedMesh { get; set; }
-        public Transform[] bones { get; set; } = Array.Empty<Transform>();
-        public Transform rootBone { get; set; }
     }
 
     public class LineRenderer : Renderer
@@ -123,7 +119,6 @@ namespace UnityEngine
         }
 
         public int positionCount { get => positions.Length; set => Array.Resize(ref positions, Math.Max(0, value)); }
-        public bool loop { get; set; }
         public void SetPosition(int index, Vector3 position) => positions[index] = position;
         public Vector3 GetPosition(int index) => positions[index];
 
@@ -137,7 +132,6 @@ namespace UnityEngine
     public sealed class MeshFilter : Component
     {
         internal Mesh m_Mesh;
-        [NoClone] bool ownsMesh;
 
         public MeshFilter(IntPtr pointer) : base(pointer)
         {
@@ -147,36 +141,11 @@ namespace UnityEngine
         {
         }
 
-        public Mesh sharedMesh
-        {
-            get => m_Mesh;
-            set
-            {
-                m_Mesh = value;
-                ownsMesh = false;
-            }
-        }
-
-        /// <summary>This filter's own copy of its mesh, made at first use, as Unity's is.</summary>
-        public Mesh mesh
-        {
-            get
-            {
-                if (!ownsMesh && m_Mesh is not null)
-                {
-                    m_Mesh = (Mesh)Object.Instantiate(m_Mesh);
-                    ownsMesh = true;
-                }
-                return m_Mesh;
-            }
-            set => sharedMesh = value;
-        }
+        public Mesh sharedMesh { get => m_Mesh; set => m_Mesh = value; }
     }
 
     public class Collider : Component
     {
-        internal bool m_Enabled = true;
-
         public Collider(IntPtr pointer) : base(pointer)
         {
         }
@@ -184,16 +153,7 @@ namespace UnityEngine
         public Collider()
         {
         }
-
-        public bool enabled { get => m_Enabled; set => m_Enabled = value; }
         public virtual Bounds bounds => new(transform.position, Vector3.zero);
-        public Vector3 ClosestPoint(Vector3 position) => bounds.ClosestPoint(position);
-
-        public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
-        {
-            hitInfo = default;
-            return false;
-        }
     }
 
     public class BoxCollider : Collider
@@ -284,16 +244,9 @@ namespace UnityEngine
         public Vector3 velocity { get; set; }
         public Vector3 angularVelocity { get; set; }
         public float mass { get; set; } = 1f;
-        public float drag { get; set; }
-        public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
         public Vector3 centerOfMass { get; set; }
-        public Vector3 position { get => transform.position; set => transform.position = value; }
-        public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
         public Vector3 worldCenterOfMass => transform.TransformPoint(centerOfMass);
-
-        public void AddForce(Vector3 force) => AddForce(force, ForceMode.Force);
-        public void AddForce(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddForce(new Vector3(x, y, z), mode);
 
         public void AddForce(Vector3 force, ForceMode mode)
         {
@@ -322,14 +275,7 @@ namespace UnityEngine
         }
 
         public void Sleep() => velocity = angularVelocity = Vector3.zero;
-
-        public void WakeUp()
-        {
-        }
     }
-
-    [Flags]
-    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
 
     /// <summary>Moves without colliding with anything (there is no physics scene).</summary>
     public class CharacterController : Collider
@@ -341,21 +287,6 @@ namespace UnityEngine
         public CharacterController()
         {
         }
-
-        public Vector3 velocity { get; private set; }
-        public bool isGrounded => false;
-        public float height { get; set; } = 2f;
-        public float radius { get; set; } = 0.5f;
-        public Vector3 center { get; set; }
-        public float minMoveDistance { get; set; } = 0.001f;
-
-        public CollisionFlags Move(Vector3 motion)
-        {
-            if (motion.magnitude >= minMoveDistance)
-                transform.position += motion;
-            velocity = Time.deltaTime > 0f ? motion / Time.deltaTime : Vector3.zero;
-            return CollisionFlags.None;
-        }
     }
 
     public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
@@ -363,7 +294,7 @@ namespace UnityEngine
     [Flags]
     public enum DepthTextureMode { None = 0, Depth = 1, DepthNormals = 2, MotionVectors = 4 }
 
-    /// <summary>Renders nothing; its view settings give the screen, viewport and world mappings.</summary>
+    /// <summary>Renders nothing; it keeps its view settings.</summary>
     public class Camera : Behaviour
     {
         public Camera(IntPtr pointer) : base(pointer)
@@ -376,25 +307,10 @@ namespace UnityEngine
 
         /// <summary>The first enabled camera, in an active object, tagged MainCamera.</summary>
         public static Camera main => allCameras.FirstOrDefault(c => c.CompareTag("MainCamera"));
-        public static Camera current => null;
         public static Camera[] allCameras => FindObjectsOfType<Camera>().Where(c => c.isActiveAndEnabled).ToArray();
 
         public float fieldOfView { get; set; } = 60f;
-        public bool orthographic { get; set; }
-        public float orthographicSize { get; set; } = 5f;
-        public float depth { get; set; }
-        public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
-        public Color backgroundColor { get; set; } = new(0.19f, 0.3f, 0.47f, 0f);
-        public Rect rect { get; set; } = new(0f, 0f, 1f, 1f);
-
-        float HalfHeight(float distance) => orthographic ? orthographicSize : distance * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
-
-        public void Render()
-        {
-        }
     }
-
-    public enum LightType { Spot, Directional, Point, Area, Rectangle = 3, Disc }
 
     public enum LightShadows { None, Hard, Soft }
 
@@ -407,22 +323,14 @@ namespace UnityEngine
         public Light()
         {
         }
-
-        public LightType type { get; set; } = LightType.Point;
-        public Color color { get; set; } = Color.white;
         public float intensity { get; set; } = 1f;
-        public float range { get; set; } = 10f;
         public float spotAngle { get; set; } = 30f;
         public LightShadows shadows { get; set; }
     }
 
-    /// <summary>Plays nothing: a played clip counts as playing for its length (scaled time, by pitch) unless it loops.</summary>
+    /// <summary>Plays nothing: it keeps its clip.</summary>
     public class AudioSource : Behaviour
     {
-        float startedAt;
-        bool playing;
-        float pausedAt = -1f;
-
         public AudioSource(IntPtr pointer) : base(pointer)
         {
         }
@@ -432,38 +340,13 @@ namespace UnityEngine
         }
 
         public AudioClip clip { get; set; }
-        public float volume { get; set; } = 1f;
-        public float pitch { get; set; } = 1f;
-        public bool loop { get; set; }
-        public bool mute { get; set; }
-        public float maxDistance { get; set; } = 500f;
-        public int priority { get; set; } = 128;
-
-        public float time
-        {
-            get => clip is null || !playing ? 0f : (pausedAt >= 0f ? pausedAt : Time.time - startedAt) * pitch % Mathf.Max(clip.length, 1E-06f);
-            set => startedAt = Time.time - value / Mathf.Max(pitch, 1E-06f);
-        }
-
-        public bool isPlaying => playing && clip is not null && pausedAt < 0f && (loop || (Time.time - startedAt) * Mathf.Abs(pitch) < clip.length);
 
         public void Play()
         {
-            if (clip is null)
-                return;
-            playing = true;
-            pausedAt = -1f;
-            startedAt = Time.time;
         }
 
-        public void Play(ulong delay) => Play();
-
-        public void Stop() => playing = false;
-
-        public void Pause()
+        public void Stop()
         {
-            if (playing && pausedAt < 0f)
-                pausedAt = Time.time - startedAt;
         }
     }
 
@@ -476,9 +359,6 @@ namespace UnityEngine
         public AudioListener()
         {
         }
-
-        public static float volume { get; set; } = 1f;
-        public static bool pause { get; set; }
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -486,9 +366,6 @@ namespace UnityEngine
     {
         internal Vector3 m_Normal;
         internal Vector3 m_Velocity;
-
-        public Vector3 normal => m_Normal;
-        public Vector3 velocity => m_Velocity;
     }
 
     public enum ParticleSystemStopBehavior { StopEmittingAndClear, StopEmitting }
@@ -499,8 +376,6 @@ namespace UnityEngine
         internal bool m_Playing;
         internal bool m_Paused;
         internal bool m_Emitting = true;
-        internal float m_Duration = 5f;
-        internal bool m_Loop = true;
 
         public ParticleSystem(IntPtr pointer) : base(pointer)
         {
@@ -512,8 +387,6 @@ namespace UnityEngine
 
         public bool isPlaying => m_Playing && !m_Paused;
         public bool isPaused => m_Paused;
-        public float time { get; set; }
-        public MainModule main => new(this);
         public EmissionModule emission => new(this);
 
         IEnumerable<ParticleSystem> Self(bool withChildren) => withChildren ? GetComponentsInChildren<ParticleSystem>(true) : new[] { this };
@@ -543,26 +416,6 @@ namespace UnityEngine
                 ps.m_Paused = ps.m_Playing;
         }
 
-        public void Clear(bool withChildren = true)
-        {
-        }
-
-        public void Emit(int count)
-        {
-        }
-
-        public bool IsAlive(bool withChildren = true) => Self(withChildren).Any(ps => ps.m_Playing);
-
-        public struct MainModule
-        {
-            readonly ParticleSystem ps;
-
-            internal MainModule(ParticleSystem ps) => this.ps = ps;
-
-            public float duration { get => ps.m_Duration; set => ps.m_Duration = value; }
-            public bool loop { get => ps.m_Loop; set => ps.m_Loop = value; }
-        }
-
         public struct EmissionModule
         {
             readonly ParticleSystem ps;
@@ -575,32 +428,6 @@ namespace UnityEngine
         [StructLayout(LayoutKind.Sequential)]
         public struct Particle
         {
-            public Vector3 position { get; set; }
-            public Vector3 velocity { get; set; }
-        }
-
-        public struct MinMaxCurve
-        {
-            public float constant { get; set; }
-            public float constantMin { get; set; }
-            public float constantMax { get; set; }
-
-            public MinMaxCurve(float constant) : this()
-            {
-                this.constant = constant;
-                constantMin = constantMax = constant;
-            }
-
-            public static implicit operator MinMaxCurve(float constant) => new(constant);
-        }
-
-        public struct MinMaxGradient
-        {
-            public Color color { get; set; }
-
-            public MinMaxGradient(Color color) => this.color = color;
-
-            public static implicit operator MinMaxGradient(Color color) => new(color);
         }
     }
 }

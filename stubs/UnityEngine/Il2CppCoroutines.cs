@@ -7,8 +7,6 @@ namespace UnityEngine
 {
     public partial class MonoBehaviour
     {
-        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) =>
-            routine == null ? null : Coroutine.Start(this, new Il2CppRoutine(routine), routine, null);
     }
 
     public sealed partial class Coroutine

@@ -2,7 +2,6 @@
 // delegate types its fields name (never called here, so each takes only the native self pointer),
 // and the members the parts use, holding the mesh's data.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -77,8 +76,6 @@ namespace UnityEngine
         internal delegate IntPtr OptimizeIndexBuffersImpl_InjectedDelegate(IntPtr _unity_self);
         internal delegate IntPtr OptimizeReorderVertexBufferImpl_InjectedDelegate(IntPtr _unity_self);
 
-        Vector3[] vertices_ = Array.Empty<Vector3>();
-        List<int[]> subMeshes = new() { Array.Empty<int>() };
         Bounds bounds_;
 
         public Mesh(IntPtr pointer) : base(pointer)
@@ -90,52 +87,5 @@ namespace UnityEngine
         }
 
         public Bounds bounds { get => bounds_; set => bounds_ = value; }
-
-        /// <summary>Setting the vertices sizes the mesh: the bounds follow them, as Unity's do.</summary>
-        public Il2CppStructArray<Vector3> vertices
-        {
-            get => (Vector3[])vertices_.Clone();
-            set
-            {
-                vertices_ = value == null ? Array.Empty<Vector3>() : (Vector3[])value;
-                RecalculateBounds();
-            }
-        }
-
-        /// <summary>Every submesh's triangles, one after another; setting makes one submesh of them.</summary>
-        public Il2CppStructArray<int> triangles
-        {
-            get => subMeshes.SelectMany(s => s).ToArray();
-            set
-            {
-                subMeshes = new List<int[]> { value == null ? Array.Empty<int>() : (int[])value };
-                RecalculateBounds();
-            }
-        }
-
-        public void Clear() => Clear(true);
-
-        public void Clear(bool keepVertexLayout)
-        {
-            vertices_ = Array.Empty<Vector3>();
-            subMeshes = new List<int[]> { Array.Empty<int>() };
-            bounds_ = default;
-        }
-
-        public void RecalculateBounds()
-        {
-            if (vertices_.Length == 0)
-            {
-                bounds_ = default;
-                return;
-            }
-            Vector3 min = vertices_[0], max = vertices_[0];
-            foreach (var v in vertices_)
-            {
-                min = Vector3.Min(min, v);
-                max = Vector3.Max(max, v);
-            }
-            bounds_ = new Bounds((min + max) * 0.5f, max - min);
-        }
     }
 }

@@ -1,8 +1,6 @@
 // Stand-in for smaller engine classes: StateMachineBehaviour, AnimationCurve, TextAsset, AssetBundle,
-// GUIStyle and RectOffset, Awaitable (always complete), and the mesh helpers BoneWeight and
-// CombineInstance.
+// GUIStyle and RectOffset, Awaitable, and the mesh helpers BoneWeight and CombineInstance.
 using System;
-using System.Runtime.CompilerServices;
 
 namespace UnityEngine
 {
@@ -13,14 +11,6 @@ namespace UnityEngine
         }
 
         protected StateMachineBehaviour()
-        {
-        }
-
-        public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
-        {
-        }
-
-        public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
         {
         }
     }
@@ -45,8 +35,6 @@ namespace UnityEngine
         public TextAsset()
         {
         }
-
-        public TextAsset(string text) => this.text = text;
 
         public string text { get; } = "";
     }
@@ -86,21 +74,13 @@ namespace UnityEngine
 
     public class Awaitable : Il2CppSystem.Object
     {
-        public class Awaiter : Il2CppSystem.ValueType, INotifyCompletion
+        public class Awaiter : Il2CppSystem.ValueType
         {
             public Awaiter(IntPtr pointer) : base(pointer)
             {
             }
 
             public Awaiter()
-            {
-            }
-
-            public bool IsCompleted => true;
-
-            public void OnCompleted(Action continuation) => continuation();
-
-            public void GetResult()
             {
             }
         }
@@ -112,8 +92,6 @@ namespace UnityEngine
         public Awaitable()
         {
         }
-
-        public Awaiter GetAwaiter() => new();
     }
 
     public struct BoneWeight
@@ -122,7 +100,5 @@ namespace UnityEngine
 
     public struct CombineInstance
     {
-        public Mesh mesh { get; set; }
-        public Matrix4x4 transform { get; set; }
     }
 }

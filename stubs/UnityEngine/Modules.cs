@@ -48,9 +48,6 @@ namespace UnityEngine.Serialization
 {
     public sealed class FormerlySerializedAsAttribute : Attribute
     {
-        public FormerlySerializedAsAttribute(string oldName) => this.oldName = oldName;
-
-        public string oldName { get; }
     }
 }
 

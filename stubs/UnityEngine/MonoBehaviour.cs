@@ -4,7 +4,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -16,7 +15,6 @@ namespace UnityEngine
             public MonoBehaviour Target;
             public string Method;
             public float Time;
-            public float Repeat;
         }
 
         internal static readonly List<Invocation> Invocations = new();
@@ -34,23 +32,7 @@ namespace UnityEngine
         // Coroutines
 
         /// <summary>Runs the routine to its first yield now; the loop resumes it from then on.</summary>
-        public Coroutine StartCoroutine(IEnumerator routine) => routine == null ? null : Coroutine.Start(this, routine, routine, null);
-
-        public Coroutine StartCoroutine(string methodName) => StartCoroutine(methodName, null);
-
-        public Coroutine StartCoroutine(string methodName, object value)
-        {
-            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-            for (var t = ((object)this).GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
-                foreach (var m in t.GetMethods(flags | BindingFlags.DeclaredOnly))
-                    if (m.Name == methodName && m.GetParameters().Length == (value == null ? 0 : 1))
-                    {
-                        var routine = Coroutine.AsEnumerator(m.Invoke(this, value == null ? null : new[] { value }));
-                        return routine == null ? null : Coroutine.Start(this, routine, routine, methodName);
-                    }
-            Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
-            return null;
-        }
+        public Coroutine StartCoroutine(IEnumerator routine) => routine == null ? null : Coroutine.Start(this, routine);
 
         public void StopAllCoroutines() => Coroutine.StopAll(this);
 
@@ -58,27 +40,14 @@ namespace UnityEngine
 
         public void Invoke(string methodName, float time) => Invocations.Add(new Invocation { Target = this, Method = methodName, Time = Time.time + time });
 
-        public void InvokeRepeating(string methodName, float time, float repeatRate)
-        {
-            if (repeatRate <= 0f)
-            {
-                Debug.LogError("Invoke repeat rate has to be larger than 0");
-                return;
-            }
-            Invocations.Add(new Invocation { Target = this, Method = methodName, Time = Time.time + time, Repeat = repeatRate });
-        }
-
-        /// <summary>Calls every invocation that is due; a repeating one is due again a period later.</summary>
+        /// <summary>Calls every invocation that is due.</summary>
         internal static void RunInvocations()
         {
             foreach (var inv in Invocations.ToArray())
             {
                 if (inv.Time > Time.time || !Invocations.Contains(inv))
                     continue;
-                if (inv.Repeat > 0f)
-                    inv.Time += inv.Repeat;
-                else
-                    Invocations.Remove(inv);
+                Invocations.Remove(inv);
                 if (inv.Target.m_Destroyed)
                     continue;
                 if (PlayerLoop.FindMessage(inv.Target.GetType(), inv.Method) == null)
@@ -109,8 +78,6 @@ namespace UnityEngine
 
         readonly Stack<IEnumerator> stack = new();
         MonoBehaviour owner;
-        internal object key;
-        internal string methodName;
         object waitFor;
         Phase phase;
         int yieldFrame;
@@ -125,14 +92,14 @@ namespace UnityEngine
         {
         }
 
-        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine, object key, string methodName)
+        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
         {
             if (owner.m_Destroyed || owner.m_GameObject is null || !owner.m_GameObject.activeInHierarchy)
             {
                 Debug.LogError("Coroutine couldn't be started because the the game object '" + owner.name + "' is inactive!");
                 return null;
             }
-            var c = new Coroutine { owner = owner, key = key, methodName = methodName };
+            var c = new Coroutine { owner = owner };
             c.stack.Push(routine);
             All.Add(c);
             c.Step();
@@ -145,14 +112,12 @@ namespace UnityEngine
             stack.Clear();
         }
 
-        internal static void Stop(MonoBehaviour owner, Predicate<Coroutine> which)
+        internal static void StopAll(MonoBehaviour owner)
         {
             foreach (var c in All.ToArray())
-                if (c.owner == owner && !c.done && which(c))
+                if (c.owner == owner && !c.done)
                     c.Finish();
         }
-
-        internal static void StopAll(MonoBehaviour owner) => Stop(owner, _ => true);
 
         /// <summary>A yielded value that is itself a routine (a managed or a runtime enumerator), else null.</summary>
         internal static IEnumerator AsEnumerator(object value) =>
@@ -295,12 +260,6 @@ namespace UnityEngine
         {
         }
 
-        public WaitForSecondsRealtime(float time)
-        {
-            waitTime = time;
-            waitUntil = Time.realtimeSinceStartup + time;
-        }
-
         public float waitTime { get; set; }
 
         public override bool keepWaiting
@@ -325,8 +284,6 @@ namespace UnityEngine
         {
         }
 
-        public WaitUntil(Func<bool> predicate) => this.predicate = predicate;
-
         public override bool keepWaiting => !predicate();
     }
 
@@ -337,8 +294,6 @@ namespace UnityEngine
         public WaitWhile(IntPtr pointer) : base(pointer)
         {
         }
-
-        public WaitWhile(Func<bool> predicate) => this.predicate = predicate;
 
         public override bool keepWaiting => predicate();
     }

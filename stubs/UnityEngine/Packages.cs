@@ -49,7 +49,6 @@ namespace Unity.Jobs
 {
     public interface IJob
     {
-        void Execute();
     }
 }
 
@@ -57,9 +56,6 @@ namespace Unity.VisualScripting
 {
     public sealed class IncludeInSettingsAttribute : Attribute
     {
-        public IncludeInSettingsAttribute(bool include) => this.include = include;
-
-        public bool include { get; }
     }
 }
 

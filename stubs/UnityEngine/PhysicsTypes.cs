@@ -14,10 +14,6 @@ namespace UnityEngine
         public Collision()
         {
         }
-
-        public Collider collider { get; internal set; }
-        public GameObject gameObject => collider?.gameObject;
-        public Transform transform => collider?.transform;
     }
 
     public struct PhysicsScene
@@ -31,28 +27,6 @@ namespace UnityEngine
         }
 
         public WheelCollider()
-        {
-        }
-    }
-
-    public class Joint : Component
-    {
-        public Joint(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public Joint()
-        {
-        }
-    }
-
-    public class ConfigurableJoint : Joint
-    {
-        public ConfigurableJoint(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public ConfigurableJoint()
         {
         }
     }

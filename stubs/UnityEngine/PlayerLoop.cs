@@ -2,7 +2,6 @@
 // FixedUpdate, Update, coroutines, Invoke, LateUpdate, end of frame, OnDisable, OnDestroy), the
 // scenes and the objects in them, and EngineHost, the handle that a start or a test drives it by.
 using System;
-using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,9 +14,8 @@ namespace UnityEngine
     /// <summary>
     /// Drives the stand-in engine, for the Player and the tests (the engine has no such class).
     /// Input fed here takes effect at the next Frame(): a pressed key answers GetKeyDown in that
-    /// frame and GetKey in every frame until it is released; a released key answers GetKeyUp in the
-    /// frame after ReleaseKey. Time is simulated: each frame lasts FrameTime (scaled by
-    /// Time.timeScale for the scaled clocks), and realtimeSinceStartup advances with the frames.
+    /// frame. Time is simulated: each frame lasts FrameTime (scaled by Time.timeScale for the scaled
+    /// clocks), and realtimeSinceStartup advances with the frames.
     /// </summary>
     public static class EngineHost
     {
@@ -26,9 +24,6 @@ namespace UnityEngine
 
         /// <summary>Set by Application.Quit.</summary>
         public static bool QuitRequested { get; internal set; }
-
-        /// <summary>Scene names in build order, for SceneManager's build indices.</summary>
-        public static List<string> BuildScenes { get; } = new();
 
         /// <summary>
         /// Drops every object (DontDestroyOnLoad ones too) without messages and starts afresh in one
@@ -77,8 +72,6 @@ namespace UnityEngine
         internal sealed class SceneInfo
         {
             public string Name;
-            public int BuildIndex;
-            public bool Loaded = true;
         }
 
         internal const int DontDestroyOnLoadHandle = 1;
@@ -99,7 +92,7 @@ namespace UnityEngine
             Objects.Clear();
             Assets.Clear();
             Scenes.Clear();
-            Scenes[DontDestroyOnLoadHandle] = new SceneInfo { Name = "DontDestroyOnLoad", BuildIndex = -1 };
+            Scenes[DontDestroyOnLoadHandle] = new SceneInfo { Name = "DontDestroyOnLoad" };
             ActiveHandle = NewScene(sceneName);
         }
 
@@ -113,7 +106,7 @@ namespace UnityEngine
         internal static int NewScene(string name)
         {
             var handle = ++nextHandle;
-            Scenes[handle] = new SceneInfo { Name = name, BuildIndex = EngineHost.BuildScenes.IndexOf(name) };
+            Scenes[handle] = new SceneInfo { Name = name };
             return handle;
         }
 
@@ -127,8 +120,6 @@ namespace UnityEngine
 
         internal static List<GameObject> AllRoots() =>
             Objects.Where(go => !go.m_Destroyed && go.transform.m_Parent is null).ToList();
-
-        internal static GameObject[] RootsOf(int scene) => AllRoots().Where(go => go.m_Scene == scene).ToArray();
 
         internal static void SetScene(GameObject go, int scene)
         {
@@ -276,9 +267,6 @@ namespace UnityEngine
         }
 
         internal static void ScheduleDestroy(Object target, float time) => Doomed.Add((target, time));
-
-        /// <summary>Runs an action at the start of the next frame (after time and input advance).</summary>
-        internal static void AtNextFrame(Action action) => NextFrame.Add(action);
 
         static bool Ready(MonoBehaviour s, bool started) => !s.m_Destroyed && s.isActiveAndEnabled && (!started || s.m_Started);
 
@@ -435,26 +423,6 @@ namespace UnityEngine
             var method = FindMessage(target.GetType(), message);
             if (method != null)
                 Call(target, method, null);
-        }
-
-        internal static bool SendWithValue(Component target, string message, object value)
-        {
-            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-            for (var t = ((object)target).GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
-                foreach (var m in t.GetMethods(flags | BindingFlags.DeclaredOnly))
-                {
-                    if (m.Name != message || m.IsGenericMethodDefinition)
-                        continue;
-                    var ps = m.GetParameters();
-                    if (ps.Length == 0)
-                        Call(target, m, null);
-                    else if (ps.Length == 1 && (value == null ? !ps[0].ParameterType.IsValueType : ps[0].ParameterType.IsInstanceOfType(value)))
-                        Call(target, m, new[] { value });
-                    else
-                        continue;
-                    return true;
-                }
-            return false;
         }
 
         static void Call(Object target, MethodInfo method, object[] args)

@@ -2,7 +2,6 @@
 // volume, layer and profile components, effect settings with their parameter overrides, and the
 // effect renderer base. Settings are held; nothing is rendered.
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine.Rendering.PostProcessing
 {
@@ -20,8 +19,6 @@ namespace UnityEngine.Rendering.PostProcessing
 
     public class ParameterOverride<T> : ParameterOverride
     {
-        public T value;
-
         public ParameterOverride(IntPtr pointer) : base(pointer)
         {
         }
@@ -29,14 +26,10 @@ namespace UnityEngine.Rendering.PostProcessing
         public ParameterOverride()
         {
         }
-
-        public static implicit operator T(ParameterOverride<T> prop) => prop.value;
     }
 
     public class PostProcessEffectSettings : ScriptableObject
     {
-        public bool active = true;
-
         public PostProcessEffectSettings(IntPtr pointer) : base(pointer)
         {
         }
@@ -81,28 +74,10 @@ namespace UnityEngine.Rendering.PostProcessing
         protected PostProcessEffectRenderer()
         {
         }
-
-        public T settings { get; internal set; }
-    }
-
-    public sealed class PostProcessProfile : ScriptableObject
-    {
-        public List<PostProcessEffectSettings> settings = new();
-
-        public PostProcessProfile(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public PostProcessProfile()
-        {
-        }
     }
 
     public sealed class PostProcessVolume : MonoBehaviour
     {
-        public float weight = 1f;
-        public float priority;
-
         public PostProcessVolume(IntPtr pointer) : base(pointer)
         {
         }

@@ -3,7 +3,6 @@
 // Gizmos, the scene's render settings (skybox), the driven-rect tracker and display modes (Resolution, RefreshRate). Nothing is drawn;
 // each keeps its settings.
 using System;
-using UnityEngine.Rendering;
 
 namespace UnityEngine
 {
@@ -94,12 +93,6 @@ namespace UnityEngine
     {
         public Vector3 position;
         public float radius;
-
-        public BoundingSphere(Vector3 pos, float rad)
-        {
-            position = pos;
-            radius = rad;
-        }
     }
 
     public class CullingGroup : IDisposable
@@ -111,21 +104,6 @@ namespace UnityEngine
 
     public sealed class GraphicsBuffer : Il2CppSystem.Object, IDisposable
     {
-        [Flags]
-        public enum Target
-        {
-            Vertex = 1,
-            Index = 2,
-            CopySource = 4,
-            CopyDestination = 8,
-            Structured = 16,
-            Raw = 32,
-            Append = 64,
-            Counter = 128,
-            IndirectArguments = 256,
-            Constant = 512
-        }
-
         public GraphicsBuffer(IntPtr pointer) : base(pointer)
         {
         }
@@ -156,14 +134,10 @@ namespace UnityEngine
     {
         public uint numerator;
         public uint denominator;
-
-        public double value => denominator == 0 ? 0.0 : (double)numerator / denominator;
     }
 
     public struct Resolution
     {
-        public int width { get; set; }
-        public int height { get; set; }
     }
 }
 

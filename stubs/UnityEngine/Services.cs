@@ -8,7 +8,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
@@ -26,34 +25,10 @@ namespace UnityEngine
         }
 
         public static void Log(object message) => Write(LogType.Log, message);
-        public static void Log(object message, Object context) => Write(LogType.Log, message, context);
-        public static void LogFormat(string format, params object[] args) => Write(LogType.Log, string.Format(format, args));
-        public static void LogFormat(Object context, string format, params object[] args) => Write(LogType.Log, string.Format(format, args), context);
         public static void LogWarning(object message) => Write(LogType.Warning, message);
-        public static void LogWarning(object message, Object context) => Write(LogType.Warning, message, context);
-        public static void LogWarningFormat(string format, params object[] args) => Write(LogType.Warning, string.Format(format, args));
         public static void LogError(object message) => Write(LogType.Error, message);
-        public static void LogError(object message, Object context) => Write(LogType.Error, message, context);
-        public static void LogErrorFormat(string format, params object[] args) => Write(LogType.Error, string.Format(format, args));
         public static void LogException(Exception exception) => Write(LogType.Exception, exception);
-        public static void LogException(Exception exception, Object context) => Write(LogType.Exception, exception, context);
-        public static void Assert(bool condition) => Assert(condition, "Assertion failed");
-        public static void Assert(bool condition, object message)
-        {
-            if (!condition)
-                Write(LogType.Assert, message);
-        }
-
-        public static void DrawLine(Vector3 start, Vector3 end, Color color = default, float duration = 0f, bool depthTest = true)
-        {
-        }
-
-        public static void Break()
-        {
-        }
     }
-
-    public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, LinuxPlayer = 13, LinuxEditor = 16 }
 
     public static class Application
     {
@@ -61,11 +36,6 @@ namespace UnityEngine
 
         public static string persistentDataPath => Under("PersistentData");
         public static string streamingAssetsPath => Under("Data/StreamingAssets");
-        public static bool isPlaying => true;
-        public static bool isFocused => true;
-        public static RuntimePlatform platform => OperatingSystem.IsWindows() ? RuntimePlatform.WindowsPlayer : OperatingSystem.IsMacOS() ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
-        public static string version => "1.0";
-        public static string identifier => "";
         public static int targetFrameRate { get; set; } = -1;
 
         public static event Action quitting;
@@ -82,8 +52,6 @@ namespace UnityEngine
                 PlayerLoop.Send(s, "OnApplicationQuit");
             quitting?.Invoke();
         }
-
-        public static void OpenURL(string url) => Debug.Log("OpenURL (not opened): " + url);
     }
 
     /// <summary>Kept in PlayerPrefs.txt in the working folder, one "kind key value" a line; read at first use, written on each Set and on Save.</summary>
@@ -128,22 +96,9 @@ namespace UnityEngine
             value = entry.value;
             return true;
         }
-
-        public static void SetInt(string key, int value) => Set(key, 'i', value.ToString(CultureInfo.InvariantCulture));
-        public static void SetFloat(string key, float value) => Set(key, 'f', value.ToString("R", CultureInfo.InvariantCulture));
         public static void SetString(string key, string value) => Set(key, 's', value ?? "");
         public static int GetInt(string key) => GetInt(key, 0);
         public static int GetInt(string key, int defaultValue) => TryGet(key, 'i', out var v) ? int.Parse(v, CultureInfo.InvariantCulture) : defaultValue;
-        public static float GetFloat(string key) => GetFloat(key, 0f);
-        public static float GetFloat(string key, float defaultValue) => TryGet(key, 'f', out var v) ? float.Parse(v, CultureInfo.InvariantCulture) : defaultValue;
-        public static string GetString(string key) => GetString(key, "");
-        public static string GetString(string key, string defaultValue) => TryGet(key, 's', out var v) ? v : defaultValue;
-
-        public static void DeleteAll()
-        {
-            Prefs.Clear();
-            Save();
-        }
 
         public static void Save() =>
             File.WriteAllLines(FilePath, Prefs.Select(p => p.Value.kind + "\t" + Uri.EscapeDataString(p.Key) + "\t" + Uri.EscapeDataString(p.Value.value)));
@@ -152,8 +107,6 @@ namespace UnityEngine
     public class AsyncOperation : YieldInstruction
     {
         internal bool m_Done;
-        internal float m_Progress;
-        Action<AsyncOperation> completed_;
 
         public AsyncOperation(IntPtr pointer) : base(pointer)
         {
@@ -164,46 +117,6 @@ namespace UnityEngine
         }
 
         public bool isDone => m_Done;
-        public float progress => m_Done ? 1f : m_Progress;
-        public int priority { get; set; }
-        public bool allowSceneActivation { get; set; } = true;
-
-        /// <summary>Raised when the operation is done (at once if it already is), as Unity's is.</summary>
-        public event Action<AsyncOperation> completed
-        {
-            add
-            {
-                if (m_Done)
-                    value(this);
-                else
-                    completed_ += value;
-            }
-            remove => completed_ -= value;
-        }
-
-        internal void Complete()
-        {
-            m_Done = true;
-            completed_?.Invoke(this);
-        }
-
-        /// <summary>An operation done at the start of the next frame, after running its work then.</summary>
-        internal static T NextFrame<T>(T operation, Action work) where T : AsyncOperation
-        {
-            operation.m_Progress = 0.9f;
-            void Run()
-            {
-                if (!operation.allowSceneActivation)
-                {
-                    PlayerLoop.AtNextFrame(Run);
-                    return;
-                }
-                work?.Invoke();
-                operation.Complete();
-            }
-            PlayerLoop.AtNextFrame(Run);
-            return operation;
-        }
     }
 
     /// <summary>
@@ -222,8 +135,6 @@ namespace UnityEngine
             var header = File.ReadAllBytes(file);
             return new Texture2D(System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(16)), System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(20))) { name = path };
         }
-
-        public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>(true);
     }
 
     [AttributeUsage(AttributeTargets.Field)]
@@ -246,30 +157,10 @@ namespace UnityEngine
         public HeaderAttribute(string header) => this.header = header;
     }
 
-    public sealed class TooltipAttribute : PropertyAttribute
-    {
-        public readonly string tooltip;
-        public TooltipAttribute(string tooltip) => this.tooltip = tooltip;
-    }
-
-    public sealed class RangeAttribute : PropertyAttribute
-    {
-        public readonly float min;
-        public readonly float max;
-
-        public RangeAttribute(float min, float max)
-        {
-            this.min = min;
-            this.max = max;
-        }
-    }
-
     public sealed class ColorUsageAttribute : PropertyAttribute
     {
         public readonly bool showAlpha;
         public readonly bool hdr;
-
-        public ColorUsageAttribute(bool showAlpha) => this.showAlpha = showAlpha;
 
         public ColorUsageAttribute(bool showAlpha, bool hdr)
         {
@@ -293,16 +184,6 @@ namespace UnityEngine.SceneManagement
 
         public int handle => m_Handle;
         public string name => Info?.Name;
-        public string path => Info == null ? null : "Assets/Scenes/" + Info.Name + ".unity";
-        public int buildIndex => Info?.BuildIndex ?? -1;
-        public bool IsValid() => Info != null;
-        public GameObject[] GetRootGameObjects() => SceneGraph.RootsOf(m_Handle);
-
-        public void GetRootGameObjects(List<GameObject> rootGameObjects)
-        {
-            rootGameObjects.Clear();
-            rootGameObjects.AddRange(GetRootGameObjects());
-        }
 
         public static bool operator ==(Scene lhs, Scene rhs) => lhs.m_Handle == rhs.m_Handle;
         public static bool operator !=(Scene lhs, Scene rhs) => lhs.m_Handle != rhs.m_Handle;
@@ -317,17 +198,10 @@ namespace UnityEngine.SceneManagement
 
         internal static void RaiseLoaded(Scene scene, LoadSceneMode mode) => sceneLoaded?.Invoke(scene, mode);
 
-        static IEnumerable<Scene> Loaded => SceneGraph.Scenes.Keys.Where(h => h != SceneGraph.DontDestroyOnLoadHandle).Select(h => new Scene(h));
-
         public static Scene GetActiveScene() => new(SceneGraph.ActiveHandle);
-
-        static string NameOf(int sceneBuildIndex) =>
-            sceneBuildIndex >= 0 && sceneBuildIndex < EngineHost.BuildScenes.Count ? EngineHost.BuildScenes[sceneBuildIndex] : "Scene" + sceneBuildIndex;
 
         public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
         public static void LoadScene(string sceneName, LoadSceneMode mode) => SceneGraph.LoadScene(sceneName, mode);
-        public static void LoadScene(int sceneBuildIndex) => LoadScene(NameOf(sceneBuildIndex), LoadSceneMode.Single);
-        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) => LoadScene(NameOf(sceneBuildIndex), mode);
     }
 }
 
@@ -336,8 +210,6 @@ namespace UnityEngine.Events
     public delegate void UnityAction();
     public delegate void UnityAction<T0>(T0 arg0);
     public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
-    public delegate void UnityAction<T0, T1, T2>(T0 arg0, T1 arg1, T2 arg2);
-    public delegate void UnityAction<T0, T1, T2, T3>(T0 arg0, T1 arg1, T2 arg2, T3 arg3);
 
     /// <summary>Runtime listeners, invoked in the order added.</summary>
     [Serializable]
@@ -359,8 +231,6 @@ namespace UnityEngine.Events
                 listeners.Add(call);
         }
 
-        protected void Remove(Delegate call) => listeners.RemoveAll(l => l.Equals(call));
-
         protected void Raise(Action<Delegate> invoke)
         {
             foreach (var listener in listeners.ToArray())
@@ -380,7 +250,6 @@ namespace UnityEngine.Events
         }
 
         public void AddListener(UnityAction call) => Add(call);
-        public void RemoveListener(UnityAction call) => Remove(call);
         public void Invoke() => Raise(l => ((UnityAction)l)());
     }
 
@@ -396,39 +265,6 @@ namespace UnityEngine.Events
         }
 
         public void AddListener(UnityAction<T0> call) => Add(call);
-        public void RemoveListener(UnityAction<T0> call) => Remove(call);
         public void Invoke(T0 arg0) => Raise(l => ((UnityAction<T0>)l)(arg0));
-    }
-
-    [Serializable]
-    public class UnityEvent<T0, T1> : UnityEventBase
-    {
-        public UnityEvent(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public UnityEvent()
-        {
-        }
-
-        public void AddListener(UnityAction<T0, T1> call) => Add(call);
-        public void RemoveListener(UnityAction<T0, T1> call) => Remove(call);
-        public void Invoke(T0 arg0, T1 arg1) => Raise(l => ((UnityAction<T0, T1>)l)(arg0, arg1));
-    }
-
-    [Serializable]
-    public class UnityEvent<T0, T1, T2> : UnityEventBase
-    {
-        public UnityEvent(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public UnityEvent()
-        {
-        }
-
-        public void AddListener(UnityAction<T0, T1, T2> call) => Add(call);
-        public void RemoveListener(UnityAction<T0, T1, T2> call) => Remove(call);
-        public void Invoke(T0 arg0, T1 arg1, T2 arg2) => Raise(l => ((UnityAction<T0, T1, T2>)l)(arg0, arg1, arg2));
     }
 }

@@ -2,10 +2,8 @@
 // (no mesh is built); TMP_Dropdown and TMP_InputField hold their options, value and text and raise
 // their UnityEvents as TextMeshPro does; font and sprite assets are plain assets.
 using System;
-using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 namespace TMPro
@@ -129,14 +127,8 @@ namespace TMPro
         {
         }
 
-        [Serializable]
-        public class SelectionEvent : UnityEvent<string>
-        {
-        }
-
         [NoClone] SubmitEvent m_OnEndEdit = new();
         [NoClone] SubmitEvent m_OnSubmit = new();
-        [NoClone] SelectionEvent m_OnSelect = new();
         [NoClone] OnChangeEvent m_OnValueChanged = new();
         [SerializeField] string m_Text = "";
 
@@ -150,7 +142,6 @@ namespace TMPro
 
         public SubmitEvent onEndEdit { get => m_OnEndEdit; set => m_OnEndEdit = value; }
         public SubmitEvent onSubmit { get => m_OnSubmit; set => m_OnSubmit = value; }
-        public SelectionEvent onSelect { get => m_OnSelect; set => m_OnSelect = value; }
         public OnChangeEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
         public int characterLimit { get; set; }
         public bool isFocused { get; private set; }
@@ -172,8 +163,6 @@ namespace TMPro
                 m_OnValueChanged.Invoke(m_Text);
         }
 
-        public void ActivateInputField() => isFocused = true;
-
         /// <summary>Ends editing: a focused field loses focus and raises onEndEdit.</summary>
         public void DeactivateInputField(bool clearSelection = false)
         {
@@ -182,14 +171,5 @@ namespace TMPro
             isFocused = false;
             m_OnEndEdit.Invoke(m_Text);
         }
-
-        /// <summary>Selecting the field raises onSelect and starts editing.</summary>
-        public override void OnSelect(BaseEventData eventData)
-        {
-            m_OnSelect.Invoke(m_Text);
-            ActivateInputField();
-        }
-
-        public override void OnDeselect(BaseEventData eventData) => DeactivateInputField();
     }
 }

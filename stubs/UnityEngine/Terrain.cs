@@ -39,8 +39,6 @@ namespace UnityEngine
         /// <summary>Texels per side of the distant base map.</summary>
         public int baseMapResolution { get; set; } = 1024;
 
-        public Bounds bounds => new(new Vector3(size_.x, size_.y, size_.z) * 0.5f, size_);
-
         /// <summary>Normalized heights (0–1 of size.y), indexed [row (z), column (x)].</summary>
         public float[,] GetHeights(int xBase, int yBase, int width, int height)
         {
@@ -108,10 +106,6 @@ namespace UnityEngine
             return terrainData.GetInterpolatedHeight(local.x / terrainData.size.x, local.z / terrainData.size.z);
         }
 
-        public void Flush()
-        {
-        }
-
         public static Terrain CreateTerrainGameObject(TerrainData assignTerrain)
         {
             var go = new GameObject("Terrain");
@@ -145,11 +139,6 @@ namespace UnityEngine
         internal float m_Distance;
 
         public Vector3 point { get => m_Point; set => m_Point = value; }
-        public Vector3 normal { get => m_Normal; set => m_Normal = value; }
-        public float distance { get => m_Distance; set => m_Distance = value; }
-        public Collider collider => null;
-        public Rigidbody rigidbody => null;
-        public Transform transform => null;
     }
 
     /// <summary>No physics scene: every cast and overlap hits nothing.</summary>
@@ -157,18 +146,7 @@ namespace UnityEngine
     {
         public const int DefaultRaycastLayers = -5;
 
-        public static Vector3 gravity { get; set; } = new(0f, -9.81f, 0f);
         public static bool queriesHitBackfaces { get; set; }
-
-        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => false;
-
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default)
-        {
-            hitInfo = default;
-            return false;
-        }
-
-        public static bool Raycast(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default) => false;
 
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = default)
         {

@@ -1,13 +1,11 @@
 // Stand-in for UnityEngine.Transform and RectTransform: local position, rotation and scale under a
-// parent, the world values and point/direction transforms computed from them, and the children.
+// parent, the world values and point transforms computed from them, and the children.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum Space { World, Self }
-
     public class Transform : Component, IEnumerable
     {
         internal Vector3 m_LocalPosition;
@@ -46,7 +44,6 @@ namespace UnityEngine
         public Vector3 lossyScale => m_Parent is null ? m_LocalScale : Vector3.Scale(m_Parent.lossyScale, m_LocalScale);
 
         public Vector3 forward { get => rotation * Vector3.forward; set => rotation = Quaternion.LookRotation(value); }
-        public Vector3 right { get => rotation * Vector3.right; set => rotation = Quaternion.FromToRotation(Vector3.right, value); }
         public Vector3 up { get => rotation * Vector3.up; set => rotation = Quaternion.FromToRotation(Vector3.up, value); }
 
         public Matrix4x4 localToWorldMatrix
@@ -58,8 +55,6 @@ namespace UnityEngine
             }
         }
 
-        public Matrix4x4 worldToLocalMatrix => localToWorldMatrix.inverse;
-
         public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
         {
             this.position = position;
@@ -67,26 +62,7 @@ namespace UnityEngine
         }
 
         public Vector3 TransformPoint(Vector3 position) => localToWorldMatrix.MultiplyPoint3x4(position);
-        public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
-        public Vector3 InverseTransformPoint(Vector3 position) => worldToLocalMatrix.MultiplyPoint3x4(position);
-        public Vector3 InverseTransformPoint(float x, float y, float z) => InverseTransformPoint(new Vector3(x, y, z));
-        public Vector3 TransformDirection(Vector3 direction) => rotation * direction;
-        public Vector3 TransformDirection(float x, float y, float z) => TransformDirection(new Vector3(x, y, z));
-
-        public void Rotate(Vector3 eulers) => Rotate(eulers, Space.Self);
-        public void Rotate(Vector3 eulers, Space relativeTo) => RotateBy(Quaternion.Euler(eulers), relativeTo);
-        public void Rotate(float xAngle, float yAngle, float zAngle) => Rotate(new Vector3(xAngle, yAngle, zAngle), Space.Self);
-        public void Rotate(float xAngle, float yAngle, float zAngle, Space relativeTo) => Rotate(new Vector3(xAngle, yAngle, zAngle), relativeTo);
-        public void Rotate(Vector3 axis, float angle) => Rotate(axis, angle, Space.Self);
-        public void Rotate(Vector3 axis, float angle, Space relativeTo) => RotateBy(Quaternion.AngleAxis(angle, axis), relativeTo);
-
-        void RotateBy(Quaternion q, Space relativeTo)
-        {
-            if (relativeTo == Space.Self)
-                localRotation = m_LocalRotation * q;
-            else
-                rotation = q * rotation;
-        }
+        public Vector3 InverseTransformPoint(Vector3 position) => localToWorldMatrix.inverse.MultiplyPoint3x4(position);
 
         // Hierarchy
 
@@ -195,11 +171,7 @@ namespace UnityEngine
     /// <summary>A Transform in a UI layout: holds the anchors, pivot and size; the rect follows from them and the parent's rect.</summary>
     public sealed class RectTransform : Transform
     {
-        internal Vector2 m_AnchorMin = new(0.5f, 0.5f);
-        internal Vector2 m_AnchorMax = new(0.5f, 0.5f);
-        internal Vector2 m_AnchoredPosition;
         internal Vector2 m_SizeDelta = new(100f, 100f);
-        internal Vector2 m_Pivot = new(0.5f, 0.5f);
 
         public RectTransform(IntPtr pointer) : base(pointer)
         {
@@ -210,43 +182,6 @@ namespace UnityEngine
         }
 
         public Vector2 sizeDelta { get => m_SizeDelta; set => m_SizeDelta = value; }
-        public Vector2 pivot { get => m_Pivot; set => m_Pivot = value; }
-
-        public Vector2 offsetMin
-        {
-            get => m_AnchoredPosition - Vector2.Scale(m_SizeDelta, m_Pivot);
-            set
-            {
-                var offset = value - offsetMin;
-                m_SizeDelta -= offset;
-                m_AnchoredPosition += Vector2.Scale(offset, Vector2.one - m_Pivot);
-            }
-        }
-
-        public Vector2 offsetMax
-        {
-            get => m_AnchoredPosition + Vector2.Scale(m_SizeDelta, Vector2.one - m_Pivot);
-            set
-            {
-                var offset = value - offsetMax;
-                m_SizeDelta += offset;
-                m_AnchoredPosition += Vector2.Scale(offset, m_Pivot);
-            }
-        }
-
-        Rect ParentRect => m_Parent is RectTransform p ? p.rect : new Rect(0f, 0f, Screen.width, Screen.height);
-
-        public Rect rect
-        {
-            get
-            {
-                var parentSize = ParentRect.size;
-                var size = Vector2.Scale(m_AnchorMax - m_AnchorMin, parentSize) + m_SizeDelta;
-                return new Rect(-Vector2.Scale(size, m_Pivot), size);
-            }
-        }
-
-        public enum Axis { Horizontal, Vertical }
     }
 
     public class UnityException : Exception

@@ -15,17 +15,6 @@ namespace UnityEngine
         None = 0, TexCoord1 = 1, TexCoord2 = 2, TexCoord3 = 4, Normal = 8, Tangent = 16
     }
 
-    public sealed class Canvas : Behaviour
-    {
-        public Canvas(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public Canvas()
-        {
-        }
-    }
-
     public sealed class CanvasGroup : Behaviour
     {
         public CanvasGroup(IntPtr pointer) : base(pointer)
@@ -38,7 +27,6 @@ namespace UnityEngine
 
         public float alpha { get; set; } = 1f;
         public bool interactable { get; set; } = true;
-        public bool ignoreParentGroups { get; set; }
     }
 }
 
@@ -115,7 +103,7 @@ namespace UnityEngine.UI
         public virtual string text { get => m_Text; set => m_Text = value ?? ""; }
     }
 
-    public class Selectable : UIBehaviour, ISelectHandler, IDeselectHandler
+    public class Selectable : UIBehaviour
     {
         public Selectable(IntPtr pointer) : base(pointer)
         {
@@ -126,40 +114,9 @@ namespace UnityEngine.UI
         }
 
         public bool interactable { get; set; } = true;
-
-        /// <summary>Interactable unless it or a CanvasGroup above it (up to one that ignores its parents) says not.</summary>
-        public virtual bool IsInteractable()
-        {
-            if (!interactable)
-                return false;
-            foreach (var group in GetComponentsInParent<CanvasGroup>())
-            {
-                if (group.enabled && !group.interactable)
-                    return false;
-                if (group.ignoreParentGroups)
-                    break;
-            }
-            return true;
-        }
-
-        /// <summary>Makes this the event system's selected object.</summary>
-        public virtual void Select()
-        {
-            var system = EventSystem.current;
-            if (system != null && !system.alreadySelecting)
-                system.SetSelectedGameObject(gameObject);
-        }
-
-        public virtual void OnSelect(BaseEventData eventData)
-        {
-        }
-
-        public virtual void OnDeselect(BaseEventData eventData)
-        {
-        }
     }
 
-    public class Button : Selectable, IPointerClickHandler
+    public class Button : Selectable
     {
         [Serializable]
         public class ButtonClickedEvent : UnityEvent
@@ -177,16 +134,9 @@ namespace UnityEngine.UI
         }
 
         public ButtonClickedEvent onClick { get => m_OnClick; set => m_OnClick = value; }
-
-        /// <summary>A left click on an active, interactable button raises onClick.</summary>
-        public virtual void OnPointerClick(PointerEventData eventData)
-        {
-            if (eventData.button == PointerEventData.InputButton.Left && IsActive() && IsInteractable())
-                m_OnClick.Invoke();
-        }
     }
 
-    public class Toggle : Selectable, IPointerClickHandler
+    public class Toggle : Selectable
     {
         [Serializable]
         public class ToggleEvent : UnityEvent<bool>
@@ -195,7 +145,6 @@ namespace UnityEngine.UI
 
         [NoClone] public ToggleEvent onValueChanged = new();
         [SerializeField] bool m_IsOn;
-        [SerializeField] ToggleGroup m_Group;
 
         public Toggle(IntPtr pointer) : base(pointer)
         {
@@ -205,91 +154,17 @@ namespace UnityEngine.UI
         {
         }
 
-        public bool isOn { get => m_IsOn; set => Set(value); }
-
-        public void SetIsOnWithoutNotify(bool value) => Set(value, false);
-
-        public ToggleGroup group
+        public bool isOn
         {
-            get => m_Group;
-            set => SetToggleGroup(value, true);
-        }
-
-        protected override void OnEnable() => SetToggleGroup(m_Group, false);
-
-        protected override void OnDisable() => SetToggleGroup(null, false);
-
-        void SetToggleGroup(ToggleGroup newGroup, bool setMemberValue)
-        {
-            m_Group?.UnregisterToggle(this);
-            if (setMemberValue)
-                m_Group = newGroup;
-            if (newGroup != null && IsActive())
+            get => m_IsOn;
+            set
             {
-                newGroup.RegisterToggle(this);
-                if (isOn)
-                    newGroup.NotifyToggleOn(this);
-            }
-        }
-
-        /// <summary>Unity's rule: in an active group, a toggle turned on turns the others off, and the last one on stays on unless the group allows switching off.</summary>
-        void Set(bool value, bool sendCallback = true)
-        {
-            if (m_IsOn == value)
-                return;
-            m_IsOn = value;
-            if (m_Group != null && m_Group.isActiveAndEnabled && IsActive() && (m_IsOn || (!m_Group.AnyTogglesOn() && !m_Group.allowSwitchOff)))
-            {
-                m_IsOn = true;
-                m_Group.NotifyToggleOn(this, sendCallback);
-            }
-            if (sendCallback)
+                if (m_IsOn == value)
+                    return;
+                m_IsOn = value;
                 onValueChanged.Invoke(m_IsOn);
-        }
-
-        public virtual void OnPointerClick(PointerEventData eventData)
-        {
-            if (eventData.button == PointerEventData.InputButton.Left && IsActive() && IsInteractable())
-                isOn = !isOn;
-        }
-    }
-
-    public class ToggleGroup : UIBehaviour
-    {
-        [NoClone] readonly List<Toggle> m_Toggles = new();
-
-        public ToggleGroup(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public ToggleGroup()
-        {
-        }
-
-        public bool allowSwitchOff { get; set; }
-
-        public void NotifyToggleOn(Toggle toggle, bool sendCallback = true)
-        {
-            foreach (var other in m_Toggles.ToArray())
-            {
-                if (other == toggle)
-                    continue;
-                if (sendCallback)
-                    other.isOn = false;
-                else
-                    other.SetIsOnWithoutNotify(false);
             }
         }
-
-        public void UnregisterToggle(Toggle toggle) => m_Toggles.Remove(toggle);
-
-        public void RegisterToggle(Toggle toggle)
-        {
-            if (!m_Toggles.Contains(toggle))
-                m_Toggles.Add(toggle);
-        }
-
-        public bool AnyTogglesOn() => m_Toggles.Exists(t => t.isOn);
     }
 
     public class Slider : Selectable
@@ -300,10 +175,6 @@ namespace UnityEngine.UI
         }
 
         [NoClone] SliderEvent m_OnValueChanged = new();
-        [SerializeField] float m_MinValue;
-        [SerializeField] float m_MaxValue = 1f;
-        [SerializeField] bool m_WholeNumbers;
-        [SerializeField] float m_Value;
 
         public Slider(IntPtr pointer) : base(pointer)
         {
@@ -314,56 +185,6 @@ namespace UnityEngine.UI
         }
 
         public SliderEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
-
-        public float minValue
-        {
-            get => m_MinValue;
-            set
-            {
-                if (m_MinValue == value)
-                    return;
-                m_MinValue = value;
-                Set(m_Value);
-            }
-        }
-
-        public float maxValue
-        {
-            get => m_MaxValue;
-            set
-            {
-                if (m_MaxValue == value)
-                    return;
-                m_MaxValue = value;
-                Set(m_Value);
-            }
-        }
-
-        public bool wholeNumbers
-        {
-            get => m_WholeNumbers;
-            set
-            {
-                if (m_WholeNumbers == value)
-                    return;
-                m_WholeNumbers = value;
-                Set(m_Value);
-            }
-        }
-
-        public virtual float value { get => m_Value; set => Set(value); }
-
-        /// <summary>Clamps to the range (rounded for whole numbers); raises onValueChanged only when the value changes.</summary>
-        void Set(float input)
-        {
-            var newValue = Mathf.Clamp(input, minValue, maxValue);
-            if (wholeNumbers)
-                newValue = Mathf.Round(newValue);
-            if (m_Value == newValue)
-                return;
-            m_Value = newValue;
-            m_OnValueChanged.Invoke(newValue);
-        }
     }
 
     public class Scrollbar : Selectable
@@ -424,18 +245,7 @@ namespace UnityEngine.UI
             {
             }
 
-            public OptionData(string text) => this.text = text;
-
-            public OptionData(Sprite image) => this.image = image;
-
-            public OptionData(string text, Sprite image)
-            {
-                this.text = text;
-                this.image = image;
-            }
-
             public string text { get; set; }
-            public Sprite image { get; set; }
         }
 
         [Serializable]
@@ -470,14 +280,13 @@ namespace UnityEngine.UI
         public int value { get => m_Value; set => Set(value); }
 
         /// <summary>Clamped to the options; nothing happens when unchanged or when there are no options.</summary>
-        void Set(int value, bool sendCallback = true)
+        void Set(int value)
         {
             if (value == m_Value || options.Count == 0)
                 return;
             m_Value = Mathf.Clamp(value, 0, options.Count - 1);
             RefreshShownValue();
-            if (sendCallback)
-                m_OnValueChanged.Invoke(m_Value);
+            m_OnValueChanged.Invoke(m_Value);
         }
 
         /// <summary>Shows the selected option in the caption.</summary>
@@ -486,16 +295,6 @@ namespace UnityEngine.UI
             var data = options.Count > 0 ? options[Mathf.Clamp(m_Value, 0, options.Count - 1)] : null;
             ShowCaption(data?.text ?? "");
         }
-
-        public void AddOptions(List<OptionData> options)
-        {
-            this.options.AddRange(options);
-            RefreshShownValue();
-        }
-
-        public void AddOptions(List<string> options) => AddOptions(options.ConvertAll(s => new OptionData(s)));
-
-        public void AddOptions(List<Sprite> options) => AddOptions(options.ConvertAll(s => new OptionData(s)));
 
         protected abstract void ShowCaption(string text);
     }
@@ -546,7 +345,6 @@ namespace UnityEngine.UI
         public SubmitEvent onEndEdit { get => m_OnEndEdit; set => m_OnEndEdit = value; }
         public OnChangeEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
         public int characterLimit { get; set; }
-        public bool isFocused { get; private set; }
 
         public string text { get => m_Text; set => SetText(value); }
 
@@ -563,17 +361,6 @@ namespace UnityEngine.UI
             m_Text = value;
             if (sendCallback)
                 m_OnValueChanged.Invoke(m_Text);
-        }
-
-        public void ActivateInputField() => isFocused = true;
-
-        /// <summary>Ends editing: a focused field loses focus and raises onEndEdit.</summary>
-        public void DeactivateInputField()
-        {
-            if (!isFocused)
-                return;
-            isFocused = false;
-            m_OnEndEdit.Invoke(m_Text);
         }
     }
 
@@ -630,17 +417,6 @@ namespace UnityEngine.UI
         }
 
         public CanvasScaler()
-        {
-        }
-    }
-
-    public class GraphicRaycaster : BaseRaycaster
-    {
-        public GraphicRaycaster(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public GraphicRaycaster()
         {
         }
     }

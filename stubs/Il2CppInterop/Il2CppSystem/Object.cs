@@ -20,8 +20,6 @@ namespace Il2CppSystem
         }
 
         public new Type GetType() => Type.Of(base.GetType());
-
-        public static implicit operator Object(string value) => value == null ? null : new String(value);
     }
 
     public class ValueType : Object
@@ -35,34 +33,15 @@ namespace Il2CppSystem
         }
     }
 
-    public class Enum : ValueType
-    {
-        public Enum(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
     public sealed class String : Object
     {
         public String(IntPtr pointer) : base(pointer)
         {
         }
 
-        public String(string value) : base(IL2CPP.ManagedStringToIl2Cpp(value))
-        {
-        }
-
         public string Value => IL2CPP.Il2CppStringToManaged(Pointer);
 
-        public int Length => Value.Length;
-
         public override string ToString() => Value;
-
-        public static bool IsNullOrEmpty(string value) => string.IsNullOrEmpty(value);
-
-        public static implicit operator string(String value) => value?.Value;
-
-        public static implicit operator String(string value) => value == null ? null : new String(value);
     }
 
     public class Type : Object
@@ -153,10 +132,6 @@ namespace Il2CppSystem
         public Exception(IntPtr pointer) : base(pointer)
         {
         }
-
-        public Exception(string message) => Message = message;
-
-        public virtual string Message { get; }
     }
 
     public class EventArgs : Object
@@ -168,7 +143,5 @@ namespace Il2CppSystem
         public EventArgs()
         {
         }
-
-        public static EventArgs Empty { get; } = new();
     }
 }

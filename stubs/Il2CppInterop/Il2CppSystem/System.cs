@@ -15,8 +15,6 @@ namespace Il2CppSystem
 
     public class IAsyncResult : Object { public IAsyncResult(IntPtr pointer) : base(pointer) { } }
 
-    public class IFormatProvider : Object { public IFormatProvider(IntPtr pointer) : base(pointer) { } }
-
     public sealed class Nullable<T> : ValueType { public Nullable(IntPtr pointer) : base(pointer) { } }
 
     public struct DateTime { public ulong dateData; }

@@ -22,10 +22,4 @@ namespace JBooth.MicroSplat
         public MicroSplatDecalReceiver(IntPtr pointer) : base(pointer) { }
         public MicroSplatDecalReceiver() { }
     }
-
-    public class MicroSplatGlobalVegControl : MonoBehaviour
-    {
-        public MicroSplatGlobalVegControl(IntPtr pointer) : base(pointer) { }
-        public MicroSplatGlobalVegControl() { }
-    }
 }

@@ -46,16 +46,6 @@ public class TOD_Scattering : MonoBehaviour
     public TOD_Scattering() { }
 }
 
-public class TOD_Weather : MonoBehaviour
-{
-    public TOD_Weather(IntPtr pointer) : base(pointer) { }
-    public TOD_Weather() { }
-
-    public struct CloudProperties
-    {
-    }
-}
-
 public class TOD_CloudParameters : Il2CppSystem.Object
 {
     public TOD_CloudParameters(IntPtr pointer) : base(pointer) { }

@@ -18,12 +18,6 @@ namespace Il2CppSystem.Collections.Concurrent
         {
         }
 
-        public int Count => items.Count;
-
-        public void Enqueue(T item) => items.Enqueue(item);
-
-        public bool TryDequeue(out T result) => items.TryDequeue(out result);
-
         public SCG.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -40,10 +34,6 @@ namespace Il2CppSystem.Collections.Concurrent
         public ConcurrentBag()
         {
         }
-
-        public int Count => items.Count;
-
-        public void Add(T item) => items.Add(item);
 
         public SCG.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 

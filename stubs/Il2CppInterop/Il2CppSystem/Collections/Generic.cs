@@ -30,12 +30,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Add(T item) => items.Add(item);
 
-        public bool Remove(T item) => items.Remove(item);
-
-        public void Clear() => items.Clear();
-
-        public bool Contains(T item) => items.Contains(item);
-
         public void Sort(System.Comparison<T> comparison) => items.Sort(comparison);
 
         /// <summary>A native array of the elements, as the runtime's List.ToArray gives.</summary>
@@ -67,29 +61,13 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        public int Count => items.Count;
-
         public TValue this[TKey key]
         {
             get => items[key];
             set => items[key] = value;
         }
 
-        public SCG.Dictionary<TKey, TValue>.KeyCollection Keys => items.Keys;
-
-        public SCG.Dictionary<TKey, TValue>.ValueCollection Values => items.Values;
-
-        public void Add(TKey key, TValue value) => items.Add(key, value);
-
-        public bool ContainsKey(TKey key) => items.ContainsKey(key);
-
         public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
-
-        public bool Remove(TKey key) => items.Remove(key);
-
-        public void Clear() => items.Clear();
-
-        public SCG.Dictionary<TKey, TValue>.Enumerator GetEnumerator() => items.GetEnumerator();
 
         SCG.IEnumerator<SCG.KeyValuePair<TKey, TValue>> SCG.IEnumerable<SCG.KeyValuePair<TKey, TValue>>.GetEnumerator() => items.GetEnumerator();
 
@@ -108,16 +86,6 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        public int Count => items.Count;
-
-        public bool Add(T item) => items.Add(item);
-
-        public bool Remove(T item) => items.Remove(item);
-
-        public bool Contains(T item) => items.Contains(item);
-
-        public SCG.HashSet<T>.Enumerator GetEnumerator() => items.GetEnumerator();
-
         SCG.IEnumerator<T> SCG.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -134,14 +102,6 @@ namespace Il2CppSystem.Collections.Generic
         public Queue()
         {
         }
-
-        public int Count => items.Count;
-
-        public void Enqueue(T item) => items.Enqueue(item);
-
-        public T Dequeue() => items.Dequeue();
-
-        public SCG.Queue<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
         SCG.IEnumerator<T> SCG.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
 
@@ -160,14 +120,6 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        public int Count => items.Count;
-
-        public void Push(T item) => items.Push(item);
-
-        public T Pop() => items.Pop();
-
-        public SCG.Stack<T>.Enumerator GetEnumerator() => items.GetEnumerator();
-
         SCG.IEnumerator<T> SCG.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -184,10 +136,6 @@ namespace Il2CppSystem.Collections.Generic
         public LinkedList()
         {
         }
-
-        public int Count => items.Count;
-
-        public SCG.LinkedList<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
         SCG.IEnumerator<T> SCG.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
 
@@ -217,10 +165,6 @@ namespace Il2CppSystem.Collections.Generic
         public TKey key { get; set; }
 
         public TValue value { get; set; }
-
-        public TKey Key => key;
-
-        public TValue Value => value;
     }
 
     public class IEnumerable<T> : Object
