@@ -328,7 +328,7 @@ namespace UnityEngine
         public LightShadows shadows { get; set; }
     }
 
-    /// <summary>Plays nothing: it keeps its clip.</summary>
+    /// <summary>Plays nothing.</summary>
     public class AudioSource : Behaviour
     {
         public AudioSource(IntPtr pointer) : base(pointer)
@@ -338,8 +338,6 @@ namespace UnityEngine
         public AudioSource()
         {
         }
-
-        public AudioClip clip { get; set; }
 
         public void Play()
         {
