@@ -176,7 +176,7 @@ namespace Game.Tests
             var spawn = new GameObject("Farm").AddComponent<SpawnArea>();
             spawn.spawnName = "Farm";
             spawn.TeamOwner = Spawnowner.Defender;
-            spawn.spawnInfoList = Enumerable.Range(0, 3).Select(_ => new Material((Shader)null)).ToList();
+            spawn.spawnInfoList = Enumerable.Range(0, 3).Select(_ => new Material(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Material>.NativeClassPtr))).ToList();
             spawn.spawnInfoWordList = new[] { new[] { "Open" }, new[] { "Near" }, new[] { "Calm" } };
             controller.GetComponent<NoNamePlus.SpawnButtonController>().AssignSpawn(spawn);
 
