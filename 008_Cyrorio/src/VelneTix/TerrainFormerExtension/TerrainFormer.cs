@@ -5,7 +5,8 @@ namespace VelneTix.TerrainFormerExtension;
 
 public class TerrainFormer : MonoBehaviour {
     public void Awake() {
-        parentGO ??= new("LakesAndRiversGO");
+        // Unity's null check, so a holder destroyed with the previous map is made again.
+        if (parentGO == null) parentGO = new("LakesAndRiversGO");
         parentGO.transform.parent = null;
 
         parentGO.transform.SetParent(transform);
