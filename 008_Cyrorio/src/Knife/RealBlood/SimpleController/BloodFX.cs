@@ -67,17 +67,18 @@ namespace Knife.RealBlood.SimpleController
             // With 3 and 15, a 50% hit gives 9. A fractional 8.4 still runs 9 iterations.
             var count = Mathf.Lerp(minCount, maxCount, Utility.GetDamagePercent(damage));
 
+            // The splatters take the hits' body parts in turn, so one hit gives all of them its part.
             for (int i = 0; i < count; i++)
-            if (pools[(int)damage[i].bodyPart].Count > 0)
+            if (pools[(int)damage[i % damage.Length].bodyPart].Count > 0)
             {
-                var inst = pools[(int)damage[i].bodyPart].Dequeue();
+                var inst = pools[(int)damage[i % damage.Length].bodyPart].Dequeue();
                 inst.transform.parent = damageRoot;
                 inst.transform.localScale = Vector3.one * Mathf.Lerp(minRandomScale, maxRandomScale, UnityEngine.Random.value);
                 inst.transform.localPosition = new Vector3(
                     UnityEngine.Random.Range(-randomPosition.x, randomPosition.x),
                     UnityEngine.Random.Range(-randomPosition.y, randomPosition.y),
                     0f);
-                StartCoroutine(DelayedDestroy(inst, (int)damage[i].bodyPart));
+                StartCoroutine(DelayedDestroy(inst, (int)damage[i % damage.Length].bodyPart));
                 lastSpawnTime = Time.time;
             }
             shotCount++;
