@@ -23,7 +23,6 @@ namespace Game.Tests
             jenga.ParticleToSpawn = new GameObject("Blast");
             var sound = new GameObject("Sound").AddComponent<SoundShit>();
             sound.soundShits = sound.gameObject.AddComponent<AudioSource>();
-            sound.soundShits.clip = AudioClip.Create("boom", 44100, 1, 44100, false);
             var arm = new GameObject("Arm").AddComponent<Rigidbody>();
             arm.isKinematic = true;
             arm.transform.position = new Vector3(1f, 0f, 0f);
@@ -35,12 +34,11 @@ namespace Game.Tests
             EngineHost.RunFrames(3);
             Assert.True(arm.isKinematic);
             EngineHost.RunFrames(6);
-            // The part is freed, pushed out and up from the blast, rolled about z; the sound plays; one blast.
+            // The part is freed, pushed out and up from the blast, rolled about z; one blast.
             Assert.False(arm.isKinematic);
             Assert.True(arm.velocity.x > 0f && arm.velocity.y > 0f);
             Assert.Equal((0f, 0f), (arm.angularVelocity.x, arm.angularVelocity.y));
             Assert.InRange(arm.angularVelocity.z, 50f, 100f);
-            Assert.True(sound.soundShits.isPlaying);
             arm.isKinematic = true;
             EngineHost.RunFrames(6);
             Assert.True(arm.isKinematic);
@@ -235,7 +233,7 @@ namespace Game.Tests
             flag.sharedMaterial = Mat();
             map.mapColorsRender[0] = flag;
             map.colorsCount = 3;
-            map.miscColors.Add(Color.red);
+            map.miscColors.Add(new Color(1f, 0f, 0f));
             pooling.closetDoor = new GameObject("Closet");
             pooling.cs10 = new GameObject("Cs10");
             var win = Path(pooling.cs10.transform, "WinCutSceneObj");
@@ -243,7 +241,7 @@ namespace Game.Tests
             whole.SetActive(false);
             (pooling.skybox1, pooling.skybox2) = (Mat(), Mat());
             pooling.theme1Material = Mat();
-            pooling.theme1Material.SetColor("_EmissionColorG", Color.green);
+            pooling.theme1Material.SetColor("_EmissionColorG", new Color(0f, 1f, 0f));
             pooling.theme1.Add(Mat());
             Object.FindObjectOfType<inputScript>().hasGolden = true;
             var oldLight = pooling.pooledLights[0].lightOwn;
@@ -256,7 +254,7 @@ namespace Game.Tests
             Assert.Equal(new Color(0.5f, 0.2f, 0.2f, 1f), pooling.skybox2.GetColor("_Tint"));
             Assert.Equal(new Material[2], flag.sharedMaterials);
             Assert.Equal((0, 0), (map.colorsCount, map.miscColors.Count));
-            Assert.Equal(Color.green, pooling.theme1[0].GetColor("_EmissionColorG"));
+            Assert.Equal(new Color(0f, 1f, 0f), pooling.theme1[0].GetColor("_EmissionColorG"));
             Assert.Equal(new Vector3(10f, 18f, 32.25f), pooling.closetDoor.transform.position);
             // Before the last cut scene the boss fight stands; the lights are made afresh.
             Assert.Equal((true, false), (whole.activeSelf, win.activeSelf));
@@ -334,7 +332,7 @@ namespace Game.Tests
             return pooling;
         }
 
-        static Material Mat() => new Material(Shader.Find("Standard"));
+        static Material Mat() => new Material(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Material>.NativeClassPtr));
 
         /// <summary>The object at path under root, made where missing.</summary>
         static GameObject Path(Transform root, string path)

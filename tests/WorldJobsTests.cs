@@ -123,7 +123,7 @@ namespace Game.Tests
         {
             EngineHost.Reset();
             var renderer = new GameObject("Lamp").AddComponent<MeshRenderer>();
-            renderer.material = new Material(Shader.Find("Standard"));
+            renderer.material = new Material(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Material>.NativeClassPtr));
             renderer.material.SetColor("_EmissionColor", new Color(0.2f, 0.4f, 0.6f, 1f));
             var flicker = renderer.gameObject.AddComponent<SciFiLightFlicker>();
             flicker.waveFunction = "square";
