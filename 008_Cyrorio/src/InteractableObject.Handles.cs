@@ -55,6 +55,19 @@ public partial class InteractableObject
     private static readonly IntPtr NativeMethodInfoPtr_ResetMap_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_TurnOffColList_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClientCheck_Public_Virtual_New_Boolean_BcofPlayer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BotPreCheck_Public_Virtual_New_Boolean_BcofPlayer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BotCheck_Public_Virtual_New_Boolean_BcofPlayer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckShit_Public_Virtual_New_Boolean_BcofPlayer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SinglePlayerUse_Public_Virtual_New_Boolean_BcofPlayer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UseObject_Public_Virtual_New_Boolean_BcofPlayer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UnUseObject_Public_Virtual_New_Boolean_BcofPlayer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WeJustDIed_Public_Virtual_New_Void_BcofPlayer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_KillMeAfterUse_Public_Virtual_New_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetDoorforScProp_Public_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TurnBordersON_Public_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TurnBordersOFF_Public_Virtual_New_Void_0;
 
     static InteractableObject()
     {
@@ -111,5 +124,18 @@ public partial class InteractableObject
         NativeMethodInfoPtr_ResetMap_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "ResetMap", "System.Void");
         NativeMethodInfoPtr_TurnOffColList_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "TurnOffColList", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "Init", "System.Void");
+        NativeMethodInfoPtr_ClientCheck_Public_Virtual_New_Boolean_BcofPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "ClientCheck", "System.Boolean", "BcofPlayer");
+        NativeMethodInfoPtr_BotPreCheck_Public_Virtual_New_Boolean_BcofPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "BotPreCheck", "System.Boolean", "BcofPlayer");
+        NativeMethodInfoPtr_BotCheck_Public_Virtual_New_Boolean_BcofPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "BotCheck", "System.Boolean", "BcofPlayer");
+        NativeMethodInfoPtr_CheckShit_Public_Virtual_New_Boolean_BcofPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "CheckShit", "System.Boolean", "BcofPlayer");
+        NativeMethodInfoPtr_SinglePlayerUse_Public_Virtual_New_Boolean_BcofPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "SinglePlayerUse", "System.Boolean", "BcofPlayer");
+        NativeMethodInfoPtr_UseObject_Public_Virtual_New_Boolean_BcofPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "UseObject", "System.Boolean", "BcofPlayer");
+        NativeMethodInfoPtr_UnUseObject_Public_Virtual_New_Boolean_BcofPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "UnUseObject", "System.Boolean", "BcofPlayer");
+        NativeMethodInfoPtr_WeJustDIed_Public_Virtual_New_Void_BcofPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "WeJustDIed", "System.Void", "BcofPlayer");
+        NativeMethodInfoPtr_KillMeAfterUse_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "KillMeAfterUse", "System.Boolean");
+        NativeMethodInfoPtr_ResetDoorforScProp_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "ResetDoorforScProp", "System.Void");
+        NativeMethodInfoPtr_TurnBordersON_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "TurnBordersON", "System.Void");
+        NativeMethodInfoPtr_TurnBordersOFF_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteractableObject>.NativeClassPtr, false, "TurnBordersOFF", "System.Void");
     }
 }
