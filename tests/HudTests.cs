@@ -62,7 +62,7 @@ namespace Game.Tests
         {
             NAPI.ServersideWeaponRework.SetToServerSettings = true;
             var player = new GameObject("Player").AddComponent<BcofPlayer>();
-            BcofPlayer.localPlayer = player;
+            new GameObject("BCOFEngine").AddComponent<BcofEngine>().MyPlayer = player;
             try
             {
                 new GameObject("Options").AddComponent<OptionsMenu>();
@@ -113,7 +113,6 @@ namespace Game.Tests
             finally
             {
                 NAPI.ServersideWeaponRework.SetToServerSettings = false;
-                BcofPlayer.localPlayer = null;
             }
         }
 

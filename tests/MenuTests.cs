@@ -39,8 +39,10 @@ namespace Game.Tests
 
             Assert.Equal(3, menu.GetMySelectedFaction());
 
-            // The spawn button closes the spawn view, then opens it again for the team manager's faction.
-            new GameObject("TeamManager").AddComponent<TeamManager>().selectedFaction = 2;
+            // The spawn button closes the spawn view, then opens it again for the team manager's
+            // faction, the one on the menu's toggles.
+            new GameObject("TeamManager").AddComponent<TeamManager>();
+            Assert.Equal(3, TeamManager.instance.GetSelectedFaction());
             menu.SpawnMenu = new GameObject("Spawn");
             menu.RespawnText = new GameObject("Respawn").AddComponent<Text>();
             menu.FightText = new GameObject("Fight").AddComponent<Text>();
@@ -50,6 +52,11 @@ namespace Game.Tests
             Assert.Equal(("View Spawn", "Fight"), (menu.RespawnText.text, menu.FightText.text));
             spawnButton.onClick.Invoke();
             Assert.Equal(("Close Spawn", "Spawn"), (menu.RespawnText.text, menu.FightText.text));
+            // In the server the wanted team is the local player's team.
+            var local = new GameObject("Local").AddComponent<BcofPlayer>();
+            local.Myteam = Cyrorio.Factions.Confederate;
+            new GameObject("BCOFEngine").AddComponent<BcofEngine>().MyPlayer = local;
+            Assert.Equal(Cyrorio.Factions.Confederate, menu.myplayer.persistentPlayerInfo.MyFaction);
             menu.Inserver();
 
             menu.DestroyOldMesh();

@@ -1,7 +1,8 @@
 using System.Collections.Generic;
 
 // The members that NoNamePlus/NNSpawnMenu.cs uses and no piece of BcofPlayer declares: its team is
-// Team, its faction Myteam, its squad and leader those of MySquad.
+// Team, its faction Myteam, its squad and leader those of MySquad, and the local player the engine's
+// MyPlayer.
 public partial class BcofPlayer
 {
 	/// <summary>
@@ -29,7 +30,7 @@ public partial class BcofPlayer
 		public List<SapperPropInfo> sapperPropInfos = new List<SapperPropInfo>();
 	}
 
-	public static BcofPlayer localPlayer;
+	public static BcofPlayer localPlayer => UnityEngine.Object.FindObjectOfType<BcofEngine>()?.MyPlayer;
 	public static LocalTeam localTeam = new LocalTeam();
 	public Inventory inventory = new Inventory();
 	public bool inAMech;

@@ -16,17 +16,16 @@ public class PlayerControl : MonoBehaviour
 	}
 }
 
-// What the local player keeps across scenes: the faction chosen on the server.
+// What the local player keeps across scenes: the faction chosen on the server, the local player's
+// team.
 public class PersistentPlayerInfo
 {
-	public Factions MyFaction;
+	public Factions MyFaction => BcofPlayer.localPlayer.Myteam;
 }
 
 public class TeamManager : MonoBehaviour
 {
 	public static TeamManager instance;
-
-	public int selectedFaction;
 
 	public TeamManager(IntPtr pointer) : base(pointer) { }
 
@@ -35,9 +34,10 @@ public class TeamManager : MonoBehaviour
 		TeamManager.instance = this;
 	}
 
+	/// <summary>The faction picked on the troop menu's faction toggles (-1 with none on).</summary>
 	public int GetSelectedFaction()
 	{
-		return this.selectedFaction;
+		return UnityEngine.Object.FindObjectOfType<NNTroopMenu>().GetMySelectedFaction();
 	}
 }
 
