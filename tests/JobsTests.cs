@@ -68,8 +68,7 @@ namespace Game.Tests
             sapper.transform.position = new Vector3(1f, 2f, 3f);
             sapper.ID = 3;
             sapper.CurrBurnLevel = 2.7f;
-            sapper.go_Children = new GameObject("Parts").transform;
-            new GameObject("SapReferenceDontDelete").transform.SetParent(sapper.go_Children);
+            new GameObject("SapReferenceDontDelete").transform.SetParent(sapper.transform);
             var rock = new GameObject("Rock").AddComponent<DynOtherPatches.Destructible>();
             rock.transform.position = new Vector3(4f, 5f, 6f);
             rock.rockID = 9;

@@ -15,11 +15,12 @@ public static class DynOtherPatches
 
         public int TopBurnLevel;
 
-        /// <summary>The parent of the prop's parts.</summary>
+        /// <summary>The parent of the prop's parts: the prop itself.</summary>
         public Transform go_Children;
 
         private void Awake()
         {
+            this.go_Children = base.transform;
             DynOtherPatches.sappers.Add(this);
         }
 
