@@ -251,22 +251,28 @@ namespace Game.Tests
         public void SplatterSinksIntoTheGroundAndGoesBackToItsPool()
         {
             EngineHost.Reset();
+            MoveSlowlyIntoGround.Resources.RunningResources.Clear();
             var splatter = new GameObject("Gore").AddComponent<MoveSlowlyIntoGround>();
-            splatter.UniqueID = 41;
             splatter.poolType = PoolType.GoreSplatter;
             splatter.TimeToSink = 0.1f;
             splatter.SinkDepth = 1f;
+            var other = new GameObject("Blood").AddComponent<MoveSlowlyIntoGround>();
+            other.poolType = PoolType.BloodSplatter;
+            other.TimeToSink = 100f;
             EngineHost.Frame();
-            Assert.True(SpawnableManager.IDToSpawnable.ContainsKey(41));
-            Assert.Contains(41, MoveSlowlyIntoGround.Resources.RunningResources);
+            // Each takes its own unique ID as it joins the map.
+            Assert.Equal(new[] { 1, 2 }, new[] { splatter.UniqueID, other.UniqueID }.OrderBy(id => id));
+            var id = splatter.UniqueID;
+            Assert.True(SpawnableManager.IDToSpawnable.ContainsKey(id));
+            Assert.Contains(id, MoveSlowlyIntoGround.Resources.RunningResources);
 
             EngineHost.RunFrames(20);
             Assert.False(splatter.gameObject.activeSelf);
             Assert.Equal(-1f, splatter.transform.position.y, 3);
             Assert.Contains(splatter.gameObject, SpawnableManager.Pools[PoolType.GoreSplatter]);
-            Assert.False(SpawnableManager.IDToSpawnable.ContainsKey(41));
-            Assert.False(SpawnableManager.GoreSplatters.ContainsKey(41));
-            Assert.DoesNotContain(41, MoveSlowlyIntoGround.Resources.RunningResources);
+            Assert.False(SpawnableManager.IDToSpawnable.ContainsKey(id));
+            Assert.False(SpawnableManager.GoreSplatters.ContainsKey(id));
+            Assert.DoesNotContain(id, MoveSlowlyIntoGround.Resources.RunningResources);
         }
     }
 }

@@ -24,11 +24,21 @@ public static class SpawnableManager
 
     /// <summary>
     /// A spawned object joins the map under its unique ID, which is also its net ID among the running
-    /// resources; a zombie or splatter joins its type's list too. MoveSlowlyIntoGround's FinishSink
-    /// takes it out of each again.
+    /// resources; one made without an ID takes the lowest that no running resource holds. A zombie or
+    /// splatter joins its type's list too. MoveSlowlyIntoGround's FinishSink takes it out of each
+    /// again.
     /// </summary>
     public static void Add(MoveSlowlyIntoGround spawned)
     {
+        if (spawned.UniqueID == 0)
+        {
+            int id = 1;
+            while (MoveSlowlyIntoGround.Resources.RunningResources.Contains(id))
+            {
+                id++;
+            }
+            spawned.UniqueID = id;
+        }
         SpawnableManager.IDToSpawnable[spawned.UniqueID] = new Spawnable { NetID = spawned.UniqueID };
         MoveSlowlyIntoGround.Resources.RunningResources.Add(spawned.UniqueID);
         switch (spawned.poolType)
