@@ -125,7 +125,6 @@ namespace Game.Tests
             map.CurrentGameType = RandomGameType.Supply;
             map.mapNumbers = new RandomMapNumbers { Seed = 1234, MapSize = 3 };
             map.GridMulti = 50f;
-            RandomMapManager.mapManager = map;
             new GameObject("Supply").AddComponent<RandomSupplyManager>();
             var caps = new GameObject("SpawnCaps").AddComponent<RandomMapSpawnCapManager>();
             caps.SavedVec = new Vector2(2f, 5f);
@@ -151,7 +150,6 @@ namespace Game.Tests
         {
             EngineHost.Reset();
             var map = new GameObject("RandomMap").AddComponent<RandomMapManager>();
-            RandomMapManager.mapManager = map;
             map.ctfManager = new GameObject("CTF").AddComponent<RandomCTF>();
             map.ctfManager.AttackingTeam = RandomCTF.CTFTeam.BluFor;
             map.ctfManager.BluForTeam = new GameObject("BluFor").transform;
@@ -175,7 +173,6 @@ namespace Game.Tests
         {
             EngineHost.Reset();
             var map = new GameObject("RandomMap").AddComponent<RandomMapManager>();
-            RandomMapManager.mapManager = map;
             map.AttackSpawn = new Vector3(10f, 0f, 0f);
             map.DefendSpawn = new Vector3(-10f, 0f, 0f);
             map.NormalCapSpots = new[] { new Vector3(0f, 0f, 30f), new Vector3(0f, 0f, 60f) };
@@ -191,7 +188,11 @@ namespace Game.Tests
             caps.ListOfAllGos.Add(prop);
             var props = new GameObject("Props").AddComponent<ScenePropManager>();
 
-            props.SpawnRigsAndStuff();
+            // The map forces its rigs once; they go down through the map's prop manager, the scene's.
+            map.DoForcedRigs = true;
+            map.propManager.SpawnRigsAndStuff();
+            map.propManager.SpawnRigsAndStuff();
+            Assert.False(map.DoForcedRigs);
             var spawns = Object.FindObjectsOfType<Transform>().Where(t => t.name == "HomeSpawn(Clone)").ToArray();
             Assert.Equal(new[] { -10f, 10f }, spawns.Select(t => t.position.x).OrderBy(x => x));
             Assert.All(spawns, t => Assert.InRange(t.eulerAngles.y, 89.9f, 90.1f));

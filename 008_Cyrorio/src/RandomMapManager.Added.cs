@@ -1,9 +1,15 @@
 using UnityEngine;
 
 // What RandomMapSpawnCapManager reads from the random map: THEmMapManager and GetRandomInst() are
-// the one instance that mapManager holds; the rest are the map's settings and managers.
+// the one instance that mapManager holds, set as the map wakes; the rest are the map's settings and
+// managers, its prop manager the scene's.
 public partial class RandomMapManager
 {
+	private void Awake()
+	{
+		RandomMapManager.mapManager = this;
+	}
+
 	public static RandomMapManager THEmMapManager => RandomMapManager.mapManager;
 
 	public static RandomMapManager GetRandomInst()
@@ -25,5 +31,5 @@ public partial class RandomMapManager
 
 	public bool DoForcedRigs { get; set; }
 
-	public ScenePropManager propManager { get; set; }
+	public ScenePropManager propManager => ScenePropManager.propManager;
 }

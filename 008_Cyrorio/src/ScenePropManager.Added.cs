@@ -1,20 +1,31 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// The last step of a random map's generation, which RandomMapSpawnCapManager runs on the master
-// client: the map's rigs go where the generation found their spots, and the generated props' wind
-// effects start.
+// The scene's prop manager, set as it wakes, and the last step of a random map's generation, which
+// RandomMapSpawnCapManager runs on the master client: the map's rigs go where the generation found
+// their spots, and the generated props' wind effects start.
 public partial class ScenePropManager
 {
+    private void Awake()
+    {
+        ScenePropManager.propManager = this;
+    }
+
     /// <summary>
     /// Places each rig prefab of the spawn-cap manager at its spots on the map: the home spawns at
     /// the attack and defend spawns, the CTF flags, the key cap, the other caps, the supply crate and
     /// its extraction, and the duel spawns. They face the map's rotation: a random one when
-    /// DoRandomRot, else SavedNonRamRot. A prefab the map lacks places nothing.
+    /// DoRandomRot, else SavedNonRamRot. A prefab the map lacks places nothing. The rigs are laid
+    /// when the map forces them (DoForcedRigs), once: the flag is cleared as they go down.
     /// </summary>
     public void SpawnRigsAndStuff()
     {
         RandomMapManager map = RandomMapManager.GetRandomInst();
+        if (!map.DoForcedRigs)
+        {
+            return;
+        }
+        map.DoForcedRigs = false;
         RandomMapSpawnCapManager caps = RandomMapSpawnCapManager.spawnCapManager;
         Quaternion rotation = Quaternion.Euler(0f, caps.DoRandomRot ? Random.Range(0f, 360f) : caps.SavedNonRamRot, 0f);
         this.SpawnRig(caps.HomeSpawnPrefab, rotation, map.AttackSpawn, map.DefendSpawn);

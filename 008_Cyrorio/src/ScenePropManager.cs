@@ -1,13 +1,13 @@
 using UnityEngine;
 
 /// <summary>
-/// Holds scene-wide references only and has no methods, so every value comes from the Inspector;
-/// nothing here fills or checks them at runtime.
+/// Holds scene-wide references, every value from the Inspector; nothing here fills or checks them
+/// at runtime.
 /// </summary>
 public partial class ScenePropManager : MonoBehaviour
 {
 /// <summary>
-/// Static and never assigned in this class, so it stays null until some other code sets it.
+/// Static: the scene's prop manager, set as it wakes (ScenePropManager.Added.cs).
 /// </summary>
 public static ScenePropManager propManager;
 
