@@ -97,6 +97,7 @@ namespace Game.Tests
         {
             EngineHost.Reset();
             var engine = new GameObject("BCOFEngine").AddComponent<BcofEngine>();
+            engine.MyPlayer = new GameObject("Player").AddComponent<BcofPlayer>();
             var go = new GameObject("Lamp");
             go.transform.position = new Vector3(100f, 0f, 0f);
             var lights = go.AddComponent<DisableLights>();
@@ -108,7 +109,7 @@ namespace Game.Tests
             Assert.False(lights.Lightcomponent.enabled);
             Assert.Equal(LightShadows.None, lights.Lightcomponent.shadows);
 
-            engine.localPlayerPos = new Vector3(95f, 0f, 0f);
+            engine.MyPlayer.transform.position = new Vector3(95f, 0f, 0f);
             EngineHost.RunFrames(3);
             Assert.True(lights.Lightcomponent.enabled);
             Assert.Equal(LightShadows.Soft, lights.Lightcomponent.shadows);
