@@ -250,7 +250,7 @@ namespace Game.Tests
             Assert.False(validator.gameObject.activeSelf);
         }
         [Fact]
-        public void SplatterSinksIntoTheGroundAndGoesBackToItsPool()
+        public void SpawnablesSinkIntoTheGroundAndGoBackToTheirPools()
         {
             EngineHost.Reset();
             MoveSlowlyIntoGround.Resources.RunningResources.Clear();
@@ -258,12 +258,13 @@ namespace Game.Tests
             splatter.poolType = PoolType.GoreSplatter;
             splatter.TimeToSink = 0.1f;
             splatter.SinkDepth = 1f;
-            var other = new GameObject("Blood").AddComponent<MoveSlowlyIntoGround>();
-            other.poolType = PoolType.BloodSplatter;
-            other.TimeToSink = 100f;
+            var zombie = new GameObject("Zombie").AddComponent<MoveSlowlyIntoGround>();
+            zombie.poolType = PoolType.Zombies;
+            zombie.TimeToSink = 0.1f;
             EngineHost.Frame();
             // Each takes its own unique ID as it joins the map.
-            Assert.Equal(new[] { 1, 2 }, new[] { splatter.UniqueID, other.UniqueID }.OrderBy(id => id));
+            Assert.Equal(new[] { 1, 2 }, new[] { splatter.UniqueID, zombie.UniqueID }.OrderBy(id => id));
+            Assert.True(SpawnableManager.Zombies.ContainsKey(zombie.UniqueID));
             var id = splatter.UniqueID;
             Assert.True(SpawnableManager.IDToSpawnable.ContainsKey(id));
             Assert.Contains(id, MoveSlowlyIntoGround.Resources.RunningResources);
@@ -275,6 +276,8 @@ namespace Game.Tests
             Assert.False(SpawnableManager.IDToSpawnable.ContainsKey(id));
             Assert.False(SpawnableManager.GoreSplatters.ContainsKey(id));
             Assert.DoesNotContain(id, MoveSlowlyIntoGround.Resources.RunningResources);
+            Assert.Contains(zombie.gameObject, SpawnableManager.Pools[PoolType.Zombies]);
+            Assert.False(SpawnableManager.Zombies.ContainsKey(zombie.UniqueID));
         }
     }
 }

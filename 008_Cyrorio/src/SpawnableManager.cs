@@ -55,9 +55,10 @@ public static class SpawnableManager
         }
     }
 
+    /// <summary>A zombie that has sunk leaves the map and goes back to the zombies' pool.</summary>
     public static void RemoveZombie(int id)
     {
-        SpawnableManager.Zombies.Remove(id);
+        SpawnableManager.Remove(SpawnableManager.Zombies, id, true, PoolType.Zombies);
     }
 
     public static void RemoveGoreSplatter(int id, bool toPool)
