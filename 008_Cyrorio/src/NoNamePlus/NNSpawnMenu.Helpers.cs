@@ -56,11 +56,12 @@ public static class TooltipController
     }
 }
 
+// The player the menu is for, the local one, and every player in the scene.
 public static class BcofField
 {
-    public static BcofPlayer thePlayer;
+    public static BcofPlayer thePlayer => BcofPlayer.localPlayer;
 
-    public static List<BcofPlayer> allPlayers = new List<BcofPlayer>();
+    public static List<BcofPlayer> allPlayers => PlayerManager.PlayerList();
 }
 
 public static class BcofBattleCapHandler
