@@ -1,7 +1,7 @@
 // Stand-in for the classes that BcofPlayer.4.cs (squad code carried over from another program)
 // takes from that program's TheForest.Utils and TheForest.Networking: its random numbers, and the
-// player registry's local player, who stamps activity and sends private chat messages (here to
-// the log, as there is no chat service).
+// player registry's local player, who stamps activity (which no part reads) and sends private chat
+// messages (here to the log, as there is no chat service).
 using UnityEngine;
 
 namespace TheForest.Utils
@@ -21,10 +21,8 @@ namespace TheForest.Networking
 
         public class Player
         {
-            /// <summary>The time of the player's last activity.</summary>
-            public float LastActivity;
-
-            public void TimestampActivity() => LastActivity = Time.time;
+            /// <summary>Marks the player active; that program's registry read the mark, no part does.</summary>
+            public void TimestampActivity() { }
 
             public void PrivateMsg(string playerName, string message, bool fromServer) => Debug.Log("to " + playerName + ": " + message);
         }
