@@ -97,6 +97,7 @@ namespace Game.Tests
         {
             EngineHost.Reset();
             var engine = new GameObject("BCOFEngine").AddComponent<BcofEngine>();
+            engine.MyPlayer = new GameObject("Player").AddComponent<BcofPlayer>();
             var go = new GameObject("Lamp");
             go.transform.position = new Vector3(100f, 0f, 0f);
             var lights = go.AddComponent<DisableLights>();
@@ -108,7 +109,7 @@ namespace Game.Tests
             Assert.False(lights.Lightcomponent.enabled);
             Assert.Equal(LightShadows.None, lights.Lightcomponent.shadows);
 
-            engine.localPlayerPos = new Vector3(95f, 0f, 0f);
+            engine.MyPlayer.transform.position = new Vector3(95f, 0f, 0f);
             EngineHost.RunFrames(3);
             Assert.True(lights.Lightcomponent.enabled);
             Assert.Equal(LightShadows.Soft, lights.Lightcomponent.shadows);
@@ -125,7 +126,6 @@ namespace Game.Tests
             map.CurrentGameType = RandomGameType.Supply;
             map.mapNumbers = new RandomMapNumbers { Seed = 1234, MapSize = 3 };
             map.GridMulti = 50f;
-            RandomMapManager.mapManager = map;
             new GameObject("Supply").AddComponent<RandomSupplyManager>();
             var caps = new GameObject("SpawnCaps").AddComponent<RandomMapSpawnCapManager>();
             caps.SavedVec = new Vector2(2f, 5f);
@@ -151,7 +151,6 @@ namespace Game.Tests
         {
             EngineHost.Reset();
             var map = new GameObject("RandomMap").AddComponent<RandomMapManager>();
-            RandomMapManager.mapManager = map;
             map.ctfManager = new GameObject("CTF").AddComponent<RandomCTF>();
             map.ctfManager.AttackingTeam = RandomCTF.CTFTeam.BluFor;
             map.ctfManager.BluForTeam = new GameObject("BluFor").transform;
@@ -175,7 +174,6 @@ namespace Game.Tests
         {
             EngineHost.Reset();
             var map = new GameObject("RandomMap").AddComponent<RandomMapManager>();
-            RandomMapManager.mapManager = map;
             map.AttackSpawn = new Vector3(10f, 0f, 0f);
             map.DefendSpawn = new Vector3(-10f, 0f, 0f);
             map.NormalCapSpots = new[] { new Vector3(0f, 0f, 30f), new Vector3(0f, 0f, 60f) };
@@ -191,7 +189,11 @@ namespace Game.Tests
             caps.ListOfAllGos.Add(prop);
             var props = new GameObject("Props").AddComponent<ScenePropManager>();
 
-            props.SpawnRigsAndStuff();
+            // The map forces its rigs once; they go down through the map's prop manager, the scene's.
+            map.DoForcedRigs = true;
+            map.propManager.SpawnRigsAndStuff();
+            map.propManager.SpawnRigsAndStuff();
+            Assert.False(map.DoForcedRigs);
             var spawns = Object.FindObjectsOfType<Transform>().Where(t => t.name == "HomeSpawn(Clone)").ToArray();
             Assert.Equal(new[] { -10f, 10f }, spawns.Select(t => t.position.x).OrderBy(x => x));
             Assert.All(spawns, t => Assert.InRange(t.eulerAngles.y, 89.9f, 90.1f));
@@ -248,25 +250,34 @@ namespace Game.Tests
             Assert.False(validator.gameObject.activeSelf);
         }
         [Fact]
-        public void SplatterSinksIntoTheGroundAndGoesBackToItsPool()
+        public void SpawnablesSinkIntoTheGroundAndGoBackToTheirPools()
         {
             EngineHost.Reset();
+            MoveSlowlyIntoGround.Resources.RunningResources.Clear();
             var splatter = new GameObject("Gore").AddComponent<MoveSlowlyIntoGround>();
-            splatter.UniqueID = 41;
             splatter.poolType = PoolType.GoreSplatter;
             splatter.TimeToSink = 0.1f;
             splatter.SinkDepth = 1f;
+            var zombie = new GameObject("Zombie").AddComponent<MoveSlowlyIntoGround>();
+            zombie.poolType = PoolType.Zombies;
+            zombie.TimeToSink = 0.1f;
             EngineHost.Frame();
-            Assert.True(SpawnableManager.IDToSpawnable.ContainsKey(41));
-            Assert.Contains(41, MoveSlowlyIntoGround.Resources.RunningResources);
+            // Each takes its own unique ID as it joins the map.
+            Assert.Equal(new[] { 1, 2 }, new[] { splatter.UniqueID, zombie.UniqueID }.OrderBy(id => id));
+            Assert.True(SpawnableManager.Zombies.ContainsKey(zombie.UniqueID));
+            var id = splatter.UniqueID;
+            Assert.True(SpawnableManager.IDToSpawnable.ContainsKey(id));
+            Assert.Contains(id, MoveSlowlyIntoGround.Resources.RunningResources);
 
             EngineHost.RunFrames(20);
             Assert.False(splatter.gameObject.activeSelf);
             Assert.Equal(-1f, splatter.transform.position.y, 3);
             Assert.Contains(splatter.gameObject, SpawnableManager.Pools[PoolType.GoreSplatter]);
-            Assert.False(SpawnableManager.IDToSpawnable.ContainsKey(41));
-            Assert.False(SpawnableManager.GoreSplatters.ContainsKey(41));
-            Assert.DoesNotContain(41, MoveSlowlyIntoGround.Resources.RunningResources);
+            Assert.False(SpawnableManager.IDToSpawnable.ContainsKey(id));
+            Assert.False(SpawnableManager.GoreSplatters.ContainsKey(id));
+            Assert.DoesNotContain(id, MoveSlowlyIntoGround.Resources.RunningResources);
+            Assert.Contains(zombie.gameObject, SpawnableManager.Pools[PoolType.Zombies]);
+            Assert.False(SpawnableManager.Zombies.ContainsKey(zombie.UniqueID));
         }
     }
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 // What the spawn menu (NoNamePlus/NNSpawnMenu.cs) reads of the player: its team is Team, its
-// faction Myteam, its squad and leader those of MySquad.
+// faction Myteam, its squad and leader those of MySquad, and the local player the engine's MyPlayer.
 public partial class BcofPlayer
 {
 	/// <summary>
@@ -29,7 +29,7 @@ public partial class BcofPlayer
 		public List<SapperPropInfo> sapperPropInfos = new List<SapperPropInfo>();
 	}
 
-	public static BcofPlayer localPlayer;
+	public static BcofPlayer localPlayer => UnityEngine.Object.FindObjectOfType<BcofEngine>()?.MyPlayer;
 	public static LocalTeam localTeam = new LocalTeam();
 	public Inventory inventory = new Inventory();
 	public bool inAMech;
