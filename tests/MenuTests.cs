@@ -59,7 +59,7 @@ namespace Game.Tests
         }
 
         /// <summary>A spawn menu, not yet open, with the panels, texts and templates it opens with; each spawn button has a label.</summary>
-        static NoNamePlus.NNSpawnMenu ClosedSpawnMenu()
+        internal static NoNamePlus.NNSpawnMenu ClosedSpawnMenu()
         {
             var go = new GameObject("SpawnMenu");
             go.SetActive(false);
