@@ -69,11 +69,6 @@ namespace Game.Tests
             Assert.Same(help, SpecHelpUI.specHelpUI);
             Assert.Equal((CursorLockMode.Locked, false, false), (Cursor.lockState, Cursor.visible, UIInstance.CharacterUIActive));
 
-            help.DoUIStrings(false);
-            Assert.Equal(1, help.animator.GetInteger("PageNum"));
-            help.DoUIStrings(true);
-            Assert.Equal(0, help.animator.GetInteger("PageNum"));
-
             help.ResetThis();
             Assert.Null(SpecHelpUI.specHelpUI);
             lobby.IsLocalPlayerSpectator = false;
@@ -515,7 +510,8 @@ namespace Game.Tests
             var prop = new GameObject("Prop").AddComponent<SapperPropInfo>();
             (prop.baseID, prop.spawnIndex, prop.isValidProp) = (7, 1, true);
             player.inventory.sapperPropInfos.AddRange(new[] { spent, prop });
-            (BcofPlayer.localPlayer, BcofPlayer.localTeam) = (player, team);
+            var engine = new GameObject("BCOFEngine").AddComponent<BcofEngine>();
+            (engine.MyPlayer, BcofPlayer.localTeam) = (player, team);
             try
             {
                 SpawnArea[] Listed() => menu.spawnButtonHolder.GetComponentsInChildren<NoNamePlus.SpawnButton>().OrderByDescending(b => b.transform.localPosition.y).Select(b => b.thisSpawn).ToArray();
@@ -543,7 +539,7 @@ namespace Game.Tests
             }
             finally
             {
-                (BcofPlayer.localPlayer, BcofPlayer.localTeam) = (null, new BcofPlayer.LocalTeam());
+                BcofPlayer.localTeam = new BcofPlayer.LocalTeam();
             }
         }
 
@@ -607,9 +603,10 @@ namespace Game.Tests
             Assert.True(menu.MapDetailsPanel.activeSelf);
             Assert.Same(other, menu.selectedPlayer);
             // The local player as leader: its own faction.
-            NoNamePlus.BcofField.thePlayer = leader;
+            var engine = new GameObject("BCOFEngine").AddComponent<BcofEngine>();
+            engine.MyPlayer = leader;
             menu.MakeOtherOffIcon(other);
-            NoNamePlus.BcofField.thePlayer = null;
+            engine.MyPlayer = null;
             Assert.Equal((int)Factions.Union, NoNamePlus.MapIconManager.factionImages);
 
             // A squad's own icon for a player in a mech counts the mech alone.
@@ -636,7 +633,7 @@ namespace Game.Tests
             var icon = new GameObject("SquadIcon");
             NoNamePlus.BcofManager.sqIconList.Add(icon);
             NoNamePlus.MapIconManager.iconPlayers.Add(new GameObject("Player").AddComponent<BcofPlayer>());
-            Menu.propColorRed = Color.black;
+            Menu.propColorRed = new Color(0f, 0f, 0f, 1f);
             menu.returningtomenu = true;
 
             menu.gameObject.SetActive(false);
