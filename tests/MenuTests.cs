@@ -77,6 +77,7 @@ namespace Game.Tests
             new GameObject("Label").AddComponent<Text>().transform.SetParent(menu.spawnIcon);
             menu.spawnButtonHolder = Rect("Spawns");
             menu.offIcon = Rect("OffIcon");
+            menu.offIcon.gameObject.AddComponent<NoNamePlus.OffButton>();
             menu.offButtonHolder = Rect("Offs");
             menu.SelectPanel = Rect("Select");
             menu.spawnDescriptionText = new GameObject("Description").AddComponent<TextMeshProUGUI>();
@@ -111,7 +112,6 @@ namespace Game.Tests
             var lastCtu = Spawn(3, 1, "CTU");
             var far = Spawn(2, 2, "Far");
             var flag = Spawn(4, 0, "Flag");
-            NoNamePlus.BcofManager.mainSpawns = new List<SpawnArea> { firstCtu, lastCtu, far, flag };
 
             // Opened twice: the second opening lists the same spawns again, not a second set.
             go.SetActive(true);
@@ -130,7 +130,6 @@ namespace Game.Tests
         [Fact]
         public void SpawnMenuMapShowsThePlayerWhereTheMapCameraSeesItUntilThePingCloses()
         {
-            NoNamePlus.BcofManager.mainSpawns = new List<SpawnArea>();
             NoNamePlus.BcofManager.sqIconList.Clear();
             NoNamePlus.NNSpawnMenu.squadIconPool.Clear();
             var menu = ClosedSpawnMenu();
@@ -165,7 +164,6 @@ namespace Game.Tests
         [Fact]
         public void SpawnMenuSelectionNamesTheSpawnInItsTeamsColourAndHandsItsInfoToTheControllers()
         {
-            NoNamePlus.BcofManager.mainSpawns = new List<SpawnArea>();
             var menu = ClosedSpawnMenu();
             menu.commitText = new GameObject("Commit").AddComponent<TextMeshProUGUI>();
             menu.selectedImage = new GameObject("Selected").AddComponent<Image>();

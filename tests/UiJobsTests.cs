@@ -414,9 +414,8 @@ namespace Game.Tests
 
         // The NoNamePlus spawn menu, beyond opening and listing its spawns (MenuTests).
 
-        static Menu OpenSpawnMenu(params SpawnArea[] spawns)
+        static Menu OpenSpawnMenu()
         {
-            NoNamePlus.BcofManager.mainSpawns = spawns.ToList();
             var menu = MenuTests.ClosedSpawnMenu();
             menu.gameObject.SetActive(true);
             return menu;
@@ -466,6 +465,38 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void SpawnMenuListsTheSceneOffPointsInOrderAndItsControllersNameTheClassOfTheLast()
+        {
+            NoNamePlus.OffPoint Off(string name, int order, int classIndex)
+            {
+                var off = new GameObject(name).AddComponent<NoNamePlus.OffPoint>();
+                (off.orderIndex, off.classIndex) = (order, classIndex);
+                return off;
+            }
+            var sniper = Off("Sniper", 2, 5);
+            var smg = Off("SMG", 1, 0);
+            Off("Hidden", 0, -69);
+            var menu = MenuTests.ClosedSpawnMenu();
+            menu.IconTemplate = new GameObject("Icon");
+            menu.SquadIconTemplate = new GameObject("SquadIcon");
+            menu.GoBackText = Label("GoBack");
+            var controller = new GameObject("OffController").AddComponent<RectTransform>();
+            controller.gameObject.AddComponent<NoNamePlus.OffController>();
+            var label = Label("ClassName");
+            label.transform.SetParent(controller);
+            menu.offControllerList.Add(controller);
+            Menu.spawnLoadouts.Clear();
+            menu.Init();
+
+            // An off point of class -69 gets no button; the controllers take the last button's point.
+            menu.gameObject.SetActive(true);
+            var buttons = menu.offButtonHolder.GetComponentsInChildren<NoNamePlus.OffButton>();
+            Assert.Equal(new[] { smg, sniper }, buttons.Select(b => b.thisOff));
+            Assert.Equal(new[] { -50f, -100f }, buttons.Select(b => b.transform.localPosition.y));
+            Assert.Equal("Sniper", label.text);
+        }
+
+        [Fact]
         public void SpawnMenuDimsAtNightAndShowsTheTeamCap()
         {
             var menu = OpenSpawnMenu();
@@ -497,7 +528,7 @@ namespace Game.Tests
         {
             var farm = Spawn("Farm", 1, "Farm");
             var oldProp = Spawn("OldProp", 0, "Prop");
-            var menu = OpenSpawnMenu(farm, oldProp);
+            var menu = OpenSpawnMenu();
             var player = new GameObject("Player").AddComponent<BcofPlayer>();
             var team = new BcofPlayer.LocalTeam { setCount = 2 };
             var hill = new NoNamePlus.CTUSpawn();
@@ -546,7 +577,8 @@ namespace Game.Tests
         [Fact]
         public void SpawnMenuShowsTheDeathThenResetsForThePlayersNextSpawn()
         {
-            var menu = OpenSpawnMenu(Spawn("Farm", 1, "Farm"));
+            Spawn("Farm", 1, "Farm");
+            var menu = OpenSpawnMenu();
             menu.commitText = Label("Commit");
             menu.selectedImage = new GameObject("Selected").AddComponent<Image>();
             menu.backPanel = new GameObject("Back").AddComponent<Image>();

@@ -18,10 +18,12 @@ public class BCOFClassLoadout
     }
 }
 
-public class OffPoint
+public class OffPoint : MonoBehaviour
 {
     public int classIndex;
     public int orderIndex;
+
+    public OffPoint(IntPtr pointer) : base(pointer) { }
 }
 
 public class PPMission

@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
+using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
 namespace NoNamePlus;
 
-// The mod's managers and menu parts that its spawn menu calls: only those members, holding the
-// values the menu gives and reads.
+// The mod's managers and menu parts that its spawn menu calls: only those members. The spawns and
+// off points are the scene's.
 public class BCOFAdmins
 {
     public static BCOFAdmins iPM = new BCOFAdmins();
@@ -82,9 +83,31 @@ public static class BcofManager
 
     public static List<GameObject> sqIconList = new List<GameObject>();
 
-    public static List<SpawnArea> mainSpawns = new List<SpawnArea>();
+    // The map's spawns: the SpawnArea components of the scene, each taken in once, when first seen,
+    // so a spawn the menu takes off stays off; spawns destroyed with their map drop out.
+    public static List<SpawnArea> mainSpawns
+    {
+        get
+        {
+            BcofManager.seenSpawns.RemoveWhere(spawn => spawn == null);
+            BcofManager.spawns.RemoveAll(spawn => spawn == null);
+            foreach (SpawnArea spawn in UnityEngine.Object.FindObjectsOfType<SpawnArea>())
+            {
+                if (BcofManager.seenSpawns.Add(spawn))
+                {
+                    BcofManager.spawns.Add(spawn);
+                }
+            }
+            return BcofManager.spawns;
+        }
+    }
 
-    public static List<OffPoint> offPoints = new List<OffPoint>();
+    private static readonly HashSet<SpawnArea> seenSpawns = new HashSet<SpawnArea>();
+
+    private static readonly List<SpawnArea> spawns = new List<SpawnArea>();
+
+    // The off points of the scene.
+    public static List<OffPoint> offPoints => new List<OffPoint>(UnityEngine.Object.FindObjectsOfType<OffPoint>());
 
     public static SpawnArea currentSpawn;
 
@@ -234,8 +257,12 @@ public class OffController : MonoBehaviour
 
     public OffController(IntPtr pointer) : base(pointer) { }
 
+    // The controller's label names the class loadout of its off point (the menu's loadout of that
+    // index); with no point, or a class no loadout has, the label is empty.
     public void AssignOff(OffPoint off)
     {
         this.off = off;
+        BCOFClassLoadout loadout = this.off == null ? null : NNSpawnMenu.spawnLoadouts.Find(l => l.index == this.off.classIndex);
+        base.GetComponentsInChildren<TMP_Text>(true)[0].text = loadout == null ? "" : loadout.name;
     }
 }
