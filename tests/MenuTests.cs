@@ -94,6 +94,14 @@ namespace Game.Tests
             return menu;
         }
 
+        /// <summary>The game's floating tooltip in the scene; its text is what it shows.</summary>
+        internal static TextMeshProUGUI Tooltip()
+        {
+            var tip = new GameObject("ToolTipFloating").AddComponent<ToolTipFloating>();
+            tip.TheText = new GameObject("TipText").AddComponent<TextMeshProUGUI>();
+            return tip.TheText;
+        }
+
         [Fact]
         public void SpawnMenuListsItsSpawnsWhenItOpens()
         {
@@ -112,6 +120,7 @@ namespace Game.Tests
             var lastCtu = Spawn(3, 1, "CTU");
             var far = Spawn(2, 2, "Far");
             var flag = Spawn(4, 0, "Flag");
+            var tooltip = Tooltip();
 
             // Opened twice: the second opening lists the same spawns again, not a second set.
             go.SetActive(true);
@@ -123,7 +132,7 @@ namespace Game.Tests
             Assert.Equal(new[] { flag, lastCtu }, buttons.Select(b => b.thisSpawn));
             Assert.Equal(new[] { -50f, -100f }, buttons.Select(b => b.transform.localPosition.y));
             Assert.Equal("<color=#d83a3a>Invalid spawn!</color>", menu.spawnDescriptionText.text);
-            Assert.Equal("Select a spawn to continue.", NoNamePlus.TooltipController.text);
+            Assert.Equal("Select a spawn to continue.", tooltip.text);
             Assert.Equal(new[] { "1", "2" }, buttons.Select(b => b.GetComponentInChildren<Text>().text));
         }
 
@@ -162,8 +171,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SpawnMenuSelectionNamesTheSpawnInItsTeamsColourAndHandsItsInfoToTheControllers()
+        public void SpawnMenuSelectionNamesTheSpawnInItsTeamsColourAndHandsItsInfoToTheControllersAndTheSpawnToTheGame()
         {
+            // The game's objects the selection reads and sets: the loading screen's map picture,
+            // the weather's season, the game's own spawn menu, the personal notice and the tooltip.
+            var loading = new GameObject("LoadingScreen").AddComponent<LoadingSceneScript>();
+            loading.MapPicture = new GameObject("MapPicture").AddComponent<Image>();
+            loading.MapPicture.sprite = Sprite.Create(new Texture2D(4, 4), new Rect(0, 0, 4, 4), Vector2.zero);
+            var weather = new GameObject("Weather").AddComponent<WeatherManager>();
+            weather._season = Season.Winter;
+            var gameMenu = new GameObject("GameSpawnMenu").AddComponent<NNSpawnMenu>();
+            var notices = new GameObject("Notices").AddComponent<NotificationandAdminText>();
+            notices.PersonalhaveNotice = true;
+            var tooltip = Tooltip();
             var menu = ClosedSpawnMenu();
             menu.commitText = new GameObject("Commit").AddComponent<TextMeshProUGUI>();
             menu.selectedImage = new GameObject("Selected").AddComponent<Image>();
@@ -184,13 +204,22 @@ namespace Game.Tests
             spawn.spawnInfoList = Enumerable.Range(0, 3).Select(_ => new Material(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Material>.NativeClassPtr))).ToList();
             spawn.spawnInfoWordList = new[] { new[] { "Open" }, new[] { "Near" }, new[] { "Calm" } };
             controller.GetComponent<NoNamePlus.SpawnButtonController>().AssignSpawn(spawn);
+            menu.selectedSpawn = spawn;
 
             menu.SendSpawnSelection(spawn);
             Assert.Equal("<color=#3380e6>Farm</color>", menu.commitText.text);
             Assert.Equal(spawn.spawnInfoList, bars.Select(b => b.material));
+            Assert.Same(loading.MapPicture.sprite, menu.selectedImage.sprite);
+            Assert.Equal(new Color(0.1f, 0.4f, 0.8f, 1f), menu.backPanel.color);
+            Assert.Same(spawn, gameMenu.EnabledSpawn);
+            Assert.False(notices.PersonalhaveNotice);
+            Assert.Equal("Press to confirm your spawn.", tooltip.text);
+            // In spring the panel takes the spring colour.
             spawn.TeamOwner = Spawnowner.Attacker;
+            weather._season = Season.Spring;
             menu.SendSpawnSelection(spawn);
             Assert.Equal("<color=#d83a3a>Farm</color>", menu.commitText.text);
+            Assert.Equal(new Color(0.5f, 0.9f, 0.7f, 1f), menu.backPanel.color);
         }
 
         [Fact]

@@ -607,6 +607,7 @@ namespace Game.Tests
         [Fact]
         public void SpawnMenuMapDrawsAnotherPlayerWithTheSquadMatesWhoCalledIt()
         {
+            var tooltip = MenuTests.Tooltip();
             var menu = OpenSpawnMenu();
             BcofPlayer Player(string name, Factions faction)
             {
@@ -653,7 +654,7 @@ namespace Game.Tests
             menu.spawnInfoHolder.SetActive(true);
             menu.SendSpawnSelection(other);
             Assert.False(menu.spawnDescriptionTextPanel.activeSelf || menu.spawnInfoHolder.activeSelf);
-            Assert.Equal("Press to select this spawn.", NoNamePlus.TooltipController.text);
+            Assert.Equal("Press to select this spawn.", tooltip.text);
         }
 
         [Fact]
@@ -661,6 +662,7 @@ namespace Game.Tests
         {
             NoNamePlus.BcofManager.sqIconList.Clear();
             Menu.squadIconPool.Clear();
+            var tooltip = MenuTests.Tooltip();
             var menu = OpenSpawnMenu();
             var icon = new GameObject("SquadIcon");
             NoNamePlus.BcofManager.sqIconList.Add(icon);
@@ -674,7 +676,7 @@ namespace Game.Tests
             Assert.Equal(new Color(1f, 0.23f, 0.23f, 0.5f), Menu.propColorRed);
             Assert.False(menu.returningtomenu);
             Assert.Empty(NoNamePlus.MapIconManager.iconPlayers);
-            Assert.Equal("Select a spawn to continue.", NoNamePlus.TooltipController.text);
+            Assert.Equal("Select a spawn to continue.", tooltip.text);
             NoNamePlus.BcofManager.sqIconList.Clear();
             Menu.squadIconPool.Clear();
         }

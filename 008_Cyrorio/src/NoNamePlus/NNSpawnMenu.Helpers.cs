@@ -6,8 +6,9 @@ using UnityEngine.UI;
 
 namespace NoNamePlus;
 
-// The mod's managers and menu parts that its spawn menu calls: only those members. The spawns and
-// off points are the scene's.
+// The mod's managers and menu parts that its spawn menu calls: only those members. What the game
+// already holds (the scene's spawns, the map's picture, the season, the tooltip, the notices and
+// the game's own spawn menu) they read from and hand to the game's objects in the scene.
 public class BCOFAdmins
 {
     public static BCOFAdmins iPM = new BCOFAdmins();
@@ -32,7 +33,8 @@ public static class PPSpecOpsAssets
 
 public static class MainMenu
 {
-    public static Sprite mapImage;
+    // The picture of the map being played, as the game's loading screen shows it.
+    public static Sprite mapImage => UnityEngine.Object.FindObjectOfType<LoadingSceneScript>()?.MapPicture?.sprite;
 }
 
 public static class Plugin
@@ -46,14 +48,16 @@ public static class Plugin
     }
 }
 
-// The line of help text at the foot of the menu.
+// The line of help text the menu gives: the game's floating tooltip shows it.
 public static class TooltipController
 {
-    public static string text;
-
     public static void SetTex(string tex)
     {
-        text = tex;
+        ToolTipFloating tip = UnityEngine.Object.FindObjectOfType<ToolTipFloating>();
+        if (tip != null)
+        {
+            tip.TheText.text = tex;
+        }
     }
 }
 
@@ -67,11 +71,14 @@ public static class BcofField
 
 public static class BcofBattleCapHandler
 {
-    public static bool notificationShown;
-
+    // The battle cap notice is the local player's own: the game's personal notice shows or hides it.
     public static void LocalBattleCapNotification(bool show)
     {
-        notificationShown = show;
+        NotificationandAdminText notices = UnityEngine.Object.FindObjectOfType<NotificationandAdminText>();
+        if (notices != null)
+        {
+            notices.PersonalhaveNotice = show;
+        }
     }
 }
 
@@ -79,7 +86,8 @@ public static class BcofManager
 {
     public enum colorfulState { normal, spring }
 
-    public static colorfulState currentColorfulState;
+    // Spring colours while the weather's season is spring.
+    public static colorfulState currentColorfulState => UnityEngine.Object.FindObjectOfType<WeatherManager>()?._season == Season.Spring ? colorfulState.spring : colorfulState.normal;
 
     public static List<GameObject> sqIconList = new List<GameObject>();
 
@@ -109,7 +117,19 @@ public static class BcofManager
     // The off points of the scene.
     public static List<OffPoint> offPoints => new List<OffPoint>(UnityEngine.Object.FindObjectsOfType<OffPoint>());
 
-    public static SpawnArea currentSpawn;
+    // The spawn the player goes to is handed to the game's own spawn menu as its chosen spawn
+    // (EnabledSpawn).
+    public static SpawnArea currentSpawn
+    {
+        set
+        {
+            global::NNSpawnMenu menu = UnityEngine.Object.FindObjectOfType<global::NNSpawnMenu>();
+            if (menu != null)
+            {
+                menu.EnabledSpawn = value;
+            }
+        }
+    }
 
     // The spawn's name in the colour of the team holding it: the menu's red for the attackers, its
     // blue for the defenders, white for a neutral or unowned spawn.
