@@ -414,9 +414,8 @@ namespace Game.Tests
 
         // The NoNamePlus spawn menu, beyond opening and listing its spawns (MenuTests).
 
-        static Menu OpenSpawnMenu(params SpawnArea[] spawns)
+        static Menu OpenSpawnMenu()
         {
-            NoNamePlus.BcofManager.mainSpawns = spawns.ToList();
             var menu = MenuTests.ClosedSpawnMenu();
             menu.gameObject.SetActive(true);
             return menu;
@@ -466,6 +465,38 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void SpawnMenuListsTheSceneOffPointsInOrderAndItsControllersNameTheClassOfTheLast()
+        {
+            NoNamePlus.OffPoint Off(string name, int order, int classIndex)
+            {
+                var off = new GameObject(name).AddComponent<NoNamePlus.OffPoint>();
+                (off.orderIndex, off.classIndex) = (order, classIndex);
+                return off;
+            }
+            var sniper = Off("Sniper", 2, 5);
+            var smg = Off("SMG", 1, 0);
+            Off("Hidden", 0, -69);
+            var menu = MenuTests.ClosedSpawnMenu();
+            menu.IconTemplate = new GameObject("Icon");
+            menu.SquadIconTemplate = new GameObject("SquadIcon");
+            menu.GoBackText = Label("GoBack");
+            var controller = new GameObject("OffController").AddComponent<RectTransform>();
+            controller.gameObject.AddComponent<NoNamePlus.OffController>();
+            var label = Label("ClassName");
+            label.transform.SetParent(controller);
+            menu.offControllerList.Add(controller);
+            Menu.spawnLoadouts.Clear();
+            menu.Init();
+
+            // An off point of class -69 gets no button; the controllers take the last button's point.
+            menu.gameObject.SetActive(true);
+            var buttons = menu.offButtonHolder.GetComponentsInChildren<NoNamePlus.OffButton>();
+            Assert.Equal(new[] { smg, sniper }, buttons.Select(b => b.thisOff));
+            Assert.Equal(new[] { -50f, -100f }, buttons.Select(b => b.transform.localPosition.y));
+            Assert.Equal("Sniper", label.text);
+        }
+
+        [Fact]
         public void SpawnMenuDimsAtNightAndShowsTheTeamCap()
         {
             var menu = OpenSpawnMenu();
@@ -497,7 +528,7 @@ namespace Game.Tests
         {
             var farm = Spawn("Farm", 1, "Farm");
             var oldProp = Spawn("OldProp", 0, "Prop");
-            var menu = OpenSpawnMenu(farm, oldProp);
+            var menu = OpenSpawnMenu();
             var player = new GameObject("Player").AddComponent<BcofPlayer>();
             var team = new BcofPlayer.LocalTeam { setCount = 2 };
             var hill = new NoNamePlus.CTUSpawn();
@@ -546,7 +577,8 @@ namespace Game.Tests
         [Fact]
         public void SpawnMenuShowsTheDeathThenResetsForThePlayersNextSpawn()
         {
-            var menu = OpenSpawnMenu(Spawn("Farm", 1, "Farm"));
+            Spawn("Farm", 1, "Farm");
+            var menu = OpenSpawnMenu();
             menu.commitText = Label("Commit");
             menu.selectedImage = new GameObject("Selected").AddComponent<Image>();
             menu.backPanel = new GameObject("Back").AddComponent<Image>();
@@ -575,6 +607,7 @@ namespace Game.Tests
         [Fact]
         public void SpawnMenuMapDrawsAnotherPlayerWithTheSquadMatesWhoCalledIt()
         {
+            var tooltip = MenuTests.Tooltip();
             var menu = OpenSpawnMenu();
             BcofPlayer Player(string name, Factions faction)
             {
@@ -621,7 +654,7 @@ namespace Game.Tests
             menu.spawnInfoHolder.SetActive(true);
             menu.SendSpawnSelection(other);
             Assert.False(menu.spawnDescriptionTextPanel.activeSelf || menu.spawnInfoHolder.activeSelf);
-            Assert.Equal("Press to select this spawn.", NoNamePlus.TooltipController.text);
+            Assert.Equal("Press to select this spawn.", tooltip.text);
         }
 
         [Fact]
@@ -629,6 +662,7 @@ namespace Game.Tests
         {
             NoNamePlus.BcofManager.sqIconList.Clear();
             Menu.squadIconPool.Clear();
+            var tooltip = MenuTests.Tooltip();
             var menu = OpenSpawnMenu();
             var icon = new GameObject("SquadIcon");
             NoNamePlus.BcofManager.sqIconList.Add(icon);
@@ -642,7 +676,7 @@ namespace Game.Tests
             Assert.Equal(new Color(1f, 0.23f, 0.23f, 0.5f), Menu.propColorRed);
             Assert.False(menu.returningtomenu);
             Assert.Empty(NoNamePlus.MapIconManager.iconPlayers);
-            Assert.Equal("Select a spawn to continue.", NoNamePlus.TooltipController.text);
+            Assert.Equal("Select a spawn to continue.", tooltip.text);
             NoNamePlus.BcofManager.sqIconList.Clear();
             Menu.squadIconPool.Clear();
         }
