@@ -155,10 +155,10 @@ namespace Game.Tests
             Assert.Equal(90f, cursor.localEulerAngles.y, 3);
             Assert.False(ui.CreateWaterButton.interactable);
 
-            // A shape of 3 or more takes the tool's place, on the grid, unturned.
+            // A shape of 3 or more takes the tool's place, unturned: shape 3 its own spot.
             ui.selectedShapeID = 3;
             Click(ui.ToggleMouseLayer);
-            Assert.Equal(Vector3.zero, cursor.localPosition);
+            Assert.Equal(new Vector3(-0.05f, -0.05f, 0.48f), cursor.localPosition);
             Assert.Equal(Vector3.zero, cursor.localEulerAngles);
             ui.ResourceModifierMode = ModeUISetting.TilesOfBridgesOnly;
             Click(ui.ToggleMouseLayer);

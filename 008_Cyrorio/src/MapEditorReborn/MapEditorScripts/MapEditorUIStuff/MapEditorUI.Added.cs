@@ -34,7 +34,8 @@ public partial class MapEditorUI : MonoBehaviour
     public ModeUISetting ResourceModifierMode;
     public int selectedMaterialID;
     public int selectedShapeID;
-    public int selectedShape;
+    /// <summary>The selected shape's id, by the name ToggleMouseLayer's generic placement reads.</summary>
+    public int selectedShape => selectedShapeID;
     public bool grassStatus;
     public bool IsOnPropTab;
     public bool ForcedMax32MapSize;
