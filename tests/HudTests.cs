@@ -60,6 +60,11 @@ namespace Game.Tests
         [Fact]
         public void MeleeHelperDrawsTheSlotsOfTheHeldWeaponsHelpNumber()
         {
+            // The player's prefs bind the "ALTTABSHOWER" action to F9 (KeyCode 290) before the game starts.
+            var prefs = System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "PlayerPrefs.txt");
+            var saved = System.IO.File.Exists(prefs) ? System.IO.File.ReadAllText(prefs) : null;
+            System.IO.File.WriteAllText(prefs, "i\tALTTABSHOWER\t290\n");
+            EngineHost.Reset();
             NAPI.ServersideWeaponRework.SetToServerSettings = true;
             var player = new GameObject("Player").AddComponent<BcofPlayer>();
             new GameObject("BCOFEngine").AddComponent<BcofEngine>().MyPlayer = player;
@@ -109,10 +114,19 @@ namespace Game.Tests
                     modes.Add(helper.ShowMeleeHelpUI);
                 }
                 Assert.Equal(new[] { 1, 2, 0 }, modes);
+                // So does the key bound to the "ALTTABSHOWER" action.
+                EngineHost.PressKey(KeyCode.F9);
+                EngineHost.Frame();
+                EngineHost.ReleaseKey(KeyCode.F9);
+                Assert.Equal(1, helper.ShowMeleeHelpUI);
             }
             finally
             {
                 NAPI.ServersideWeaponRework.SetToServerSettings = false;
+                if (saved == null)
+                    System.IO.File.Delete(prefs);
+                else
+                    System.IO.File.WriteAllText(prefs, saved);
             }
         }
 
