@@ -29,7 +29,7 @@ namespace Game.Tests
             GameSettings.HudShown = true;
             GameSettings.HudColor2 = new Color(0f, 1f, 0f);
             var tex = new Texture2D(4, 4);
-            MeleeSprites.FistSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
+            hud.FistSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
             HoverSprites.DeconstructHammerSprite = Sprite.Create(tex, new Rect(0, 0, 4, 4), Vector2.zero);
             EngineHost.RunFrames(2);
             hud.Init();
@@ -39,7 +39,7 @@ namespace Game.Tests
             PlayerState.Instance.PlayerItemInt = 44;
             hud.PlayerLateUpdate();
             Assert.True(hud.MeleeArea.activeSelf);
-            Assert.Same(MeleeSprites.FistSprite, hud.MeleeIcon.sprite);
+            Assert.Same(hud.FistSprite, hud.MeleeIcon.sprite);
 
             // No item info, a deconstruct tooltip: the deconstruct hammer; the tooltip gone: the slot hides.
             hub.ExtraInfo.gameObject.SetActive(false);

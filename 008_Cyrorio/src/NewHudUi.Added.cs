@@ -40,11 +40,11 @@ public static class HoverSprites
 }
 
 /// <summary>
-/// The melee icons shared by the HUD.
+/// The melee icons shared by the HUD: the fist is the HUD's own FistSprite.
 /// </summary>
 public static class MeleeSprites
 {
-	public static Sprite FistSprite;
+	public static Sprite FistSprite => Object.FindObjectOfType<NewHudUi>()?.FistSprite;
 }
 
 /// <summary>
