@@ -25,6 +25,7 @@ namespace Player
             ("BcofGameManager", new[] { "BcofGameManager" }), // BcofGameManager.bcofGameManager
             ("BCOFSteam", new[] { "BCOFSteam" }), // BCOFSteam.steam
             ("SteamLobby", new[] { "SteamLobby" }), // SteamLobby.instance
+            ("TeamManager", new[] { "TeamManager" }), // TeamManager.instance (NNTroopMenu)
             ("LoadingSceneScript", new[] { "LoadingSceneScript" }), // LoadingSceneScript.loadingSceneScript
             ("FinishedLoading", new[] { "FinishedLoading" }), // FinishedLoading.finishedLoading
             ("ItemLists", new[] { "ItemLists" }), // the itemLists fields of other components
