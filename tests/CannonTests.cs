@@ -46,6 +46,24 @@ namespace Game.Tests
             Assert.True(swapper.MyPoint == point);
             Assert.True(decal.GetComponent<HealingDecal>() == null);
             Assert.True(decal.GetComponent<BoxCollider>() == null);
+
+            // Off its point, a cap spawns its cannon only for a local player of the team allowed.
+            var engine = new GameObject("BCOFEngine").AddComponent<BcofEngine>();
+            engine.MyPlayer = new GameObject("Player").AddComponent<BcofPlayer>();
+            engine.MyPlayer.Team = 1;
+            var otherSite = new GameObject("OtherSite");
+            new GameObject("OtherPoint").AddComponent<CapturePoint>().transform.SetParent(otherSite.transform);
+            var spot = new GameObject("Spot");
+            spot.transform.SetParent(otherSite.transform);
+            var vars = new ScenePropVars(new il2cpp_property_bag(), il2cpp_property_bag.type_HOME_DECOR) { prefab = new GameObject("SavedCannon2") };
+            spot.AddComponent<PreconstructedScenePropTrigger>().varsList.Add(vars);
+            var other = spot.AddComponent<CannonCapSwapper>();
+            (other.Team1Prefab, other.Team2Prefab, other.MyPoint, other.TeamAllowed) = (bank.Team1Prefab, bank.Team2Prefab, point, 2);
+            other.SpawnPropIn();
+            Assert.Equal(0, spot.transform.childCount);
+            engine.MyPlayer.Team = 2;
+            other.SpawnPropIn();
+            Assert.StartsWith("Team2Cannon", spot.transform.GetChild(0).name);
         }
 
         [Fact]

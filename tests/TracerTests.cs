@@ -42,7 +42,8 @@ namespace Game.Tests
             Assert.Equal(tracer.lineRenderer.GetPosition(1), light.transform.position);
             var strobe = tracer.renderMaterial.GetFloat("_StrobeLine");
             Assert.True(strobe < 0f);
-            EngineHost.RunFrames(5);
+            // The flash lasts one frame.
+            EngineHost.Frame();
             Assert.False(light.enabled);
             Assert.Equal(strobe, tracer.renderMaterial.GetFloat("_StrobeLine"));
         }

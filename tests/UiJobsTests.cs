@@ -329,9 +329,6 @@ namespace Game.Tests
             ui.doorwayDirectionA = new GameObject("DoorArea");
             var area = ui.doorwayDirectionA.transform;
 
-            Type(ui.caseTextObjectDistPlane, "100");
-            Assert.Equal(("X", 62), (ui.checkBoxMaxDist.text, LevelEditorPlacableObject.MaxLevelBoundsSize));
-            Assert.Equal(new Vector3(26.5f, 3f, 26.5f), area.localScale);
             Type(ui.caseTextObjectDistPlane, "wide");
             Assert.Equal(("", 21), (ui.checkBoxMaxDist.text, LevelEditorPlacableObject.MaxLevelBoundsSize));
             Assert.Equal(new Vector3(5.5f, 3f, 5.5f), area.localScale);

@@ -97,7 +97,6 @@ namespace Game.Tests
         {
             EngineHost.Reset();
             var engine = new GameObject("BCOFEngine").AddComponent<BcofEngine>();
-            engine.MyPlayer = new GameObject("Player").AddComponent<BcofPlayer>();
             var go = new GameObject("Lamp");
             go.transform.position = new Vector3(100f, 0f, 0f);
             var lights = go.AddComponent<DisableLights>();
@@ -105,10 +104,12 @@ namespace Game.Tests
             lights.Lightcomponent.shadows = LightShadows.Soft;
             lights.OverrideDistance = true;
 
+            // Before a player spawns, the lamp measures from the origin; after, from the player.
             EngineHost.RunFrames(3);
             Assert.False(lights.Lightcomponent.enabled);
             Assert.Equal(LightShadows.None, lights.Lightcomponent.shadows);
 
+            engine.MyPlayer = new GameObject("Player").AddComponent<BcofPlayer>();
             engine.MyPlayer.transform.position = new Vector3(95f, 0f, 0f);
             EngineHost.RunFrames(3);
             Assert.True(lights.Lightcomponent.enabled);

@@ -63,7 +63,7 @@ namespace Cydelor.ProTracer
 				yield return null;
 			}
 
-			yield return LightAsync();
+			LightAsync();
 		}
 	}
 }

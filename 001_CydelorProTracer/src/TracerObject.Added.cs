@@ -68,10 +68,13 @@ public partial class TracerObject : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Once the line is drawn, the tracer's light flashes where it ends: it moves to the
-	/// destination, shines for one frame, then goes out. A tracer without a light shows none.
+	/// Once the line is drawn, the tracer's light flashes where it ends: LightAsync starts the
+	/// flash on the tracer, which moves the light to the destination, shines for one frame, then
+	/// puts it out. A tracer without a light shows none.
 	/// </summary>
-	System.Collections.IEnumerator LightAsync() {
+	Coroutine LightAsync() => StartCoroutine(LightFlash());
+
+	System.Collections.IEnumerator LightFlash() {
 		Light light = GetComponentInChildren<Light>();
 		if (light == null)
 			yield break;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // The cannon mod's classes and members that CannonCapSwapper.cs (a MelonLoader mod) uses with the
-// game's own ScenePropVars and CapturePoint.
+// game's own ScenePropVars, CapturePoint and local player.
 public class CannonControls : MonoBehaviour
 {
 	public CannonControls(IntPtr pointer) : base(pointer) { }
@@ -21,6 +21,14 @@ public class CannonControls : MonoBehaviour
 		public string LobbyTeamKey;
 		public int TeamAllowed;
 	}
+}
+
+// The mod's Player is the game's BcofPlayer: its Instance is the local player, and MyTeam its team.
+public partial class BcofPlayer
+{
+	public static BcofPlayer Instance => localPlayer;
+
+	public int MyTeam => this.Team;
 }
 
 public class PreconstructedScenePropTrigger : MonoBehaviour

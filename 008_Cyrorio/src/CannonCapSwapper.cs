@@ -160,7 +160,7 @@ public class CannonCapSwapper : MonoBehaviour
         {
             // Returns only when both checks fail: the point differs from MyPoint and the player's
             // team is not TeamAllowed.
-            if (CapturePointGetter(transform) != MyPoint && TeamAllowed != BcofEngine.bcofEngine.MyPlayer.Team) return;
+            if (CapturePointGetter(transform) != MyPoint && TeamAllowed != (int)Player.Instance.MyTeam) return;
             scenePropVars = GetComponent<PreconstructedScenePropTrigger>().varsList[0];
             // A saved prefab whose name ends in '2' maps to Team2Prefab, and any other name maps
             // to Team1Prefab.

@@ -7,7 +7,7 @@ using UnityEngine;
 public partial class ScenePropManager : MonoBehaviour
 {
 /// <summary>
-/// Static: the scene's prop manager, set as it wakes (ScenePropManager.Added.cs).
+/// Static: the scene's prop manager, set as it wakes.
 /// </summary>
 public static ScenePropManager propManager;
 

@@ -17,7 +17,7 @@ namespace Generator
         {
             if (args.Length < 4)
             {
-                Console.WriteLine("USAGE: Generator [SDK source path] [SteamworksNative output path] [INTERNAL / INTERFACES] [OUTPUT PATH]");
+                Console.WriteLine("USAGE: Generator [SDK source path] [SteamworksNative output path] [OUTPUT PATH] [INTERNAL / INTERFACES]");
                 return;
             }
 
