@@ -46,6 +46,12 @@ namespace Game.Tests
             EngineHost.Frame();
             Assert.False(light.enabled);
             Assert.Equal(strobe, tracer.renderMaterial.GetFloat("_StrobeLine"));
+
+            // A line from elsewhere starts there, not at the origin.
+            var from = new Vector3(0, 0, 5);
+            tracer.StartCoroutine(Job(tracer, "AnimateLineAsync", from, new Vector3(0, 0, 15), 20f, 0f));
+            EngineHost.Frame();
+            Assert.Equal(from, tracer.lineRenderer.GetPosition(0));
         }
 
         [Fact]

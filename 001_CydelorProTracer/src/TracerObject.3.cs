@@ -47,8 +47,8 @@ namespace Cydelor.ProTracer
 			// Collapse both points before the first frame so no earlier line shows.
 			lineRenderer.SetPositions(new[]
 			{
-				Vector3.zero,
-				Vector3.zero
+				from,
+				from
 			});
 			while (elapsedTime <= endTime)
 			{
