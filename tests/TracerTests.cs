@@ -64,6 +64,10 @@ namespace Game.Tests
             EngineHost.Frame();
             Assert.True(tracer != null);
             EngineHost.RunFrames(15);
+            // The head stopped at 5; its tail follows it out, then the tracer goes.
+            Assert.True(tracer != null);
+            Assert.InRange(line.GetPosition(0).z, 2f, 4f);
+            EngineHost.RunFrames(6);
             Assert.True(tracer == null);
             Assert.True(Vector3.Distance(new Vector3(0, 0, 5), line.GetPosition(1)) <= 30f * EngineHost.FrameTime);
         }

@@ -40,7 +40,7 @@ namespace Cydelor.ProTracer
 						SetOrigin(source);
 
 						// End line animation
-						if (elapsedTime >= (timeoutDistance / speed))
+						if (elapsedTime >= (2f * timeoutDistance / speed))
 						{
 							break;
 						}
