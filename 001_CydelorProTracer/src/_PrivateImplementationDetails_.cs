@@ -26,7 +26,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// The struct declares no managed fields, so it only names a native type of the given byte size
     /// and its static constructor binds the handle.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 382)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=382")]
     public struct ValueTypeNPrivateSealed0 
     {
@@ -38,7 +38,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 501)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=501")]
     public struct ValueTypeNPrivateSealed1 
     {

@@ -7,7 +7,7 @@ using Il2CppSystem;
 public sealed class _PrivateImplementationDetails_ : Object
 {
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1050")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1050)]
     public struct ValueTypeNPrivateSealed1
     {
         /// <summary>
@@ -18,7 +18,7 @@ public sealed class _PrivateImplementationDetails_ : Object
     }
 
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=628")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 628)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0() => Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=628");

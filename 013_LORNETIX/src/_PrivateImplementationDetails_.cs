@@ -12,7 +12,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	/// Explicit layout with no fields declared; the struct's size and contents come from the native
 	/// side and are never touched from managed code here.
 	/// </summary>
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 16)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -31,7 +31,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	/// <summary>
 	/// Same binding pattern as the 16-byte block, here for the 24-byte native type.
 	/// </summary>
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 24)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=24")]
 	public struct ValueTypeNPrivateSealed1
 	{
@@ -44,7 +44,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	/// <summary>
 	/// Same binding pattern, for the 40-byte native type.
 	/// </summary>
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 40)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=40")]
 	public struct ValueTypeNPrivateSealed2
 	{
@@ -57,7 +57,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	/// <summary>
 	/// Same binding pattern, for the 144-byte native type.
 	/// </summary>
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 144)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=144")]
 	public struct ValueTypeNPrivateSealed3
 	{
@@ -70,7 +70,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	/// <summary>
 	/// Same binding pattern, for the 6351-byte native type.
 	/// </summary>
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 6351)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6351")]
 	public struct ValueTypeNPrivateSealed4
 	{
@@ -83,7 +83,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	/// <summary>
 	/// Same binding pattern, for the 6419-byte native type.
 	/// </summary>
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 6419)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6419")]
 	public struct ValueTypeNPrivateSealed5
 	{
