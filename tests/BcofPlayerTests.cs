@@ -37,6 +37,11 @@ namespace Game.Tests
                 EngineHost.Frame();
                 Assert.Equal(-1, p.squadNumber);
                 Assert.True(squad == null);
+                // A player leaving hands its pending invite and request to its target.
+                (p.squadNumberInviteReceived, p.squadNumberRequestReceived) = (2, 5);
+                p.LeaveSquad();
+                Assert.Equal((2, 5), (other.squadNumberInviteReceived, other.squadNumberRequestReceived));
+                Assert.Equal((-1, -1), (p.squadNumberInviteReceived, p.squadNumberRequestReceived));
 
                 // A grenade given is carried; a second one turns the first into the dummy; removing clears it.
                 p.hostVitalsSc = new BcofPlayer.Vitals { aimOrigin = new GameObject("Aim").transform };

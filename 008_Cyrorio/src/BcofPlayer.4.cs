@@ -96,7 +96,7 @@ public partial class BcofPlayer : MonoBehaviour
 			BcofPlayer component = this.currentTarget.GetComponent<BcofPlayer>();
 			if (component != null)
 			{
-				component.TransferRequests(this);
+				this.TransferRequests(component);
 			}
 		}
 		if (BoltNetwork.isClient)
@@ -558,7 +558,10 @@ public partial class BcofPlayer : MonoBehaviour
 		this.animator.SetInteger("MeleeAttackType", -1);
 		this.animator.SetInteger("holdType", 2);
 		this.animator.SetInteger("movementType", this.baseNormalMoveId);
-		this.GetWepBehavior();
+		if (this.currentTarget != null)
+		{
+			this.GetWepBehavior();
+		}
 		this.detection.stateAsleep = false;
 	}
 }
