@@ -36,9 +36,9 @@ namespace Game.Tests
             swapper.Init();
             EngineHost.Frame();
 
-            // A client whose lobby names Team1's home gets Team1's cannon, placed upside down on the cap.
+            // A client whose lobby names Team1's home gets the other side's cannon, Team2's, placed upside down on the cap.
             var cannon = cap.transform.GetChild(1).gameObject;
-            Assert.StartsWith("Team1Cannon", cannon.name);
+            Assert.StartsWith("Team2Cannon", cannon.name);
             Assert.Equal(180f, cannon.transform.localEulerAngles.z, 3);
             Assert.Same(swapper.scenePropVars, cannon.GetComponent<PreconstructedScenePrefabPropTrigger>().vars);
             Assert.Contains(cannon, ModelSavedState.Instance.localDecorSceneObjects);

@@ -41,7 +41,7 @@ public class CannonCapSwapper : MonoBehaviour
         // The lobby owner and a joining client read the same team key from opposite sides, so the
         // prefab choice flips on ownership: a listed Team1 value gives a client Team2Prefab, and a
         // listed Team2 value gives the owner Team1Prefab.
-        scenePropVars.prefab = (!SteamManager.Instance.currentLobby.IsOwnedBy(SteamManager.Instance.SteamID) ? team1instances.Contains(SteamManager.Instance.currentLobby.GetFieldFromLobby(myCannon.LobbyTeamKey)) : team2instances.Contains(SteamManager.Instance.currentLobby.GetFieldFromLobby(myCannon.LobbyTeamKey))) ? (SteamManager.Instance.currentLobby.IsOwnedBy(SteamManager.Instance.SteamID) ? CannonBankHandler.instance.Team2Prefab : CannonBankHandler.instance.Team1Prefab) : (SteamManager.Instance.currentLobby.IsOwnedBy(SteamManager.Instance.SteamID) ? CannonBankHandler.instance.Team1Prefab : CannonBankHandler.instance.Team2Prefab);
+        scenePropVars.prefab = (!SteamManager.Instance.currentLobby.IsOwnedBy(SteamManager.Instance.SteamID) ? team1instances.Contains(SteamManager.Instance.currentLobby.GetFieldFromLobby(myCannon.LobbyTeamKey)) : team2instances.Contains(SteamManager.Instance.currentLobby.GetFieldFromLobby(myCannon.LobbyTeamKey))) ? (SteamManager.Instance.currentLobby.IsOwnedBy(SteamManager.Instance.SteamID) ? CannonBankHandler.instance.Team1Prefab : CannonBankHandler.instance.Team2Prefab) : (SteamManager.Instance.currentLobby.IsOwnedBy(SteamManager.Instance.SteamID) ? CannonBankHandler.instance.Team2Prefab : CannonBankHandler.instance.Team1Prefab);
         scenePropVars.postition_rotation_offsets = new()
         {
             localOffset_position = new()
@@ -86,7 +86,7 @@ public class CannonCapSwapper : MonoBehaviour
         // (Clone)" style suffix, so the first word is what is compared.
         ModelSavedState.Instance.localDecorSceneObjects.ForEach(delegate (GameObject s)
         {
-            if (gameObject.name.Split(' ')[0].CompareTo(s.name.Split(' ')[0]) == 0)
+            if (s != null && gameObject.name.Split(' ')[0].CompareTo(s.name.Split(' ')[0]) == 0)
             {
                 UnityEngine.Object.DestroyImmediate(s);
             }
