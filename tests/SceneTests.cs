@@ -37,6 +37,13 @@ namespace Game.Tests
             Assert.True(go.activeSelf);
             EngineHost.RunFrames(90);
             Assert.False(go.activeSelf);
+
+            // Shown again, the popup starts its fade over, nearly opaque at first.
+            item.Reset();
+            EngineHost.Frame();
+            Assert.True(item.cg.alpha > 0.9f);
+            EngineHost.RunFrames(60);
+            Assert.True(go.activeSelf);
         }
 
         [Fact]

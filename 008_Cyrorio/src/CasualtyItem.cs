@@ -63,7 +63,7 @@ public class CasualtyItem : MonoBehaviour
 		CS_SFXManager componentInChildren = MB_MainGameScript.instance.GetComponentInChildren<CS_SFXManager>();
 		if (componentInChildren != null)
 		{
-			componentInChildren.newObjective.gameObject.SetActive(false);
+			componentInChildren.newObjective.gameObject.SetActive(true);
 			// Stop then Play restarts the sound from the beginning when popups arrive close
 			// together.
 			componentInChildren.newObjective.Stop();
@@ -160,6 +160,7 @@ public class CasualtyItem : MonoBehaviour
 		transform.SetSiblingIndex(1);
 		// Lifetime in seconds; Update hides the item once fadeTime passes it.
 		timer = 2.25f;
+		fadeTime = 0f;
 	}
 
 	public void Update()
@@ -171,7 +172,7 @@ public class CasualtyItem : MonoBehaviour
 			fadeTime += CSTime.deltaTime;
 			alpha = 1f - fadeTime / timer;
 			// Alpha drops with remaining time fraction a, shown as a squared: halfway shows 0.25.
-			cg.alpha = Mathf.Lerp(alpha, 0f, alpha);
+			cg.alpha = Mathf.Lerp(alpha, 0f, 1f - alpha);
 		}
 		if (fadeTime > timer)
 		{
