@@ -52,6 +52,14 @@ namespace Game.Tests
             EngineHost.Frame();
             // Six of twelve hours is half the span, rounded to 7 of the 28 steps of the dial.
             Assert.Equal(90f, clock.HoursTransform.localEulerAngles.z, 3);
+
+            // An hour of the same day counts as an hour; the clock passing midnight adds a day.
+            TOD_Sky.Instance.Cycle.Hour = 7f;
+            EngineHost.Frame();
+            Assert.Equal(7d, clock.theHour);
+            TOD_Sky.Instance.Cycle.Hour = 1f;
+            EngineHost.Frame();
+            Assert.Equal(25d, clock.theHour);
         }
     
 

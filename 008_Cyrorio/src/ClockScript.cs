@@ -77,7 +77,9 @@ public class ClockScript : MonoBehaviour {
 		}
 
 		if (oldHour != (int)TOD_Sky.Instance.Cycle.Hour) {
-			hourcounter = hourcounter + 1;
+			if ((int)TOD_Sky.Instance.Cycle.Hour < oldHour) {
+				hourcounter = hourcounter + 1;
+			}
 			oldHour = (int)TOD_Sky.Instance.Cycle.Hour;
 		}
 
