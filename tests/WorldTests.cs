@@ -122,6 +122,20 @@ namespace Game.Tests
             EngineHost.RunFrames(3);
             Assert.True(lights.Lightcomponent.enabled);
             Assert.Equal(LightShadows.Soft, lights.Lightcomponent.shadows);
+
+            // A lamp with particles goes through its off branch on each physics step while out of range, and still gets its shadows back.
+            var sparks = new GameObject("Sparks");
+            sparks.transform.position = new Vector3(300f, 0f, 0f);
+            sparks.AddComponent<ParticleSystem>();
+            var sparkLights = sparks.AddComponent<DisableLights>();
+            sparkLights.Lightcomponent = sparks.AddComponent<Light>();
+            sparkLights.Lightcomponent.shadows = LightShadows.Soft;
+            sparkLights.OverrideDistance = true;
+            EngineHost.RunFrames(3);
+            Assert.Equal(LightShadows.None, sparkLights.Lightcomponent.shadows);
+            sparks.transform.position = new Vector3(100f, 0f, 0f);
+            EngineHost.RunFrames(3);
+            Assert.Equal(LightShadows.Soft, sparkLights.Lightcomponent.shadows);
         }
 
         [Fact]

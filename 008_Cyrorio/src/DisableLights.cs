@@ -84,8 +84,11 @@ public class DisableLights : MonoBehaviour
 				if (this.Lightcomponent.shadows != LightShadows.None || this.hasHx || flag || this.Lightcomponent.enabled || (this.hasMenu && !this.menuScript.enableFlickering))
 				{
 					// Saves the current shadow mode so a later restore can put it back; on a
-					// repeated pass after shadows are already None, this saves None.
-					this.startShadowType = (int)this.Lightcomponent.shadows;
+					// repeated pass after shadows are already None, the saved mode is kept.
+					if (this.Lightcomponent.shadows != LightShadows.None)
+					{
+						this.startShadowType = (int)this.Lightcomponent.shadows;
+					}
 					this.Lightcomponent.shadows = LightShadows.None;
 					if (this.hasLightAnimation)
 					{
