@@ -16,6 +16,6 @@ public class EdgeBlender : Il2CppSystem.Object
         // Blend width is edgeBlendSpeed percent of the heightmap; 10 at 513 gives 51.3 samples.
         float maxEdgeDistance = edgeBlendSpeed * 0.01f * heightmapResolution;
         // Weight rises from 0 at the edge to 1 beyond that width.
-        return Min(Max(x, z), maxEdgeDistance) / maxEdgeDistance;
+        return Min(Min(x, z), maxEdgeDistance) / maxEdgeDistance;
     }
 }
