@@ -21,10 +21,10 @@ public struct RGB48
 	[FieldOffset(0)]
 	public ushort r;
 
-	[FieldOffset(1)]
+	[FieldOffset(2)]
 	public ushort g;
 
-	[FieldOffset(2)]
+	[FieldOffset(4)]
 	public ushort b;
 
 	/// <summary>

@@ -18,7 +18,7 @@ public struct RG32
     [FieldOffset(0)]
     public ushort r;
 
-    [FieldOffset(1)]
+    [FieldOffset(2)]
     public ushort g;
 
     /// <summary>
