@@ -119,6 +119,14 @@ namespace Game.Tests
                 EngineHost.Frame();
                 EngineHost.ReleaseKey(KeyCode.F9);
                 Assert.Equal(1, helper.ShowMeleeHelpUI);
+
+                // A flag held, which is no firearm: the sword in the right hand is still drawn.
+                sword.firearmdata.weaponHelpNumber = 3;
+                player.holder.currentEquippedGunScript = new GameObject("Flag").AddComponent<Weapon>();
+                player.holder.currentEquippedGunScript.weaponType = WeaponType.Flag;
+                Mark(helper.RightSlot).sprite = null;
+                EngineHost.Frame();
+                Assert.Same(helper.AttackSprite, Mark(helper.RightSlot).sprite);
             }
             finally
             {

@@ -443,12 +443,13 @@ public class MeleeDirectionHelperUI : MonoBehaviour
                         // 1, a melee-only or alt-melee-only firearm, or alt equipped with a
                         // non-empty AltMeleeHelpers string. The && binds tighter than ||, so the
                         // last two conditions apply to any type that is not melee.
-                        if ((eType == WeaponType.Shotgun || eType == WeaponType.Revolver || eType == WeaponType.Handgun || eType == WeaponType.SMG ||
+                        if (myplayer.holder.currentEquippedGun != null && myplayer.holder.currentEquippedGun.GetComponent<BetterFirearm>() != null &&
+                            ((eType == WeaponType.Shotgun || eType == WeaponType.Revolver || eType == WeaponType.Handgun || eType == WeaponType.SMG ||
                             eType == WeaponType.Rifle || eType == WeaponType.Magical || eType == WeaponType.Bow)
                             && (myplayer.holder.currentEquippedGun.GetComponent<BetterFirearm>().firearmdata.weaponHelpNumber == 1
                             || myplayer.holder.currentEquippedGun.GetComponent<BetterFirearm>().onlymelee) ||
                             myplayer.holder.currentEquippedGun.GetComponent<BetterFirearm>().onlyaltmelee ||
-                            myplayer.holder.altequipped && !string.IsNullOrEmpty(myplayer.holder.currentEquippedGun.GetComponent<BetterFirearm>().AltMeleeHelpers))
+                            myplayer.holder.altequipped && !string.IsNullOrEmpty(myplayer.holder.currentEquippedGun.GetComponent<BetterFirearm>().AltMeleeHelpers)))
                         {
                             // AltMeleeHelpers is read as a comma-separated list of side numbers,
                             // such as "1,2,3,4". Only four entries that parse as integers reach
@@ -584,10 +585,11 @@ public class MeleeDirectionHelperUI : MonoBehaviour
                         secondaryEquippedScript != null && secondaryEquippedScript.weaponType != WeaponType.Melee)
 
                     {
-                        if (secondaryEquippedScript.weaponType == WeaponType.Shotgun || secondaryEquippedScript.weaponType == WeaponType.Revolver ||
+                        if (secondaryEquippedScript.GetComponent<BetterFirearm>() != null &&
+                            (secondaryEquippedScript.weaponType == WeaponType.Shotgun || secondaryEquippedScript.weaponType == WeaponType.Revolver ||
                             secondaryEquippedScript.weaponType == WeaponType.Handgun || secondaryEquippedScript.weaponType == WeaponType.SMG ||
                             secondaryEquippedScript.weaponType == WeaponType.Rifle || secondaryEquippedScript.weaponType == WeaponType.Magical ||
-                            secondaryEquippedScript.weaponType == WeaponType.Bow)
+                            secondaryEquippedScript.weaponType == WeaponType.Bow))
                         {
 
                             // The help number comes from the secondary weapon held in the ranged
@@ -846,7 +848,7 @@ public class MeleeDirectionHelperUI : MonoBehaviour
                                         SetAltSprite(4, AttackSprite);
                                         SetAltSprite(1, AttackSprite);
 
-                                        if (!lHandWeapon.HasDirectionalAttack)
+                                        if (lHandWeapon == null || !lHandWeapon.HasDirectionalAttack)
                                         {
                                             Helpers.ChangeTransparofImage(
                                                          UpSlot.transform.GetChild(0).GetComponent<Image>(), 0.95f);
@@ -863,7 +865,7 @@ public class MeleeDirectionHelperUI : MonoBehaviour
                                             SetAltSprite(3, BlockSprite);
                                             SetAltSprite(4, AttackSprite);
 
-                                            if (lHandWeapon.HasDirectionalAttack)
+                                            if (lHandWeapon != null && lHandWeapon.HasDirectionalAttack)
                                             {
                                                 SetAltSprite(1, AvailAttackDirectionSprite);
                                                 SetAltSprite(2, NextAttackBlockDirectionSprite);
