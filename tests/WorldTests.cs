@@ -301,6 +301,16 @@ namespace Game.Tests
             Assert.DoesNotContain(id, MoveSlowlyIntoGround.Resources.RunningResources);
             Assert.Contains(zombie.gameObject, SpawnableManager.Pools[PoolType.Zombies]);
             Assert.False(SpawnableManager.Zombies.ContainsKey(zombie.UniqueID));
+
+            // One with a delay, enabled again as a pooled one is, waits it out before it sinks.
+            var late = new GameObject("Blood").AddComponent<MoveSlowlyIntoGround>();
+            (late.poolType, late.TimeToSink, late.SinkDepth, late.DelayTimeToSink) = (PoolType.BloodSplatter, 0.1f, 1f, 1f);
+            late.gameObject.SetActive(false);
+            late.gameObject.SetActive(true);
+            EngineHost.RunFrames(20);
+            Assert.Equal(0f, late.transform.position.y, 3);
+            EngineHost.RunFrames(60);
+            Assert.Equal(-1f, late.transform.position.y, 3);
         }
     }
 }

@@ -32,7 +32,7 @@ public partial class MoveSlowlyIntoGround : MonoBehaviour
 	{
 		this.CurTimeToSink = 0f;
 		this.StartY = this.cachedTransform.position.y;
-		this.CurDelayTimeToSink = this.DelayTimeToSink;
+		this.CurDelayTimeToSink = 0f;
 	}
 
 	public void OnJoin()
