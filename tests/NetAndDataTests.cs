@@ -36,6 +36,31 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void BitBufferGrowsPastItsCapacityAndKeepsFloatsAtTheirEdges()
+        {
+            var writer = new BitBuffer(16);
+            for (int i = 0; i < 16; i++) writer.AddInt(i);
+            writer.AddBool(true);
+            var bytes = new byte[80];
+            int bits = writer.ToArray(bytes);
+            var reader = new BitBuffer(16);
+            reader.FromArray(bytes, bits);
+            for (int i = 0; i < 16; i++) Assert.Equal(i, reader.ReadInt());
+            Assert.True(reader.ReadBool());
+
+            // A range's top value, one byte over a whole range, and floats too fine to compress.
+            var floats = new BitBuffer();
+            floats.AddFloat(1f, 0f, 1f, 0.125f).AddFloat(0.75f, 0f, 1f, 1).AddFloat(123.456f, 0f, 1000f, 2)
+                .AddFloat(654.321f, 0f, 1000f, 0.01f).AddBool(true);
+            floats.Finish();
+            Assert.Equal(1f, floats.ReadFloat(0f, 1f, 0.125f));
+            Assert.Equal(0.75f, floats.ReadFloat(0f, 1f, 1), 2);
+            Assert.Equal(123.456f, floats.PeekFloat(0f, 1000f, 2));
+            Assert.Equal(654.321f, floats.PeekFloat(0f, 1000f, 0.01f));
+            Assert.True(floats.ReadBool());
+        }
+
+        [Fact]
         public void VariantArrayOfStringsWritesAsJson()
         {
             var array = new ProxyArray { list = new Il2CppSystem.Collections.Generic.List<Variant>() };

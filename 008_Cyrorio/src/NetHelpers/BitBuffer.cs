@@ -92,7 +92,7 @@ namespace NetHelpers
 			this.scratchUsedBits += num;
 			while (this.scratchUsedBits >= 32)
 			{
-				if (this.chunkIndex >= this.totalNumChunks)
+				if (this.chunkIndex + 1 >= this.totalNumChunks)
 				{
 					Array.Resize(ref this.chunks, (this.chunkIndex + 1) * 2);
 					this.totalNumChunks = this.chunks.Length;
@@ -156,6 +156,12 @@ namespace NetHelpers
 		public void FromArray(byte[] data, int numBits)
 		{
 			this.Clear();
+			if ((numBits + 31) / 32 > this.totalNumChunks)
+			{
+				Array.Resize(ref this.chunks, (numBits + 31) / 32);
+				this.totalNumChunks = this.chunks.Length;
+				this.totalNumBits = this.totalNumChunks * 32;
+			}
 			Array.Clear(this.chunks, 0, this.chunks.Length);
 			this.bitsWriten = numBits;
 			int i = 0;
@@ -545,7 +551,7 @@ namespace NetHelpers
 		public BitBuffer.FloatCompressor BuildCompressor(float minValue, float maxValue, float precision)
 		{
 			BitBuffer.FloatCompressor result;
-			result.BitsRequired = Mathf.CeilToInt(Mathf.Log((maxValue - minValue) / precision, 2f));
+			result.BitsRequired = Mathf.CeilToInt(Mathf.Log((maxValue - minValue) / precision + 1f, 2f));
 			result.InvPrecision = 1f / precision;
 			result.Precision = precision;
 			result.MinValue = minValue;
@@ -557,7 +563,7 @@ namespace NetHelpers
 		{
 			BitBuffer.FloatCompressor result;
 			result.BitsRequired = numBytes * 8;
-			float num = 4f / maxValue;
+			float num = 1f / (maxValue - minValue);
 			result.InvPrecision = (float)((1 << result.BitsRequired) - 1) * num;
 			result.Precision = 1f / result.InvPrecision;
 			result.MinValue = minValue;
@@ -643,14 +649,22 @@ namespace NetHelpers
 
 		public float PeekFloat(float minValue, float maxValue, float precision)
 		{
-			int numBits = Mathf.CeilToInt(Mathf.Log((maxValue - minValue) / precision, 2f));
+			int numBits = Mathf.CeilToInt(Mathf.Log((maxValue - minValue) / precision + 1f, 2f));
+			if (numBits >= 16)
+			{
+				return BitConverter.ToSingle(BitConverter.GetBytes(this.Peek(32)), 0);
+			}
 			return this.PeekUShort(0, (ushort)((1 << numBits) - 1)) / (1f / precision) + minValue;
 		}
 
 		public float PeekFloat(float minValue, float maxValue, int numBytes)
 		{
 			int num = numBytes * 8;
-			float num2 = 4f / maxValue;
+			if (num >= 16)
+			{
+				return BitConverter.ToSingle(BitConverter.GetBytes(this.Peek(32)), 0);
+			}
+			float num2 = 1f / (maxValue - minValue);
 			return this.PeekUShort(0, (ushort)((1 << num) - 1)) / ((float)((1 << num) - 1) * num2) + minValue;
 		}
 
