@@ -54,7 +54,11 @@ namespace Game.Tests
             hub.ActionToolTip = null;
             hud.PlayerLateUpdate();
             Assert.False(hud.MeleeArea.activeSelf);
+            // The HUD hidden and no tooltip: the slot is put away too.
+            hud.MeleeArea.SetActive(true);
             GameSettings.HudShown = false;
+            hud.PlayerLateUpdate();
+            Assert.False(hud.MeleeArea.activeSelf);
         }
 
         [Fact]

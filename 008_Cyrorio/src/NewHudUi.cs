@@ -416,7 +416,7 @@ public partial class NewHudUi : MonoBehaviour
 				}
 			}
 		}
-		else if (GameSettings.CloseRange || uIHub.ExtraInfo.text == LastWepInt.ToString() + LastCombatMode + uIHub.ExtraInfo.isActiveAndEnabled + uIHub.GrabStaminaInteractor.isActiveAndEnabled + WeatherMain.PlayerInsideProofSpot.IndoorOutdoor[0] || !uIHub.ActionToolTip.isActiveAndEnabled || uIHub.ActionToolTip == null)
+		else if (GameSettings.CloseRange || uIHub.ExtraInfo.text == LastWepInt.ToString() + LastCombatMode + uIHub.ExtraInfo.isActiveAndEnabled + uIHub.GrabStaminaInteractor.isActiveAndEnabled + WeatherMain.PlayerInsideProofSpot.IndoorOutdoor[0] || uIHub.ActionToolTip == null || !uIHub.ActionToolTip.isActiveAndEnabled)
 		{
 			ToggleMeleeAmmoArea(onOff: false, null);
 		}
