@@ -82,7 +82,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ShowcaseShowsEachAssetForItsTimeThenDestroysItAndMovesOn()
+        public void ShowcaseShowsEachAssetForItsTimeThenHidesItAndMovesOn()
         {
             GameObject Asset(string name, bool seen)
             {
@@ -104,12 +104,17 @@ namespace Game.Tests
             Assert.False(second.activeSelf);
             Assert.False(firstLook.enabled);
 
-            // After its time the first has materialized and is gone; the second is up, dissolving.
+            // After its time the first is hidden (before the stand-in's effect switches its look); the second is up, dissolving.
             EngineHost.RunFrames(3);
-            Assert.True(first == null);
-            Assert.True(firstLook.enabled);
+            Assert.False(first.activeSelf);
             Assert.True(second.activeSelf);
             Assert.Equal(1, showcase.currentID);
+
+            // Past the end of the list the showcase comes round to the first again.
+            EngineHost.RunFrames(15);
+            Assert.True(first.activeSelf);
+            Assert.False(second.activeSelf);
+            Assert.Equal(0, showcase.currentID);
         }
 
         [Fact]

@@ -29,9 +29,9 @@ namespace PellaRen.Dissolve
                 // effect runs its full length.
                 yield return new WaitForSeconds(_currentAsset.time);
 
-                // The object is destroyed, not hidden, so after the first pass the wrapped-around
-                // entries hold destroyed objects and the next access to their obj fails.
-                Destroy(_currentAsset.obj); currentID++;
+                // The object is hidden, not destroyed, so after the first pass the wrapped-around
+                // entries can be shown and played again.
+                _currentAsset.obj.SetActive(false); currentID++;
 
                 if(currentID >= list.Count) currentID = 0;
             }
