@@ -18,6 +18,9 @@ namespace Game.Tests
 
             Assert.Equal("You *****, *.*.*.*.* and *****, not idiotic.", filter.Filter("You IDIÓT, I.D.I.O.T and іdіоt, not idiotic."));
             Assert.Equal("So ******!", filter.Filter("So stupud!"));
+            // A term added after the first use is masked too.
+            filter.AddBasicTerm("moron");
+            Assert.Equal("So *****!", filter.Filter("So moron!"));
         }
 
         [Fact]

@@ -169,8 +169,8 @@ public sealed partial class ProfanityFilter
     
     public void Build()
     {
-        // The automata are built only once through this flag.
-        if (_built)
+        // The automata are built again only when a term was added since the last build.
+        if (_built && _basic._built && _allowAc._built)
         {
             return;
         }
@@ -257,7 +257,7 @@ public sealed partial class ProfanityFilter
     
     private void EnsureBuilt()
     {
-        if (_built)
+        if (_built && _basic._built && _allowAc._built)
         {
             return;
         }
