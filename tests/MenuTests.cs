@@ -285,6 +285,7 @@ namespace Game.Tests
             var rows = menu.CsStatsTrans.GetComponentsInChildren<WeaponStatsUI>().Where(r => r.stat != null).ToArray();
             Assert.Equal(new[] { "Reload", "Spawn range", "Crew" }, rows.Select(r => r.StatName.text));
             Assert.Equal(new[] { "8s", "30m", "3" }, rows.Select(r => r.TheStat.text));
+            Assert.Equal(3, menu.CsStatsTrans.GetComponentsInChildren<WeaponStatsUI>().Length);
 
             // Spawning it pays its cost from the player's build points and ends the selection.
             menu.UpdateCannonP(2);
@@ -296,6 +297,14 @@ namespace Game.Tests
             Assert.False(pick.isSelected);
             menu.SpawnSelectedItem();
             Assert.Equal(7, mover.playerInventory.bp);
+
+            // Closed and opened again, the menu keeps its five items, and a new pick is paid for.
+            go.SetActive(false);
+            go.SetActive(true);
+            Assert.Equal(5, menu.CsItemTrans.childCount);
+            menu.SelectCannonItem(2, info);
+            menu.SpawnSelectedItem();
+            Assert.Equal(2, mover.playerInventory.bp);
         }
 
         [Fact]

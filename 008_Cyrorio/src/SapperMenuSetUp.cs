@@ -72,6 +72,7 @@ public class SapperMenuSetUp : MonoBehaviour
     public GameObject CsStatPrefab;
     public int SelectedIndex = -1;
     public float WhenLastSel;
+    private bool poolBuilt;
 
     /// <summary>
     /// Sets up the pool before publishing this instance through SapMenu.
@@ -111,6 +112,9 @@ public class SapperMenuSetUp : MonoBehaviour
         CannonPart.SetActive(true);
 
         tempcannonlist = new List<TroopWeaponUIScript>();
+        
+        if (poolBuilt) return;
+        poolBuilt = true;
         
 
         PooledCannonItems = new TroopWeaponUIScript[5];
@@ -337,6 +341,7 @@ public class SapperMenuSetUp : MonoBehaviour
 
         var positiveStat = 0;
         var negativeStat = 0;
+        WeaponStatsUI temp;
         
         
         // Stats with a unit of m, s, kg, RPM or mm go in the first group, capped at 4. All other
@@ -344,8 +349,6 @@ public class SapperMenuSetUp : MonoBehaviour
         // each group is highlighted.
         foreach (var stat in stats)
         {
-            var temp = Instantiate(CsStatPrefab, CsStatsTrans).GetComponent<WeaponStatsUI>();
-            
             // Ammo, zero and N/A values are not listed.
             if (stat.FriendlyName == "Ammo") continue;
             if (stat.FriendlyValue == "0") continue;
@@ -354,6 +357,7 @@ public class SapperMenuSetUp : MonoBehaviour
             if (stat.NegativeStat == "m" || stat.NegativeStat == "s" || stat.NegativeStat == "kg" || stat.NegativeStat == "RPM" || stat.NegativeStat == "mm")
             {
                 if (positiveStat == 4) continue;
+                temp = Instantiate(CsStatPrefab, CsStatsTrans).GetComponent<WeaponStatsUI>();
                 temp.OnInitialize(stat, true);
                 temp.SetVariables();
 
@@ -364,6 +368,7 @@ public class SapperMenuSetUp : MonoBehaviour
             }
 
             if (negativeStat > 5) continue;
+            temp = Instantiate(CsStatPrefab, CsStatsTrans).GetComponent<WeaponStatsUI>();
             temp.OnInitialize(stat, false);
             temp.SetVariables();
             if (negativeStat == 0) temp.StatSelect(true);
