@@ -80,6 +80,12 @@ namespace Game.Tests
             Assert.Equal(dir + "/itemshalf.txt", range.SavedPathForMpap);
             Assert.False(range.uistringobjectgo.activeSelf || range.byebyeobjects.activeSelf || range.offlinemodepanel.activeSelf);
             Assert.Equal(1f, Time.timeScale);
+
+            // The profile's customsavepath.txt names another save path.
+            File.WriteAllText(dir + "/customsavepath.txt", " D:/Saves \n");
+            range.HasMap = false;
+            range.Init();
+            Assert.Equal("D:/Saves", range.savepath);
         }
     }
 }

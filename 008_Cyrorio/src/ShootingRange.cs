@@ -35,7 +35,7 @@ public partial class ShootingRange : MonoBehaviour
 		// GetMap, which overwrites savepath.
 		try
 		{
-			string path = Path.Combine(this.ProfileFolder, "customsavepath.txt");
+			string path = Application.persistentDataPath + this.ProfileFolder + "/customsavepath.txt";
 			if (File.Exists(path))
 			{
 				Debug.Log("there is a custom savepath folder");
