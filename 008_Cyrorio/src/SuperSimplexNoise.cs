@@ -195,6 +195,7 @@ public class SuperSimplexNoise : Il2CppSystem.Object
 	static SuperSimplexNoise()
 	{
 		Il2CppClassPointerStore<SuperSimplexNoise>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperSimplexNoise");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SuperSimplexNoise>.NativeClassPtr);
 		SuperSimplexNoise.NativeFieldInfoPtr_PSIZE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperSimplexNoise>.NativeClassPtr, "PSIZE");
 		SuperSimplexNoise.NativeFieldInfoPtr_PMASK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperSimplexNoise>.NativeClassPtr, "PMASK");
 		SuperSimplexNoise.NativeFieldInfoPtr_perm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperSimplexNoise>.NativeClassPtr, "perm");
