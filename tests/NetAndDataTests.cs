@@ -77,6 +77,9 @@ namespace Game.Tests
             Variant variant = new ProxyString("12") { value = "12" };
             int number = variant;
             Assert.Equal(12, number);
+            // A variant that holds no number refuses the cast.
+            Variant array = new ProxyArray();
+            Assert.Throws<System.InvalidCastException>(() => { int none = array; });
         }
 
         [Fact]

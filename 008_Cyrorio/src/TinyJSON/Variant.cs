@@ -61,11 +61,34 @@ namespace TinyJSON
             return TypeCode.Object;
         }
 
+        [ThreadStatic]
+        private static Variant convertingValue;
+
+        [ThreadStatic]
+        private static Type convertingType;
+
         public virtual object ToType(Type conversionType, IFormatProvider provider)
         {
             // Convert.ChangeType calls back into this value's To* methods. So the base To* methods
-            // below only work once a subclass overrides the ones for the types it holds.
-            return Convert.ChangeType(this, conversionType, provider);
+            // below only work once a subclass overrides the ones for the types it holds. Without
+            // such an override, the conversion throws InvalidCastException.
+            if (ReferenceEquals(convertingValue, this) && convertingType == conversionType)
+            {
+                throw new InvalidCastException("Conversion of " + GetType().Name + " to " + conversionType + " is not supported.");
+            }
+            var previousValue = convertingValue;
+            var previousType = convertingType;
+            convertingValue = this;
+            convertingType = conversionType;
+            try
+            {
+                return Convert.ChangeType(this, conversionType, provider);
+            }
+            finally
+            {
+                convertingValue = previousValue;
+                convertingType = previousType;
+            }
         }
 
         public virtual DateTime ToDateTime(IFormatProvider provider)
