@@ -29,6 +29,15 @@ namespace Game.Tests
 
             Assert.Equal(4.5f, go.transform.position.y, 3);
             Assert.True(Vector3.Distance(go.transform.up, new Vector3(-0.1f, 1f, 0f).normalized) < 0.0087f);
+
+            // A uniform prefab whose renderers are all on its children sits by them.
+            var template = new GameObject("Crate");
+            new GameObject("Lid").AddComponent<MeshRenderer>().transform.SetParent(template.transform);
+            template.AddComponent<ProceduralPrefab>().IsUniform = true;
+            var crate = Object.Instantiate(template);
+            crate.transform.position = new Vector3(40f, 0f, 50f);
+            crate.GetComponent<ProceduralPrefab>().Place(terrain);
+            Assert.Equal(4f, crate.transform.position.y, 3);
         }
     }
 }

@@ -59,9 +59,10 @@ public partial class ProceduralPrefab : MonoBehaviour
 		else if (IsUniform)
         {
 			var meshes = new List<MeshRenderer>();
-			meshes.Add(GetComponent<MeshRenderer>());
+			if (HasMeshRenderer(gameObject))
+				meshes.Add(GetComponent<MeshRenderer>());
 
-			var childrenMeshes = GetComponentsInChildren<MeshRenderer>().ToList();
+			var childrenMeshes = GetComponentsInChildren<MeshRenderer>().Where(m => m.gameObject != gameObject).ToList();
 			childrenMeshes.ForEach(m => meshes.Add(m));
 
 			return meshes;
