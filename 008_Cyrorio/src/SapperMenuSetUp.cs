@@ -102,7 +102,8 @@ public class SapperMenuSetUp : MonoBehaviour
     }
 
     /// <summary>
-    /// Builds five cannon items and five stat rows under their containers. Every other method
+    /// Builds five cannon items and five stat rows under their containers, on the first call only
+    /// (the menu's later enables keep them). Every other method
     /// assumes exactly five, indexed 0 to 4.
     /// </summary>
     public void initstuff()
@@ -115,7 +116,6 @@ public class SapperMenuSetUp : MonoBehaviour
         
         if (poolBuilt) return;
         poolBuilt = true;
-        
 
         PooledCannonItems = new TroopWeaponUIScript[5];
         
