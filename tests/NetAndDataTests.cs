@@ -55,9 +55,23 @@ namespace Game.Tests
             floats.Finish();
             Assert.Equal(1f, floats.ReadFloat(0f, 1f, 0.125f));
             Assert.Equal(0.75f, floats.ReadFloat(0f, 1f, 1), 2);
+            // A peek leaves the field for the read that follows.
             Assert.Equal(123.456f, floats.PeekFloat(0f, 1000f, 2));
+            Assert.Equal(123.456f, floats.ReadFloat(0f, 1000f, 2));
             Assert.Equal(654.321f, floats.PeekFloat(0f, 1000f, 0.01f));
+            Assert.Equal(654.321f, floats.ReadFloat(0f, 1000f, 0.01f));
+            Assert.True(floats.PeekBool());
             Assert.True(floats.ReadBool());
+
+            // A half turn about y keeps its angle, and a full float keeps its sign and exponent.
+            var turn = new BitBuffer().GetValueCompressedUncompressed(new Quaternion(0f, 1f, 0f, 0f), 10);
+            Assert.Equal(1f, Mathf.Abs(turn.y), 2);
+            Assert.Equal(0f, turn.w, 2);
+            var optimized = new BitBuffer();
+            optimized.AddQuaternionOptimized(new Quaternion(-0.5f, 0.5f, 0.5f, 0.5f), 32);
+            optimized.Finish();
+            Assert.False(optimized.ReadBool());
+            Assert.Equal(-0.5f, System.BitConverter.ToSingle(System.BitConverter.GetBytes(optimized.ReadUInt(23) | optimized.ReadUInt(9) << 23), 0));
         }
 
         [Fact]

@@ -106,12 +106,7 @@ namespace NetHelpers
 
 		public uint Read(int numBits)
 		{
-			return this.Peek(numBits);
-		}
-
-		public uint Peek(int numBits)
-		{
-			uint result = (uint)(this.scratch >> this.scratchUsedBits) & (uint)((1UL << numBits) - 1UL);
+			uint result = this.Peek(numBits);
 			this.scratchUsedBits += numBits;
 			this.bitsRead += numBits;
 			while (this.scratchUsedBits >= 32)
@@ -127,6 +122,11 @@ namespace NetHelpers
 				this.scratchUsedBits -= 32;
 			}
 			return result;
+		}
+
+		public uint Peek(int numBits)
+		{
+			return (uint)(this.scratch >> this.scratchUsedBits) & (uint)((1UL << numBits) - 1UL);
 		}
 
 		public void Finish()
@@ -195,7 +195,7 @@ namespace NetHelpers
 
 		public bool ReadBool()
 		{
-			return this.Peek(1) > 0U;
+			return this.Read(1) > 0U;
 		}
 
 		public bool PeekBool()
@@ -481,8 +481,11 @@ namespace NetHelpers
 
 		public long PeekLong()
 		{
-			long num = (long)((ulong)this.Peek(32));
-			return num + ((long)((ulong)this.Peek(32)) << 32);
+			var readPos = (this.scratch, this.scratchUsedBits, this.bitsRead, this.chunkIndex);
+			long num = (long)((ulong)this.Read(32));
+			num += (long)((ulong)this.Peek(32)) << 32;
+			(this.scratch, this.scratchUsedBits, this.bitsRead, this.chunkIndex) = readPos;
+			return num;
 		}
 
 		public BitBuffer AddULong(ulong value)
@@ -513,12 +516,14 @@ namespace NetHelpers
 		{
 			ulong num = 0UL;
 			ulong result = 0UL;
-			ulong num2 = (ulong)this.Peek(32);
+			var readPos = (this.scratch, this.scratchUsedBits, this.bitsRead, this.chunkIndex);
+			ulong num2 = (ulong)this.Read(32);
 			while (num2 >> 31 > 0UL)
 			{
 				result |= (num2 & 2147483647UL) << (int)num++ * 31;
-				num2 = (ulong)this.Peek(32);
+				num2 = (ulong)this.Read(32);
 			}
+			(this.scratch, this.scratchUsedBits, this.bitsRead, this.chunkIndex) = readPos;
 			return result | num2 << (int)num * 31;
 		}
 
@@ -680,12 +685,12 @@ namespace NetHelpers
 		public BitBuffer AddQuaternion(Quaternion rotation, int numBits)
 		{
 			uint num = (uint)(Mathf.Pow(2f, (float)numBits) - 1f);
-			float f = Mathf.Clamp(rotation.x, -0.707f, 0.707f);
-			uint val = (uint)Mathf.Floor((f + 0.707f) * (num / 1.414f) + 0.5f);
-			float f2 = Mathf.Clamp(rotation.y, -0.707f, 0.707f);
-			uint val2 = (uint)Mathf.Floor((f2 + 0.707f) * (num / 1.414f) + 0.5f);
-			float f3 = Mathf.Clamp(rotation.z, -0.707f, 0.707f);
-			uint val3 = (uint)Mathf.Floor((f3 + 0.707f) * (num / 1.414f) + 0.5f);
+			float f = Mathf.Clamp(rotation.x, -1f, 1f);
+			uint val = (uint)Mathf.Floor((f + 1f) * (num / 2f) + 0.5f);
+			float f2 = Mathf.Clamp(rotation.y, -1f, 1f);
+			uint val2 = (uint)Mathf.Floor((f2 + 1f) * (num / 2f) + 0.5f);
+			float f3 = Mathf.Clamp(rotation.z, -1f, 1f);
+			uint val3 = (uint)Mathf.Floor((f3 + 1f) * (num / 2f) + 0.5f);
 			bool flag = rotation.w >= 0f;
 			this.AddUInt(val, numBits);
 			this.AddUInt(val2, numBits);
@@ -697,10 +702,10 @@ namespace NetHelpers
 		public Quaternion ReadQuaternion(int numBits)
 		{
 			float num = (float)((1 << numBits) - 1);
-			float x = ((this.ReadUInt(numBits) * 1.414f) / num) - 0.707f;
-			float y = ((this.ReadUInt(numBits) * 1.414f) / num) - 0.707f;
-			float z = ((this.ReadUInt(numBits) * 1.414f) / num) - 0.707f;
-			float num2 = Mathf.Sqrt(1f - (x * x + y * y + z * z));
+			float x = ((this.ReadUInt(numBits) * 2f) / num) - 1f;
+			float y = ((this.ReadUInt(numBits) * 2f) / num) - 1f;
+			float z = ((this.ReadUInt(numBits) * 2f) / num) - 1f;
+			float num2 = Mathf.Sqrt(Mathf.Max(0f, 1f - (x * x + y * y + z * z)));
 			if (!this.ReadBool())
 			{
 				num2 = -num2;
@@ -715,11 +720,11 @@ namespace NetHelpers
 			uint valOther2 = BitConverter.ToUInt32(BitConverter.GetBytes(q.y), 0);
 			uint valOther3 = BitConverter.ToUInt32(BitConverter.GetBytes(q.z), 0);
 			this.Add(23, valOther);
-			this.Add(7, valOther >> 23);
+			this.Add(9, valOther >> 23);
 			this.Add(23, valOther2);
-			this.Add(7, valOther2 >> 23);
+			this.Add(9, valOther2 >> 23);
 			this.Add(23, valOther3);
-			this.Add(7, valOther3 >> 23);
+			this.Add(9, valOther3 >> 23);
 		}
 
 		public Quaternion GetValueCompressedUncompressed(Quaternion rotation, int numBits)
