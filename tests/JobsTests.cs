@@ -36,6 +36,20 @@ namespace Game.Tests
             dict.currentLanguage = Languages.Spanish_ES;
             Assert.Equal("Hola Ana", dict.CombineString("HELLO_001", "Ana"));
             Assert.Equal("?", dict.GetLanguageStringUI2("HELLO_002", "?"));
+
+            // A Japanese label on its description's font takes the Japanese font.
+            var description = new LanguageDescription(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LanguageDescription>.NativeClassPtr)) { fontName = "Noto" };
+            dict.languageDescriptions = Enumerable.Repeat(description, (int)Languages.Count).ToList();
+            (dict.fontChinese, dict.fontJapanese) = (new TMPro.TMP_FontAsset(), new TMPro.TMP_FontAsset());
+            dict.currentLanguage = Languages.Japanese_JA;
+            var label = new GameObject("Label").AddComponent<TMPro.TextMeshProUGUI>();
+            label.font = new TMPro.TMP_FontAsset { name = "Noto" };
+            dict.SetLanguageFont(label);
+            Assert.Same(dict.fontJapanese, label.font);
+            var text = new GameObject("Text").AddComponent<TMPro.TextMeshProUGUI>();
+            text.font = new TMPro.TMP_FontAsset { name = "Noto" };
+            dict.SetLanguageFont((TMPro.TMP_Text)text);
+            Assert.Same(dict.fontJapanese, text.font);
         }
 
         [Fact]

@@ -53,13 +53,16 @@ public class LanguageDict : MonoBehaviour
 		LanguageDescription currentLanguageIndex = this.languageDescriptions[(int)this.currentLanguage];
 		// The Chinese font is swapped in only when the label still uses the font named by the
 		// current language's description; a label already on another font keeps it. Any language
-		// other than traditional Chinese gets the simplified Chinese font.
+		// other than traditional Chinese or Japanese gets the simplified Chinese font.
 		if (tmp.font.name == currentLanguageIndex.fontName)
 		{
 			switch (this.currentLanguage)
 			{
 				case Languages.Chinese_ZHTW:
 					tmp.font = this.fontChineseTW;
+					break;
+				case Languages.Japanese_JA:
+					tmp.font = this.fontJapanese;
 					break;
 				default:
 					tmp.font = this.fontChinese;
@@ -81,6 +84,9 @@ public class LanguageDict : MonoBehaviour
 			{
 				case Languages.Chinese_ZHTW:
 					tmp.font = this.fontChineseTW;
+					break;
+				case Languages.Japanese_JA:
+					tmp.font = this.fontJapanese;
 					break;
 				default:
 					tmp.font = this.fontChinese;
