@@ -21,6 +21,10 @@ namespace Game.Tests
             // A term added after the first use is masked too.
             filter.AddBasicTerm("moron");
             Assert.Equal("So *****!", filter.Filter("So moron!"));
+            // With the default early out, a look-alike alone is masked too.
+            var byDefault = new ProfanityFilter(new ProfanityFilter.Settings());
+            byDefault.LoadApproxFromText("stupid");
+            Assert.Equal("So ******!", byDefault.Filter("So stupud!"));
         }
 
         [Fact]

@@ -209,8 +209,8 @@ public sealed partial class ProfanityFilter
         bannedSpans.Clear();
         this._basic.FindMatches(text, bannedSpans);
         // With the early out on, allow filtering and approximate search run only when an exact
-        // match was found. With it off, they run on every call.
-        bool flag = this._s.FastContainsEarlyOut == false || bannedSpans.Count != 0;
+        // match was found or approximate terms are loaded. With it off, they run on every call.
+        bool flag = this._s.FastContainsEarlyOut == false || bannedSpans.Count != 0 || this._approxTerms.Count != 0;
         if (flag == true)
         {
             this.RemoveBannedSpansCoveredByAllowSpans(text, bannedSpans);
