@@ -1660,8 +1660,8 @@ public partial class Cannon : MonoBehaviour
         r = Quaternion.Slerp(a.Rot, b.Rot, alpha);
 
         // Older snapshots are dropped only when t is more than bufferSeconds plus 2 seconds past
-        // b. The bracketing pair stays at the front of the buffer.
-        if (t > b.T + bufferSeconds + 2)
+        // the oldest one. The bracketing pair stays at the front of the buffer.
+        if (t > _buf[0].T + bufferSeconds + 2)
         {
             var removeCount = i;
             _buf.RemoveRange(0, removeCount);
