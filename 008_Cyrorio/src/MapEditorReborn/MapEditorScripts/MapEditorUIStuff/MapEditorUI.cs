@@ -168,9 +168,9 @@ public partial class MapEditorUI : MonoBehaviour
         bool firstTime = true;
         foreach (KeyValuePair<int, GameObject> prefabEntry in AllPropPrefabs)
         {
-            // Each button is a copy of prefab 4, parented under prefab 4's own transform. This
-            // needs key 4 to be present in AllPropPrefabs.
-            prefabButtonUi = Instantiate(AllPropPrefabs[4], AllPropPrefabs[4].transform);
+            // Each button is a copy of the button template under BlockProps, as SpawnLineProps
+            // makes them; the template itself stays as it is.
+            var prefabButtonUi = Instantiate(this.prefabButtonUi, topBarElementParent.Find("BlockProps"));
 
             prefabButtonUi.AddComponent<LinePropItemSc>().id = prefabEntry.Key;
             Transform transformToAddlistener;
