@@ -40,15 +40,12 @@ public partial class OptionsMenuScript : MonoBehaviour
     private static readonly IntPtr NativeFieldInfoPtr_LerpDownVal;
     private static readonly IntPtr NativeFieldInfoPtr_SatLerpLevel;
     private static readonly IntPtr NativeFieldInfoPtr_SpawnAperaThing;
-    /// <summary>
-    /// This is a plain managed auto-property. Unlike every other member here, it has no native
-    /// field pointer, so its value lives only on this wrapper and is never written into the native
-    /// object.
-    /// </summary>
+    private static readonly IntPtr NativeFieldInfoPtr_AmbientOcclusion;
+
     public unsafe int AmbientOcclusion
     {
-        get;
-        set;
+        get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OptionsMenuScript.NativeFieldInfoPtr_AmbientOcclusion));
+        set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OptionsMenuScript.NativeFieldInfoPtr_AmbientOcclusion)) = value;
     }
 
     public unsafe ChromaticAberration chromaticAberrationSettings

@@ -210,6 +210,7 @@ public partial class OptionsMenuScript
         NativeFieldInfoPtr_UpDownOffset = IL2CPP.GetIl2CppField(klass, "UpDownOffset");
         NativeFieldInfoPtr_VideoTextTMP = IL2CPP.GetIl2CppField(klass, "VideoTextTMP");
         NativeFieldInfoPtr_ambientOcclusionSettings = IL2CPP.GetIl2CppField(klass, "ambientOcclusionSettings");
+        NativeFieldInfoPtr_AmbientOcclusion = IL2CPP.GetIl2CppField(klass, "AmbientOcclusion");
         NativeFieldInfoPtr_availableRefreshRates = IL2CPP.GetIl2CppField(klass, "availableRefreshRates");
         NativeFieldInfoPtr_beautyChanged = IL2CPP.GetIl2CppField(klass, "beautyChanged");
         NativeFieldInfoPtr_bloomChanged = IL2CPP.GetIl2CppField(klass, "bloomChanged");
